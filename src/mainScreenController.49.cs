@@ -1,0 +1,188 @@
+using System.Collections.Generic;
+using UnityEngine;
+
+public partial class mainScreenController : MonoBehaviour
+{
+    internal sealed partial class ar : Boo.Lang.GenericGenerator<WaitForSeconds>
+    {
+        internal sealed partial class at : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
+        {
+            public override bool MoveNext()
+            {
+                switch (_state) {
+                case 1:
+                    return false;
+                case 2:
+                    break;
+                case 3:
+                    nu.audio.pitch = 0.5f + nu.powerX / 1000;
+                    nu.audio.volume = nu.powerX / 400;
+                    nu.audio.PlayOneShot((AudioClip)Resources.Load("basicHit"));
+                    nu.StartCoroutine_Auto(nu.instanceBallMarker());
+                    YieldDefault(1);
+                    return false;
+                default:
+                    nu.aiDontReact = false;
+                    return YieldDefault(2);
+                }
+                nu.maxServe = false;
+                nt = false;
+                nu.assistedRun = false;
+                nu.is2Fingers = false;
+                nu.mightBe2Fingers = false;
+                nu.playerDontReact = false;
+                if (nu.aiGetintoNet)
+                {
+                    if (!nu.aiHitVolley)
+                    {
+                        nu.aiHitVolley = true;
+                    }
+                }
+                if (!nu.serveMode)
+                {
+                    if (nu.followServeIn)
+                    {
+                        nu.followServeIn = false;
+                    }
+                }
+                if (nu.isDropshotAI)
+                {
+                    nu.isLobAI = false;
+                    nu.isTopspinAI = false;
+                    nu.isSliceAI = false;
+                }
+                if (nu.isLobAI)
+                {
+                    nu.isDropshotAI = false;
+                    nu.isTopspinAI = false;
+                    nu.isSliceAI = false;
+                }
+                if (nu.isSliceAI)
+                {
+                    nu.isDropshotAI = false;
+                    nu.isLobAI = false;
+                    nu.isTopspinAI = false;
+                }
+                if (nu.isTopspinAI)
+                {
+                    nu.isDropshotAI = false;
+                    nu.isLobAI = false;
+                    nu.isSliceAI = false;
+                }
+                if (!nu.pointEnded && (nu.ballBounced || (nu.needServeCall && nu.preciseBallLandingTransform.position.x < 18.1f && nu.serveIn || (!nu.ballBounced && nu.preciseBallLandingTransform.position.x < 33.7f && nu.preciseBallLandingTransform.position.z < 11.2f && nu.preciseBallLandingTransform.position.z > -11.2f || (nu.AIstrategy == 4 || nu.AIstrategy == 5 || nu.AIstrategy == 6)))))
+                {
+                    nu.aiBallHitPosition = nu.tennisBall1Transform.position;
+                    nu.challengeDataCounter = 0;
+                    nu.captureChallengeData = false;
+                    nu.captureAfterBounceData = false;
+                    nu.aiRacquetPrepped = false;
+                    nu.getAIaccuracy();
+                    nu.getAIpower();
+                    nu.getAIaim();
+                    nu.getAIgravity();
+                    nu.getAIlift();
+                    nu.aiHitFollowThrough();
+                    nu.tennisBall1.rigidbody.velocity = new Vector3(0f, 0f, 0f);
+                    nu.tennisBall1.rigidbody.AddForce(-nu.powerX, nu.liftY, nu.aimZ);
+                    if (nu.powerX > 300)
+                    {
+                        nu.StartCoroutine_Auto(nu.ballTrailEnabled());
+                    }
+                    else
+                    {
+                        nu.StartCoroutine_Auto(nu.ballTrailDisabled());
+                    }
+                    nu.clocksSinceHit = 0;
+                    if (nu.aiPowerHit && !nu.isSliceAI && !nu.isTopspinAI)
+                    {
+                        nu.StartCoroutine_Auto(nu.aiPowerGrunt());
+                    }
+                    nu.pointOn = true;
+                    nu.pointEnded = false;
+                    if (nu.AIstrategy == 6)
+                    {
+                        if (nu.waitingForApproach)
+                        {
+                            nu.waitingForApproach = false;
+                            nu.aiReactTimer = 1;
+                        }
+                    }
+                    nu.ballBounced = false;
+                    nu.playerBallBounced = false;
+                    nu.aiBallBounced = false;
+                    nu.toggleTurn();
+                    nu.aiReturning = false;
+                    nu.getBallLandingPlayer = true;
+                    nu.ballLandingPlayerCount = 0;
+                    nu.playerDistanceFromBall = 1000;
+                    nu.aiIdleAfterStroke();
+                    nu.aiHitComplete = true;
+                    nu.isSlice = false;
+                    nu.isLob = false;
+                    nu.isDropshot = false;
+                    nu.isDefensiveLob = false;
+                    nu.aiStretched = false;
+                    nu.playerDidntReach = false;
+                    nu.doubleCheckedStrokeAI = false;
+                    nu.needServeCall = false;
+                    nu.serveChallenge = false;
+                    if (nu.isSliceAI || nu.isDropshotAI)
+                    {
+                        nu.audio.pitch = 0.5f + nu.powerX / 900;
+                        nu.audio.volume = nu.powerX / 600;
+                        nu.audio.PlayOneShot((AudioClip)Resources.Load("sliceHit"));
+                    }
+                    else if (nu.isTopspinAI)
+                    {
+                        nu.audioSource1.audio.pitch = 1f;
+                        nu.audioSource1.audio.volume = 0.5f;
+                        return Yield(3, new WaitForSeconds(0.05f));
+                    }
+                    else
+                    {
+                        nu.audio.pitch = 0.5f + nu.powerX / 1200;
+                        nu.audio.volume = nu.powerX / 600;
+                        nu.audio.PlayOneShot((AudioClip)Resources.Load("basicHit"));
+                    }
+                    nu.StartCoroutine_Auto(nu.instanceBallMarker());
+                }
+                YieldDefault(1);
+                return false;
+            }
+        }
+    }
+    
+    [System.Serializable()]
+    internal sealed partial class au : Boo.Lang.GenericGenerator<UnityEngine.Coroutine>
+    {
+        internal mainScreenController nv;
+        
+        public au(mainScreenController self_)
+        {
+            nv = self_;
+        }
+        
+        public override System.Collections.Generic.IEnumerator<UnityEngine.Coroutine> GetEnumerator()
+        {
+            return
+                new mainScreenController.au.av(nv);
+        }
+        
+        [System.Serializable()]
+        internal sealed partial class av : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.Coroutine>, System.Collections.IEnumerator
+        {
+            internal bool nw;
+            
+            internal int nx;
+            
+            internal UnityEngine.Vector3 ny;
+            
+            internal mainScreenController nz;
+            
+            public av(mainScreenController self_)
+            {
+                nz = self_;
+            }
+        }
+    }
+}

@@ -1,0 +1,186 @@
+using UnityEngine;
+using System.Collections;
+
+public partial class mainScreenController : MonoBehaviour
+{
+    private GameObject spawnChallengeObject(string prefabName, Vector3 position)
+    {
+        return (GameObject)Instantiate(Resources.Load(prefabName), position, Quaternion.Euler(0, 0, 0));
+    }
+
+    public IEnumerator loadChallengeScene()
+    {
+        realBounce = false;
+        challengeBall = spawnChallengeObject("challengeBall", new Vector3(0, -200, 0));
+
+        if (tournamentIndex == 21) {
+            challengeCourt = spawnChallengeObject("aussieCourtPrefab", new Vector3(0, -200, 0));
+            challengeStadium = spawnChallengeObject("tennisStadiumOptimizedAussie", new Vector3(0, -200, 0));
+        }
+        if (tournamentIndex == 22) {
+            challengeCourt = spawnChallengeObject("frenchCourtPrefab", new Vector3(0, -200, 0));
+            challengeStadium = spawnChallengeObject("sportsArenaOptimized", new Vector3(0, -200.4f, 0));
+        }
+        if (tournamentIndex == 23 || tournamentIndex == 103) {
+            challengeCourt = spawnChallengeObject("UKcourtPrefab", new Vector3(0, -200, 0));
+            challengeStadium = spawnChallengeObject("sportsArenaOptimizedUK", new Vector3(0, -200.4f, 0));
+        }
+        if (tournamentIndex == 24) {
+            challengeCourt = spawnChallengeObject("UScourtPrefab", new Vector3(0, -200, 0));
+            challengeStadium = spawnChallengeObject("tennisStadiumOptimizedUS", new Vector3(0, -200, 0));
+        }
+
+        skidMark = spawnChallengeObject("skidMark", new Vector3(0, 0, 0));
+
+        Vector3 linesPosition = new Vector3(0, -199.99f, -14.69f);
+        if (!serveChallenge) {
+            lines = spawnChallengeObject("lines", linesPosition);
+        } else if (serveIndex == 1) {
+            if (playerPositionsIndexLast == 0 || playerPositionsIndexLast == 2) lines = spawnChallengeObject("linesServeDuece", linesPosition);
+            else if (playerPositionsIndexLast == 1 || playerPositionsIndexLast == 3) lines = spawnChallengeObject("linesServeAd", linesPosition);
+        } else if (playerPositionsIndex == 0 || playerPositionsIndex == 2) {
+            lines = spawnChallengeObject("linesServeDuece", linesPosition);
+        } else if (playerPositionsIndex == 1 || playerPositionsIndex == 3) {
+            lines = spawnChallengeObject("linesServeAd", linesPosition);
+        }
+
+        yield return StartCoroutine(getInitialBallPosition());
+
+        moveChallengeDataDown();
+        challengeBall.transform.position = challengeData[challengeBallInitalPosIndex];
+
+        Vector3 ballPosition = challengeBall.transform.position;
+        mainCameraTransform.position = new Vector3(ballPosition.x * 0.8f, ballPosition.y + 1.5f, ballPosition.z * 0.5f);
+        challengeCameraOffset = mainCameraTransform.position - challengeBall.transform.position;
+        mainCameraAccess.fieldOfView = 35;
+
+        cameraChallengeFollow = true;
+        ballChallengeMove = true;
+        challengeBallPosIndex = challengeBallInitalPosIndex + 1;
+        challengeIndexCount = 1;
+        if (challengeBallPosIndex == challengeArraySize) challengeBallPosIndex = 0;
+        challengeBallMoveTarget = challengeData[challengeBallPosIndex];
+        fadeIn();
+    }
+
+public IEnumerator exitChallenge()
+{
+    playerIdleAnimation = true;
+    announced = false;
+    cameraChallengeFollow = false;
+    setCameraAngle();
+
+    Destroy(challengeBall);
+    Destroy(challengeCourt);
+    Destroy(challengeStadium);
+    Destroy(skidMark);
+    Destroy(lines);
+    Resources.UnloadUnusedAssets();
+    
+    challengeEnabled = false;
+    captureChallengeData = false;
+
+    challengeDataCounter = 0;
+    challengeRequestInvoked = false;
+    captureAfterBounceData = false;
+    lowestBallIndex = 0;
+    challengeBallInitalPosIndex = 0;
+    challengeBallPosIndex = 0;
+    ballChallengeMove = false;
+    challengeIndexCount = 0;
+    challengeBallBounced = false;
+    realBounce = false;
+    cameraTargetSkid = false;
+    shotIn = false;
+    challengeOver = false;
+    challengingPlayerShot = false;
+
+    exittingChallenge = true;
+    fadeIn();
+    yield return new WaitForSeconds(0.5f);
+
+    if (challengeTimerEnabled == true && resetPoint == false) {
+        challengeTimerEnabled = false;
+        challengeTimer = 4.3f;
+        if (playerPositionsIndex == 2) StartCoroutine(intializeAIserveDuece());
+        else if (playerPositionsIndex == 3) StartCoroutine(intializeAIserveAd());
+    } 
+    else if (resetPoint == true) {
+        challengeTimerEnabled = false;
+        challengeTimer = 4.3f;
+
+        updateScore();
+        displayScore();
+        StartCoroutine(setupPoint());
+    }
+
+    yield break;
+}
+
+    public IEnumerator showChallengesRemaining()
+    {
+        clearText();
+        debugOnScreen.guiText.pixelOffset = new Vector2(0 / resolutionFactorWidth, -80 / resolutionFactorHeight);
+        if (playerChallenges == 1) debugOnScreen.guiText.text = "Player has " + playerChallenges + " challenge remaining.";
+        else debugOnScreen.guiText.text = "Player has " + playerChallenges + " challenges remaining.";
+        saveGame();
+
+        yield return new WaitForSeconds(3);
+
+        clearText();
+        debugOnScreen.guiText.pixelOffset = new Vector2(0 / resolutionFactorWidth, -80 / resolutionFactorHeight);
+    }
+
+    public IEnumerator analyzeSwipe()
+    {
+        int i = 0;
+        isSlice = false;
+        isLob = false;
+        isDropshot = false;
+        swipeYcumulative = 0;
+        swipeYaverage = 0;
+
+        if (!(swipeData[1].y < 0)) {
+            maxSwipeAngle = Vector2.Angle(new Vector2(1, 0), swipeData[i]);
+            minSwipeAngle = Vector2.Angle(new Vector2(1, 0), swipeData[i]);
+        } else {
+            maxSwipeAngle = -Vector2.Angle(new Vector2(1, 0), swipeData[i]);
+            minSwipeAngle = -Vector2.Angle(new Vector2(1, 0), swipeData[i]);
+        }
+
+        for (i = 0; i <= swipeArraySize - 1; i++) {
+            if (swipeData[i] != Vector2.zero) {
+                if (!(swipeData[i].y < 0)) swipeSlopeAngle = Vector2.Angle(new Vector2(1, 0), swipeData[i]);
+                else swipeSlopeAngle = -Vector2.Angle(new Vector2(1, 0), swipeData[i]);
+
+                if (swipeSlopeAngle > maxSwipeAngle) maxSwipeAngle = swipeSlopeAngle;
+                if (swipeSlopeAngle < minSwipeAngle) minSwipeAngle = swipeSlopeAngle;
+
+                swipeYcumulative = swipeData[i].y + swipeYcumulative;
+                swipeYaverage = swipeYcumulative / (i + 1);
+                if (swipeYaverage < 0) {
+                    if (is2Fingers) isDropshot = true;
+                    else isSlice = true;
+                }
+            }
+
+            swipeAngleDelta = maxSwipeAngle - minSwipeAngle;
+            if (is2Fingers && !isDropshot) isLob = true;
+
+            if (playerSpinSkill == 0 && swipeAngleDelta > 30) swipeAngleDelta = 30;
+            if (playerSpinSkill == 1 && swipeAngleDelta > 60) swipeAngleDelta = 60;
+            if (playerSpinSkill == 2 && swipeAngleDelta > 90) swipeAngleDelta = 90;
+        }
+
+        if (pointOn && hasSwiped && isPlayerTurn && ballLandingPlayerCount > 1 && controlsIndex == 2) {
+            StartCoroutine(renderLine());
+        } else if (serveMode && tossed && hasSwiped && isPlayerTurn && controlsIndex == 2) {
+            StartCoroutine(renderLine());
+        } else {
+            renderLineEnabled = false;
+            StartCoroutine(hideLine());
+        }
+
+        yield return null;
+    }
+}

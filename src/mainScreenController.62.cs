@@ -1,0 +1,548 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using Boo.Lang.Runtime;
+using UnityEngine;
+using UnityScript.Lang;
+
+public partial class mainScreenController : MonoBehaviour
+{
+	#region gq
+	internal sealed partial class gq : Boo.Lang.GenericGenerator<WaitForSeconds>
+	{
+		#region gr
+		internal sealed partial class gr : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
+		{
+			public override bool MoveNext()
+			{
+				switch (_state)
+				{
+					default:
+						if (yp.targetTriggerred || yp.serveTrainingBounced)
+						{
+							YieldDefault(1);
+							break;
+						}
+						yp.audio.pitch = 1f;
+						yp.audio.volume = 0.5f;
+						yp.audio.PlayOneShot((AudioClip) Resources.Load("success_playful_01"));
+						yp.targetTriggerred = true;
+						yp.serveTarget1.SetActiveRecursively(false);
+						yp.serveTarget2.SetActiveRecursively(false);
+						yp.serveTarget3.SetActiveRecursively(false);
+						yp.serveTarget4.SetActiveRecursively(false);
+						yp.serveTarget5.SetActiveRecursively(false);
+						yp.serveTarget6.SetActiveRecursively(false);
+						yp.currentTarget += 1;
+						if (yp.numServes >= 5)
+						{
+							if (yp.currentTarget > 3)
+							{
+								yp.currentTarget = 1;
+							}
+							if (yp.currentTarget == 1)
+							{
+								yp.serveTarget1.SetActiveRecursively(true);
+							}
+							else if (yp.currentTarget == 2)
+							{
+								yp.serveTarget2.SetActiveRecursively(true);
+							}
+							else if (yp.currentTarget == 3)
+							{
+								yp.serveTarget3.SetActiveRecursively(true);
+							}
+						}
+						if (yp.numServes < 5)
+						{
+							if (yp.currentTarget > 6)
+							{
+								yp.currentTarget = 4;
+							}
+							if (yp.currentTarget == 4)
+							{
+								yp.serveTarget4.SetActiveRecursively(true);
+							}
+							else if (yp.currentTarget == 5)
+							{
+								yp.serveTarget5.SetActiveRecursively(true);
+							}
+							else if (yp.currentTarget == 6)
+							{
+								yp.serveTarget6.SetActiveRecursively(true);
+							}
+						}
+						yp.numTargets += 1;
+						yp.messageToUser.guiText.pixelOffset = new Vector2(0f / yp.resolutionFactorWidth, -145f / yp.resolutionFactorHeight);
+						yp.messageToUser.guiText.text = RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition((object) (6 - yp.numTargets), " targets / "), (object) yp.numServes), " serves").ToString();
+						if (yp.numTargets >= 6)
+						{
+							yp.StartCoroutine_Auto(yp.serve2TrainingSuccess());
+						}
+						if (!Yield(2, new WaitForSeconds(0.25f)))
+						{
+							break;
+						}
+						return true;
+					case 2:
+						yp.targetTriggerred = false;
+						YieldDefault(1);
+						break;
+					case 1:
+						break;
+				}
+				return false;
+			}
+		}
+		#endregion
+	}
+	#endregion
+
+	#region gs
+	[Serializable]
+	internal sealed class gs : Boo.Lang.GenericGenerator<WaitForSeconds>
+	{
+		internal mainScreenController controller;
+
+		public gs(mainScreenController self_)
+		{
+			controller = self_;
+		}
+
+		public override System.Collections.Generic.IEnumerator<WaitForSeconds> GetEnumerator()
+		{
+			return new Enumerator(controller);
+		}
+
+		#region Enumerator
+		[Serializable]
+		internal sealed class Enumerator : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
+		{
+			internal mainScreenController controller;
+
+			public Enumerator(mainScreenController self_)
+			{
+				controller = self_;
+			}
+
+			public override bool MoveNext()
+			{
+				switch (_state)
+				{
+					default:
+						controller.optionsSpriteHiRes.SetActiveRecursively(false);
+						controller.gameOver = true;
+						controller.serveTrainingBounced = false;
+						controller.trainingSuccess = true;
+						controller.playerServeSkill = 2;
+						controller.saveGame();
+						controller.audio.pitch = 1.1f;
+						controller.audio.volume = 0.9f;
+						controller.audio.PlayOneShot((AudioClip) Resources.Load("success_playful_22"));
+						controller.serveTarget1.SetActiveRecursively(false);
+						controller.serveTarget2.SetActiveRecursively(false);
+						controller.serveTarget3.SetActiveRecursively(false);
+						controller.serveTarget4.SetActiveRecursively(false);
+						controller.serveTarget5.SetActiveRecursively(false);
+						controller.serveTarget6.SetActiveRecursively(false);
+						UnityEngine.Object.Destroy(controller.tapTheCourtText);
+						UnityEngine.Object.Destroy(controller.levelUpText);
+						UnityEngine.Object.Destroy(controller.trainingTipText);
+						UnityEngine.Object.Destroy(controller.trainingTipTextB);
+						UnityEngine.Object.Destroy(controller.swipeAtPinsText);
+						UnityEngine.Object.Destroy(controller.curvedSwipeText);
+						UnityEngine.Object.Destroy(controller.serveTrainingText);
+						UnityEngine.Object.Destroy(controller.keepBallInText);
+						controller.clearText();
+						if (controller.languageIndex == 0)
+						{
+							controller.messageToUser.guiText.pixelOffset = new Vector2(0f / controller.resolutionFactorWidth, 100f / controller.resolutionFactorHeight);
+							controller.messageToUser.guiText.text = "Level Up!".ToString();
+						}
+						else if (controller.languageIndex == 1)
+						{
+							controller.messageToUser.guiText.pixelOffset = new Vector2(0f / controller.resolutionFactorWidth, 100f / controller.resolutionFactorHeight);
+							controller.messageToUser.guiText.text = string.Empty.ToString();
+							controller.levelUpText = (GameObject) UnityEngine.Object.Instantiate(Resources.Load("levelUpTextJapanese"), new Vector3(controller.GUIcamera.transform.localPosition.x - (controller.screenAspectFactor * 0.01f * controller.screenWidth), controller.GUIcamera.transform.localPosition.y + (0.8f * controller.screenWidth), 10f), Quaternion.Euler(0f, 0f, 0f));
+							controller.levelUpText.transform.localScale = new Vector3((0.45f * controller.screenWidth) / 1000f, (0.45f * controller.screenWidth) / 1000f, 1f);
+						}
+						else if (controller.languageIndex == 2)
+						{
+							controller.messageToUser.guiText.pixelOffset = new Vector2(0f / controller.resolutionFactorWidth, 100f / controller.resolutionFactorHeight);
+							controller.messageToUser.guiText.text = string.Empty.ToString();
+							controller.levelUpText = (GameObject) UnityEngine.Object.Instantiate(Resources.Load("levelUpTextKorean"), new Vector3(controller.GUIcamera.transform.localPosition.x - (controller.screenAspectFactor * 0.01f * controller.screenWidth), controller.GUIcamera.transform.localPosition.y + (0.8f * controller.screenWidth), 10f), Quaternion.Euler(0f, 0f, 0f));
+							controller.levelUpText.transform.localScale = new Vector3((0.6f * controller.screenWidth) / 1000f, (0.6f * controller.screenWidth) / 1000f, 1f);
+						}
+						else if (controller.languageIndex == 3)
+						{
+							controller.messageToUser.guiText.pixelOffset = new Vector2(0f / controller.resolutionFactorWidth, 100f / controller.resolutionFactorHeight);
+							controller.messageToUser.guiText.text = "Passez au niveau superieur!".ToString();
+						}
+						else if (controller.languageIndex == 4)
+						{
+							controller.messageToUser.guiText.pixelOffset = new Vector2(0f / controller.resolutionFactorWidth, 100f / controller.resolutionFactorHeight);
+							controller.messageToUser.guiText.text = string.Empty.ToString();
+							controller.levelUpText = (GameObject) UnityEngine.Object.Instantiate(Resources.Load("levelUpTextChinese"), new Vector3(controller.GUIcamera.transform.localPosition.x - (controller.screenAspectFactor * 0.01f * controller.screenWidth), controller.GUIcamera.transform.localPosition.y + (0.8f * controller.screenWidth), 10f), Quaternion.Euler(0f, 0f, 0f));
+							controller.levelUpText.transform.localScale = new Vector3((0.65f * controller.screenWidth) / 1000f, (0.65f * controller.screenWidth) / 1000f, 1f);
+						}
+						else if (controller.languageIndex == 5)
+						{
+							controller.messageToUser.guiText.pixelOffset = new Vector2(0f / controller.resolutionFactorWidth, 100f / controller.resolutionFactorHeight);
+							controller.messageToUser.guiText.text = "Sube de nivel!".ToString();
+						}
+						else if (controller.languageIndex == 6)
+						{
+							controller.messageToUser.guiText.pixelOffset = new Vector2(0f / controller.resolutionFactorWidth, 100f / controller.resolutionFactorHeight);
+							controller.messageToUser.guiText.text = "Steig auf!".ToString();
+						}
+						controller.playerLevelUp.layer = 2;
+						controller.playerLevelUp.speed = 0.8f;
+						controller.playerLevelUp.time = 0f;
+						controller.animationTarget.CrossFade("rallying_1", 0.4f);
+						if (!Yield(2, new WaitForSeconds(1f)))
+						{
+							break;
+						}
+						return true;
+					case 2:
+						controller.audio.pitch = 1.1f;
+						controller.audio.volume = 0.4f;
+						controller.audio.PlayOneShot((AudioClip) Resources.Load("yeah"));
+						if (!Yield(3, new WaitForSeconds(2f)))
+						{
+							break;
+						}
+						return true;
+					case 3:
+						controller.trainingNoFunction();
+						YieldDefault(1);
+						break;
+					case 1:
+						break;
+				}
+				return false;
+			}
+		}
+		#endregion
+	}
+	#endregion
+
+	#region gw
+	[Serializable]
+	internal sealed class gw : Boo.Lang.GenericGenerator<WaitForSeconds>
+	{
+		internal mainScreenController controller;
+
+		public gw(mainScreenController self_)
+		{
+			controller = self_;
+		}
+
+		public override System.Collections.Generic.IEnumerator<WaitForSeconds> GetEnumerator()
+		{
+			return new Enumerator(controller);
+		}
+
+		#region Enumerator
+		[Serializable]
+		internal sealed class Enumerator : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
+		{
+			internal mainScreenController controller;
+
+			public Enumerator(mainScreenController self_)
+			{
+				controller = self_;
+			}
+
+			public override bool MoveNext()
+			{
+				switch (_state)
+				{
+					default:
+						controller.optionsSpriteHiRes.SetActiveRecursively(false);
+						controller.gameOver = true;
+						controller.CancelInvoke("checkPins2");
+						controller.pointOn = false;
+						controller.pointEnded = true;
+						controller.speedTimerEnabled = false;
+						controller.countdownToStart = false;
+						controller.ballMachineEnabled = false;
+						controller.trainingSuccess = true;
+						controller.playerPowerSkill = 2;
+						controller.saveGame();
+						controller.audio.pitch = 1.1f;
+						controller.audio.volume = 0.9f;
+						controller.audio.PlayOneShot((AudioClip) Resources.Load("success_playful_22"));
+						UnityEngine.Object.Destroy(controller.tapTheCourtText);
+						UnityEngine.Object.Destroy(controller.levelUpText);
+						UnityEngine.Object.Destroy(controller.trainingTipText);
+						UnityEngine.Object.Destroy(controller.trainingTipTextB);
+						UnityEngine.Object.Destroy(controller.swipeAtPinsText);
+						UnityEngine.Object.Destroy(controller.curvedSwipeText);
+						UnityEngine.Object.Destroy(controller.serveTrainingText);
+						UnityEngine.Object.Destroy(controller.keepBallInText);
+						controller.clearText();
+						if (controller.languageIndex == 0)
+						{
+							controller.messageToUser.guiText.pixelOffset = new Vector2(0f / controller.resolutionFactorWidth, 100f / controller.resolutionFactorHeight);
+							controller.messageToUser.guiText.text = "Level Up!".ToString();
+						}
+						else if (controller.languageIndex == 1)
+						{
+							controller.messageToUser.guiText.pixelOffset = new Vector2(0f / controller.resolutionFactorWidth, 100f / controller.resolutionFactorHeight);
+							controller.messageToUser.guiText.text = string.Empty.ToString();
+							controller.levelUpText = (GameObject) UnityEngine.Object.Instantiate(Resources.Load("levelUpTextJapanese"), new Vector3(controller.GUIcamera.transform.localPosition.x - (controller.screenAspectFactor * 0.01f * controller.screenWidth), controller.GUIcamera.transform.localPosition.y + (0.8f * controller.screenWidth), 10f), Quaternion.Euler(0f, 0f, 0f));
+							controller.levelUpText.transform.localScale = new Vector3((0.45f * controller.screenWidth) / 1000f, (0.45f * controller.screenWidth) / 1000f, 1f);
+						}
+						else if (controller.languageIndex == 2)
+						{
+							controller.messageToUser.guiText.pixelOffset = new Vector2(0f / controller.resolutionFactorWidth, 100f / controller.resolutionFactorHeight);
+							controller.messageToUser.guiText.text = string.Empty.ToString();
+							controller.levelUpText = (GameObject) UnityEngine.Object.Instantiate(Resources.Load("levelUpTextKorean"), new Vector3(controller.GUIcamera.transform.localPosition.x - (controller.screenAspectFactor * 0.01f * controller.screenWidth), controller.GUIcamera.transform.localPosition.y + (0.8f * controller.screenWidth), 10f), Quaternion.Euler(0f, 0f, 0f));
+							controller.levelUpText.transform.localScale = new Vector3((0.6f * controller.screenWidth) / 1000f, (0.6f * controller.screenWidth) / 1000f, 1f);
+						}
+						else if (controller.languageIndex == 3)
+						{
+							controller.messageToUser.guiText.pixelOffset = new Vector2(0f / controller.resolutionFactorWidth, 100f / controller.resolutionFactorHeight);
+							controller.messageToUser.guiText.text = "Passez au niveau superieur!".ToString();
+						}
+						else if (controller.languageIndex == 4)
+						{
+							controller.messageToUser.guiText.pixelOffset = new Vector2(0f / controller.resolutionFactorWidth, 100f / controller.resolutionFactorHeight);
+							controller.messageToUser.guiText.text = string.Empty.ToString();
+							controller.levelUpText = (GameObject) UnityEngine.Object.Instantiate(Resources.Load("levelUpTextChinese"), new Vector3(controller.GUIcamera.transform.localPosition.x - (controller.screenAspectFactor * 0.01f * controller.screenWidth), controller.GUIcamera.transform.localPosition.y + (0.8f * controller.screenWidth), 10f), Quaternion.Euler(0f, 0f, 0f));
+							controller.levelUpText.transform.localScale = new Vector3((0.65f * controller.screenWidth) / 1000f, (0.65f * controller.screenWidth) / 1000f, 1f);
+						}
+						else if (controller.languageIndex == 5)
+						{
+							controller.messageToUser.guiText.pixelOffset = new Vector2(0f / controller.resolutionFactorWidth, 100f / controller.resolutionFactorHeight);
+							controller.messageToUser.guiText.text = "Sube de nivel!".ToString();
+						}
+						else if (controller.languageIndex == 6)
+						{
+							controller.messageToUser.guiText.pixelOffset = new Vector2(0f / controller.resolutionFactorWidth, 100f / controller.resolutionFactorHeight);
+							controller.messageToUser.guiText.text = "Steig auf!".ToString();
+						}
+						controller.speedTimerEnabled = false;
+						controller.playerLevelUp.layer = 2;
+						controller.playerLevelUp.speed = 0.8f;
+						controller.playerLevelUp.time = 0f;
+						controller.animationTarget.CrossFade("rallying_1", 0.4f);
+						if (!Yield(2, new WaitForSeconds(1f)))
+						{
+							break;
+						}
+						return true;
+					case 2:
+						controller.audio.pitch = 1.1f;
+						controller.audio.volume = 0.4f;
+						controller.audio.PlayOneShot((AudioClip) Resources.Load("yeah"));
+						if (!Yield(3, new WaitForSeconds(2f)))
+						{
+							break;
+						}
+						return true;
+					case 3:
+						controller.trainingNoFunction();
+						YieldDefault(1);
+						break;
+					case 1:
+						break;
+				}
+				return false;
+			}
+		}
+		#endregion
+	}
+	#endregion
+
+	#region ha
+	[Serializable]
+	internal sealed class ha : Boo.Lang.GenericGenerator<WaitForSeconds>
+	{
+		internal mainScreenController controller;
+
+		public ha(mainScreenController self_)
+		{
+			controller = self_;
+		}
+
+		public override System.Collections.Generic.IEnumerator<WaitForSeconds> GetEnumerator()
+		{
+			return new Enumerator(controller);
+		}
+
+		#region Enumerator
+		[Serializable]
+		internal sealed class Enumerator : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
+		{
+			internal mainScreenController controller;
+
+			public Enumerator(mainScreenController self_)
+			{
+				controller = self_;
+			}
+
+			public override bool MoveNext()
+			{
+				switch (_state)
+				{
+					default:
+						if (controller.targetTriggerred)
+						{
+							YieldDefault(1);
+							break;
+						}
+						if (controller.wasTopspinHit)
+						{
+							controller.targetTriggerred = true;
+							controller.numTargets += 1;
+							controller.toggleTargets = !controller.toggleTargets;
+							if (controller.toggleTargets)
+							{
+								controller.serveTarget1.SetActiveRecursively(false);
+								controller.serveTarget2.SetActiveRecursively(true);
+							}
+							else
+							{
+								controller.serveTarget1.SetActiveRecursively(true);
+								controller.serveTarget2.SetActiveRecursively(false);
+							}
+							controller.messageToUser3.guiText.pixelOffset = new Vector2(0f / controller.resolutionFactorWidth, -145f / controller.resolutionFactorHeight);
+							if (4 - controller.numTargets > 1)
+							{
+								controller.messageToUser3.guiText.text = RuntimeServices.op_Addition((object) (4 - controller.numTargets), " targets remain.").ToString();
+							}
+							else if (4 - controller.numTargets == 1)
+							{
+								controller.messageToUser3.guiText.text = RuntimeServices.op_Addition((object) (4 - controller.numTargets), " target remains.").ToString();
+							}
+							controller.audio.pitch = 1f;
+							controller.audio.volume = 0.5f;
+							controller.audio.PlayOneShot((AudioClip) Resources.Load("success_playful_01"));
+							if (controller.numTargets >= 4)
+							{
+								controller.StartCoroutine_Auto(controller.topspin2TrainingSuccess());
+							}
+							if (!Yield(4, new WaitForSeconds(0.25f)))
+							{
+								break;
+							}
+							return true;
+						}
+						if (controller.languageIndex == 0)
+						{
+							controller.messageToUser3.guiText.pixelOffset = new Vector2(0f / controller.resolutionFactorWidth, -145f / controller.resolutionFactorHeight);
+							controller.messageToUser3.guiText.text = "Use a Topspin shot for this training.".ToString();
+						}
+						else if (controller.languageIndex == 1)
+						{
+							controller.messageToUser3.guiText.pixelOffset = new Vector2(0f / controller.resolutionFactorWidth, -145f / controller.resolutionFactorHeight);
+							controller.messageToUser3.guiText.text = string.Empty.ToString();
+							controller.useTopspinText = (GameObject) UnityEngine.Object.Instantiate(Resources.Load("useTopspinTextJapanese"), new Vector3(controller.GUIcamera.transform.localPosition.x - (controller.screenAspectFactor * 0.11f * controller.screenWidth), controller.GUIcamera.transform.localPosition.y - (0.9f * controller.screenWidth), 10f), Quaternion.Euler(0f, 0f, 0f));
+							controller.useTopspinText.transform.localScale = new Vector3((0.45f * controller.screenWidth) / 1000f, (0.45f * controller.screenWidth) / 1000f, 1f);
+						}
+						else if (controller.languageIndex == 2)
+						{
+							controller.messageToUser3.guiText.pixelOffset = new Vector2(0f / controller.resolutionFactorWidth, -145f / controller.resolutionFactorHeight);
+							controller.messageToUser3.guiText.text = string.Empty.ToString();
+							controller.useTopspinText = (GameObject) UnityEngine.Object.Instantiate(Resources.Load("useTopspinTextKorean"), new Vector3(controller.GUIcamera.transform.localPosition.x - (controller.screenAspectFactor * 0.11f * controller.screenWidth), controller.GUIcamera.transform.localPosition.y - (0.88f * controller.screenWidth), 10f), Quaternion.Euler(0f, 0f, 0f));
+							controller.useTopspinText.transform.localScale = new Vector3((0.5f * controller.screenWidth) / 1000f, (0.5f * controller.screenWidth) / 1000f, 1f);
+						}
+						if (controller.languageIndex == 3)
+						{
+							controller.messageToUser3.guiText.lineSpacing = 0.5f;
+							controller.messageToUser3.guiText.pixelOffset = new Vector2(0f / controller.resolutionFactorWidth, -138f / controller.resolutionFactorHeight);
+							controller.messageToUser3.guiText.text = "Pour cet entra�nement, \nutilisez un coup lifte.".ToString();
+						}
+						else if (controller.languageIndex == 4)
+						{
+							controller.messageToUser3.guiText.pixelOffset = new Vector2(0f / controller.resolutionFactorWidth, -145f / controller.resolutionFactorHeight);
+							controller.messageToUser3.guiText.text = string.Empty.ToString();
+							controller.useTopspinText = (GameObject) UnityEngine.Object.Instantiate(Resources.Load("useTopspinTextChinese"), new Vector3(controller.GUIcamera.transform.localPosition.x - (controller.screenAspectFactor * 0.11f * controller.screenWidth), controller.GUIcamera.transform.localPosition.y - (0.86f * controller.screenWidth), 10f), Quaternion.Euler(0f, 0f, 0f));
+							controller.useTopspinText.transform.localScale = new Vector3((0.6f * controller.screenWidth) / 1000f, (0.6f * controller.screenWidth) / 1000f, 1f);
+						}
+						else if (controller.languageIndex == 5)
+						{
+							controller.messageToUser3.guiText.lineSpacing = 0.5f;
+							controller.messageToUser3.guiText.pixelOffset = new Vector2(0f / controller.resolutionFactorWidth, -138f / controller.resolutionFactorHeight);
+							controller.messageToUser3.guiText.text = "Haz un tiro Topspin \npara este entrenamiento.".ToString();
+						}
+						else if (controller.languageIndex == 6)
+						{
+							controller.messageToUser3.guiText.lineSpacing = 0.5f;
+							controller.messageToUser3.guiText.pixelOffset = new Vector2(0f / controller.resolutionFactorWidth, -138f / controller.resolutionFactorHeight);
+							controller.messageToUser3.guiText.text = "Fuhre in diesem Training \neinen Topspin-Schlag aus.".ToString();
+						}
+						if (!Yield(2, new WaitForSeconds(0.25f)))
+						{
+							break;
+						}
+						return true;
+					case 2:
+						controller.targetTriggerred = false;
+						if (!Yield(3, new WaitForSeconds(2f)))
+						{
+							break;
+						}
+						return true;
+					case 3:
+						controller.messageToUser3.guiText.pixelOffset = new Vector2(0f / controller.resolutionFactorWidth, -145f / controller.resolutionFactorHeight);
+						if (4 - controller.numTargets > 1)
+						{
+							controller.messageToUser3.guiText.text = RuntimeServices.op_Addition((object) (4 - controller.numTargets), " targets remain.").ToString();
+						}
+						else if (4 - controller.numTargets == 1)
+						{
+							controller.messageToUser3.guiText.text = RuntimeServices.op_Addition((object) (4 - controller.numTargets), " target remains.").ToString();
+						}
+						if (!Yield(4, new WaitForSeconds(0.25f)))
+						{
+							break;
+						}
+						return true;
+					case 4:
+						controller.targetTriggerred = false;
+						YieldDefault(1);
+						break;
+					case 1:
+						break;
+				}
+				return false;
+			}
+		}
+		#endregion
+	}
+	#endregion
+
+	#region hc
+	[Serializable]
+	internal sealed partial class hc : Boo.Lang.GenericGenerator<WaitForSeconds>
+	{
+		internal mainScreenController controller;
+
+		public hc(mainScreenController self_)
+		{
+			controller = self_;
+		}
+
+		public override System.Collections.Generic.IEnumerator<WaitForSeconds> GetEnumerator()
+		{
+			return new hd(controller);
+		}
+
+		#region hd
+		[Serializable]
+		internal sealed partial class hd : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
+		{
+			internal mainScreenController zb;
+
+			public hd(mainScreenController self_)
+			{
+				zb = self_;
+			}
+		}
+		#endregion
+	}
+	#endregion
+}
