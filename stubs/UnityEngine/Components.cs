@@ -14,10 +14,15 @@ namespace UnityEngine
 		}
 	}
 
+	public class Texture : Object
+	{
+	}
+
 	public class Material : Object
 	{
 		public Color color = Color.white;
 		public Shader shader;
+		public Texture mainTexture;
 
 		public Material()
 		{
@@ -31,6 +36,13 @@ namespace UnityEngine
 
 	public class Font : Object
 	{
+		public Material material = new Material();
+	}
+
+	public static class RenderSettings
+	{
+		public static Material skybox;
+		public static Color ambientLight;
 	}
 
 	public class AudioClip : Object
@@ -292,6 +304,16 @@ namespace UnityEngine
 			}
 		}
 
+		public void Stop(string name)
+		{
+			AnimationState state = this[name];
+			if (state != null)
+			{
+				state.enabled = false;
+				state.time = 0;
+			}
+		}
+
 		public bool IsPlaying(string name)
 		{
 			AnimationState state = this[name];
@@ -407,7 +429,8 @@ namespace UnityEngine
 	{
 		public float minSize;
 		public float maxSize;
-		public bool emit = true;
+		public Vector3 worldVelocity;
+		public Vector3 rndVelocity;
 		public Particle[] particles = new Particle[0];
 	}
 

@@ -430,6 +430,22 @@ namespace UnityEngine
 			Rotate(new Vector3(x, y, z), Space.Self);
 		}
 
+		public void Translate(Vector3 translation)
+		{
+			position += rotation * translation;
+		}
+
+		public void LookAt(Vector3 worldPosition)
+		{
+			if (worldPosition != position)
+				forward = worldPosition - position;
+		}
+
+		public void LookAt(Transform target)
+		{
+			LookAt(target.position);
+		}
+
 		public Transform Find(string name)
 		{
 			Transform found = this;
