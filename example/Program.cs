@@ -3,16 +3,22 @@
 // hands the player's typed input to the game, one command a line:
 //   wait SECONDS | tap X Y | swipe X1 Y1 X2 Y2 | press BUTTON | key escape | quit
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using UnityEngine;
 
 public static class Host
 {
 	const int SwipeFrames = 4;
+	static string shownButtons = "";
 
 	public static void Start()
 	{
 		Engine.Reset();
+		shownButtons = "";
+#if MAIN_SCENE
+		Engine.Scenes["MainScene"] = MainScene.Build;
+#endif
 		Engine.Prefabs["crossCourtLogoLaunch"] = () => new GameObject("crossCourtLogoLaunch") { tag = "launchLogo" };
 		GameObject camera = new GameObject("Main Camera") { tag = "MainCamera" };
 		Camera mainCamera = camera.AddComponent<Camera>();
@@ -70,7 +76,21 @@ public static class Host
 				Engine.Print("Unknown command: " + line);
 				break;
 		}
+		ShowButtons();
 		return !Engine.quitRequested;
+	}
+
+	// The buttons a player could press now, printed when they change.
+	static void ShowButtons()
+	{
+		List<string> names = new List<string>();
+		foreach (GameObject shown in Engine.Objects())
+			if (shown.GetComponent<UIButton>() != null)
+				names.Add(shown.name);
+		string now = string.Join(", ", names);
+		if (now != shownButtons)
+			Engine.Print("Buttons: " + now);
+		shownButtons = now;
 	}
 
 	static void Press(string name)

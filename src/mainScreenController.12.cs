@@ -460,4 +460,40 @@ public partial class mainScreenController:MonoBehaviour {
         StartCoroutine(transitionManagerHandoff());
         yield return null;
     }
+    
+    public virtual void  toggleTurn (){
+    }
+    
+    public virtual void  updateScore (){
+    }
+    
+    public virtual void  resetScore (){
+    }
+    
+    public virtual void  announceScore (){
+    }
+    
+    public virtual IEnumerator  waitForTap (){
+        yield return null;
+    }
+    
+    public virtual IEnumerator  getPlayerDistanceFromBall (){
+        yield return null;
+    }
+    
+    public virtual IEnumerator  getPlayerDistanceFromTap (){
+        yield return null;
+    }
+    
+    public virtual IEnumerator  getPlayerRunDistance (){
+        yield return null;
+    }
+    
+    public virtual IEnumerator  getAIdistanceFromBall (){
+        yield return null;
+    }
+    
+    public virtual IEnumerator  getAIrunDistance (){
+        yield return null;
+    }
 }

@@ -1,4 +1,5 @@
 using UnityEngine;
+using System.Collections;
 
 public partial class mainScreenController : MonoBehaviour {
 	public virtual void trainingPage (){
@@ -321,5 +322,158 @@ public partial class mainScreenController : MonoBehaviour {
 	}
 	public virtual void trainNow (){
 		StartCoroutine (trainNow1 ());
+	}
+	public virtual IEnumerator trainNow1 (){
+		if (!trainingRequested) {
+			if (!isTrainingPaidFor && trainingCredits < 1) {
+				EtceteraAndroid.showAlert ("Training Credits", "You have no training credits left.  Win tournament matches to earn more.", "OK");
+				yield break;
+			}
+			trainingRequested = true;
+			if (isSpeedTraining || isSpeed2Training) {
+				if (playerSpeedSkill == 0 || tiersIndex < 6) {
+					trainingIndex = 1;
+				} else {
+					trainingIndex = 2;
+				}
+				if (!isTrainingPaidFor) {
+					speedTrainingPaidFor = trainingIndex;
+				}
+			} else if (isPowerTraining || isPower2Training) {
+				if (playerPowerSkill == 0 || tiersIndex < 6) {
+					trainingIndex = 11;
+				} else {
+					trainingIndex = 12;
+				}
+				if (!isTrainingPaidFor) {
+					powerTrainingPaidFor = trainingIndex - 10;
+				}
+			} else if (isServeTraining || isServe2Training) {
+				if (playerServeSkill == 0 || tiersIndex < 6) {
+					trainingIndex = 21;
+				} else {
+					trainingIndex = 22;
+				}
+				if (!isTrainingPaidFor) {
+					serveTrainingPaidFor = trainingIndex - 20;
+				}
+			} else if (isTopspinTraining || isTopspin2Training) {
+				if (playerSpinSkill == 0 || tiersIndex < 6) {
+					trainingIndex = 31;
+				} else {
+					trainingIndex = 32;
+				}
+				if (!isTrainingPaidFor) {
+					topspinTrainingPaidFor = trainingIndex - 30;
+				}
+			} else if (isAccuracyTraining || isAccuracy2Training) {
+				if (playerAccuracySkill == 0 || tiersIndex < 6) {
+					trainingIndex = 41;
+				} else {
+					trainingIndex = 42;
+				}
+				if (!isTrainingPaidFor) {
+					accuracyTrainingPaidFor = trainingIndex - 40;
+				}
+			}
+			if (!isTrainingPaidFor) {
+				trainingCredits -= 1;
+			}
+			saveGame ();
+			Destroy (creditParticle);
+			Destroy (repeatParticle);
+			trainButtonHiRes.SetActiveRecursively (false);
+			speedTrainingHiRes.SetActiveRecursively (false);
+			powerTrainingHiRes.SetActiveRecursively (false);
+			topspinTrainingHiRes.SetActiveRecursively (false);
+			serveTrainingHiRes.SetActiveRecursively (false);
+			accuracyTrainingHiRes.SetActiveRecursively (false);
+			goBackSpriteHiRes.SetActiveRecursively (false);
+			transitionIndex = 1002;
+			StartCoroutine (transitionManager ());
+		}
+		yield return null;
+	}
+	public virtual IEnumerator launchNextTraining (){
+		isTraining = true;
+		yield return StartCoroutine (loadTestRallyResources ());
+	}
+	public virtual void training (){
+		trainingPage ();
+	}
+	public virtual void trainingNoFunction (){
+		if (!goBackSelected) {
+			goBackSelected = true;
+			levelLaunched = false;
+			trainingYesButtonHiRes.SetActiveRecursively (false);
+			trainingNoButtonHiRes.SetActiveRecursively (false);
+			Destroy (tryAgainSprite);
+			transitionIndex = 1003;
+			StartCoroutine (transitionManager ());
+		}
+	}
+	public virtual void trainingYesFunction (){
+		if (!resettingTraining) {
+			resettingTraining = true;
+			trainingYesButtonHiRes.SetActiveRecursively (false);
+			trainingNoButtonHiRes.SetActiveRecursively (false);
+			Destroy (tryAgainSprite);
+			clearText ();
+			fadeOut ();
+		}
+	}
+	public virtual void getSkillsSprites (){
+		if (playerSpeedSkill >= 1) {
+			speedSkillSprite1 = (GameObject)(Instantiate (Resources.Load ("skillLevelSprite"), new Vector3 (screenAspectFactor * 0.75f * screenWidth, GUIcamera.transform.localPosition.y + speedTrainingHiRes.transform.localPosition.y, 20), Quaternion.Euler (0, 0, 0)));
+			speedSkillSprite1.transform.localScale = new Vector3 (0.5f * screenWidth / 1000, 0.5f * screenWidth / 1000, 1);
+		}
+		if (playerSpeedSkill >= 2) {
+			speedSkillSprite2 = (GameObject)(Instantiate (Resources.Load ("skillLevelSprite"), new Vector3 (screenAspectFactor * 0.9f * screenWidth, GUIcamera.transform.localPosition.y + speedTrainingHiRes.transform.localPosition.y, 20), Quaternion.Euler (0, 0, 0)));
+			speedSkillSprite2.transform.localScale = new Vector3 (0.5f * screenWidth / 1000, 0.5f * screenWidth / 1000, 1);
+		}
+		if (playerPowerSkill >= 1) {
+			powerSkillSprite1 = (GameObject)(Instantiate (Resources.Load ("skillLevelSprite"), new Vector3 (screenAspectFactor * 0.75f * screenWidth, GUIcamera.transform.localPosition.y + powerTrainingHiRes.transform.localPosition.y, 20), Quaternion.Euler (0, 0, 0)));
+			powerSkillSprite1.transform.localScale = new Vector3 (0.5f * screenWidth / 1000, 0.5f * screenWidth / 1000, 1);
+		}
+		if (playerPowerSkill >= 2) {
+			powerSkillSprite2 = (GameObject)(Instantiate (Resources.Load ("skillLevelSprite"), new Vector3 (screenAspectFactor * 0.9f * screenWidth, GUIcamera.transform.localPosition.y + powerTrainingHiRes.transform.localPosition.y, 20), Quaternion.Euler (0, 0, 0)));
+			powerSkillSprite2.transform.localScale = new Vector3 (0.5f * screenWidth / 1000, 0.5f * screenWidth / 1000, 1);
+		}
+		if (playerSpinSkill >= 1) {
+			topspinSkillSprite1 = (GameObject)(Instantiate (Resources.Load ("skillLevelSprite"), new Vector3 (screenAspectFactor * 0.75f * screenWidth, GUIcamera.transform.localPosition.y + topspinTrainingHiRes.transform.localPosition.y, 20), Quaternion.Euler (0, 0, 0)));
+			topspinSkillSprite1.transform.localScale = new Vector3 (0.5f * screenWidth / 1000, 0.5f * screenWidth / 1000, 1);
+		}
+		if (playerSpinSkill >= 2) {
+			topspinSkillSprite2 = (GameObject)(Instantiate (Resources.Load ("skillLevelSprite"), new Vector3 (screenAspectFactor * 0.9f * screenWidth, GUIcamera.transform.localPosition.y + topspinTrainingHiRes.transform.localPosition.y, 20), Quaternion.Euler (0, 0, 0)));
+			topspinSkillSprite2.transform.localScale = new Vector3 (0.5f * screenWidth / 1000, 0.5f * screenWidth / 1000, 1);
+		}
+		if (playerServeSkill >= 1) {
+			serveSkillSprite1 = (GameObject)(Instantiate (Resources.Load ("skillLevelSprite"), new Vector3 (screenAspectFactor * 0.75f * screenWidth, GUIcamera.transform.localPosition.y + serveTrainingHiRes.transform.localPosition.y, 20), Quaternion.Euler (0, 0, 0)));
+			serveSkillSprite1.transform.localScale = new Vector3 (0.5f * screenWidth / 1000, 0.5f * screenWidth / 1000, 1);
+		}
+		if (playerServeSkill >= 2) {
+			serveSkillSprite2 = (GameObject)(Instantiate (Resources.Load ("skillLevelSprite"), new Vector3 (screenAspectFactor * 0.9f * screenWidth, GUIcamera.transform.localPosition.y + serveTrainingHiRes.transform.localPosition.y, 20), Quaternion.Euler (0, 0, 0)));
+			serveSkillSprite2.transform.localScale = new Vector3 (0.5f * screenWidth / 1000, 0.5f * screenWidth / 1000, 1);
+		}
+		if (playerAccuracySkill >= 1) {
+			accuracySkillSprite1 = (GameObject)(Instantiate (Resources.Load ("skillLevelSprite"), new Vector3 (screenAspectFactor * 0.75f * screenWidth, GUIcamera.transform.localPosition.y + accuracyTrainingHiRes.transform.localPosition.y, 20), Quaternion.Euler (0, 0, 0)));
+			accuracySkillSprite1.transform.localScale = new Vector3 (0.5f * screenWidth / 1000, 0.5f * screenWidth / 1000, 1);
+		}
+		if (playerAccuracySkill >= 2) {
+			accuracySkillSprite2 = (GameObject)(Instantiate (Resources.Load ("skillLevelSprite"), new Vector3 (screenAspectFactor * 0.9f * screenWidth, GUIcamera.transform.localPosition.y + accuracyTrainingHiRes.transform.localPosition.y, 20), Quaternion.Euler (0, 0, 0)));
+			accuracySkillSprite2.transform.localScale = new Vector3 (0.5f * screenWidth / 1000, 0.5f * screenWidth / 1000, 1);
+		}
+	}
+	public virtual void DestroySkillsSprites (){
+		Destroy (speedSkillSprite1);
+		Destroy (speedSkillSprite2);
+		Destroy (powerSkillSprite1);
+		Destroy (powerSkillSprite2);
+		Destroy (topspinSkillSprite1);
+		Destroy (topspinSkillSprite2);
+		Destroy (serveSkillSprite1);
+		Destroy (serveSkillSprite2);
+		Destroy (accuracySkillSprite1);
+		Destroy (accuracySkillSprite2);
 	}
 }

@@ -4,85 +4,37 @@ using System;
 
 using UnityEngine;
 
-[System.Serializable]
 public partial class mainScreenController : MonoBehaviour{
 	
-	public int playerRanking;
-	public int tournamentIndex; 
-	public int lastTournamentIndex;
-	public int playerPowerSkill;
-	public int playerSpinSkill;
-	public int playerSpeedSkill;
-	public int playerServeSkill;
-	public int playerAccuracySkill ;
-	public int playerLobSkill ;
-	public int playerDropshotSkill;
-  int playerChallenges;
 	
 	
 	
 	
-	public int aiGameScore ;
-	public int playerGameScore ;
 
-	public bool resettingCareer;
-	
-	
-	public int drawSlot2AI;
-	public int drawSlot3AI;
-	public int drawSlot4AI;
-	public int drawSlot5AI;
-	public int drawSlot6AI;
-	public int drawSlot7AI;
-	public int drawSlot8AI;
-	public int semifinalSlot2AI;
-	public int semifinalSlot3AI;
-	public int semifinalSlot4AI;
-	public int finalSlot2AI ;
-	public int isTournamentGoingIndex;
-	public int isMatchGoingIndex;
-	public int playedCareerYetIndex ;
 	
 	
 	
 	
 	
 	
-	public int gamesPerSet ;
-	public int tournamentRound ;
 	
 	
-	public int tiersIndex ;
 	
 	
-	public int trainingCredits ;
 	
-	public int serveTrainingPaidFor ;
-	public int speedTrainingPaidFor ;
-	public int powerTrainingPaidFor ;
-	public int topspinTrainingPaidFor ;
-	public int accuracyTrainingPaidFor ;
+	
+	
 
 	//********************** Below here should include playerprefs for options menu settings
 	
-	public int playInstructionsIndex;
 	
-	public int revealChallengesIndex;
 	
-	public int bounceMarkerIndex;
 	
-	public int runModeIndex;
 	
-	public int difficultyIndex;
 	
-	public int cameraAngleIndex ;
 	
-	public int adsEnabledIndex;
 	
-	public int inAppIndex ;
 	
-	public int languageSelected ;
-  public int languageIndex;
 	
 	
 	
@@ -185,6 +137,57 @@ public partial class mainScreenController : MonoBehaviour{
         PlayerPrefs.SetInt("languageSelected", languageSelected);
 									
         PlayerPrefs.SetInt("languageIndex", languageIndex); 
+	}
+
+	public virtual void  loadGame (){
+		if ((tournamentIndex != 101) && (tournamentIndex != 102) && (tournamentIndex != 103)) {
+			playerRanking = PlayerPrefs.GetInt("playerRanking");
+			playerSpeedSkill = PlayerPrefs.GetInt("playerSpeedSkill");
+			playerServeSkill = PlayerPrefs.GetInt("playerServeSkill");
+			playerPowerSkill = PlayerPrefs.GetInt("playerPowerSkill");
+			playerSpinSkill = PlayerPrefs.GetInt("playerSpinSkill");
+			playerAccuracySkill = PlayerPrefs.GetInt("playerAccuracySkill");
+			playerLobSkill = PlayerPrefs.GetInt("playerLobSkill");
+			playerDropshotSkill = PlayerPrefs.GetInt("playerDropshotSkill");
+			isTournamentGoingIndex = PlayerPrefs.GetInt("isTournamentGoingIndex");
+			drawSlot2AI = PlayerPrefs.GetInt("drawSlot2AI");
+			drawSlot3AI = PlayerPrefs.GetInt("drawSlot3AI");
+			drawSlot4AI = PlayerPrefs.GetInt("drawSlot4AI");
+			drawSlot5AI = PlayerPrefs.GetInt("drawSlot5AI");
+			drawSlot6AI = PlayerPrefs.GetInt("drawSlot6AI");
+			drawSlot7AI = PlayerPrefs.GetInt("drawSlot7AI");
+			drawSlot8AI = PlayerPrefs.GetInt("drawSlot8AI");
+			semifinalSlot2AI = PlayerPrefs.GetInt("semifinalSlot2AI");
+			semifinalSlot3AI = PlayerPrefs.GetInt("semifinalSlot3AI");
+			semifinalSlot4AI = PlayerPrefs.GetInt("semifinalSlot4AI");
+			finalSlot2AI = PlayerPrefs.GetInt("finalSlot2AI");
+			tournamentIndex = PlayerPrefs.GetInt("tournamentIndex");
+			lastTournamentIndex = PlayerPrefs.GetInt("lastTournamentIndex");
+			playedCareerYetIndex = PlayerPrefs.GetInt("playedCareerYetIndex");
+			gamesPerSet = PlayerPrefs.GetInt("gamesPerSet");
+			tournamentRound = PlayerPrefs.GetInt("tournamentRound");
+			tiersIndex = PlayerPrefs.GetInt("tiersIndex");
+			trainingCredits = PlayerPrefs.GetInt("trainingCredits");
+			serveTrainingPaidFor = PlayerPrefs.GetInt("serveTrainingPaidFor");
+			speedTrainingPaidFor = PlayerPrefs.GetInt("speedTrainingPaidFor");
+			powerTrainingPaidFor = PlayerPrefs.GetInt("powerTrainingPaidFor");
+			topspinTrainingPaidFor = PlayerPrefs.GetInt("topspinTrainingPaidFor");
+			accuracyTrainingPaidFor = PlayerPrefs.GetInt("accuracyTrainingPaidFor");
+			playerGameScore = PlayerPrefs.GetInt("playerGameScore");
+			aiGameScore = PlayerPrefs.GetInt("aiGameScore");
+			isMatchGoingIndex = PlayerPrefs.GetInt("isMatchGoingIndex");
+			playerChallenges = PlayerPrefs.GetInt("playerChallenges");
+		}
+		playInstructionsIndex = PlayerPrefs.GetInt("playInstructionsIndex");
+		revealChallengesIndex = PlayerPrefs.GetInt("revealChallengesIndex");
+		bounceMarkerIndex = PlayerPrefs.GetInt("bounceMarkerIndex");
+		runModeIndex = PlayerPrefs.GetInt("runModeIndex");
+		difficultyIndex = PlayerPrefs.GetInt("difficultyIndex");
+		cameraAngleIndex = PlayerPrefs.GetInt("cameraAngleIndex");
+		adsEnabledIndex = PlayerPrefs.GetInt("adsEnabledIndex");
+		inAppIndex = PlayerPrefs.GetInt("inAppIndex");
+		languageSelected = PlayerPrefs.GetInt("languageSelected");
+		languageIndex = PlayerPrefs.GetInt("languageIndex");
 	}
 	
 	

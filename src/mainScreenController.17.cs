@@ -1925,4 +1925,19 @@ public partial class mainScreenController : MonoBehaviour
             this.riskChargeRisk = 0.00f;
         }
     }
+
+    public virtual void getAIaccuracy()
+    {
+    }
+
+    public virtual void getPlayerAccuracy()
+    {
+    }
+
+    public virtual void getPlayerSkills()
+    {
+        if (this.playerSpeedSkill == 0) { this.playerSmoothTime = 0.55f; this.playerMaxSpeed = 15; }
+        if (this.playerSpeedSkill == 1) { this.playerSmoothTime = 0.55f; this.playerMaxSpeed = 16; }
+        if (this.playerSpeedSkill == 2) { this.playerSmoothTime = 0.4f; this.playerMaxSpeed = 19; }
+    }
 }

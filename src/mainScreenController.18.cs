@@ -675,4 +675,82 @@ public partial class mainScreenController : MonoBehaviour
 			invokeReplayMatchRequest();
 		}
 	}
+	
+	//--functions for asking to replay after a match that is not in a tournament //
+	
+	public void invokeReplayMatchRequest()
+	{
+		replayMatchPressed = false;
+		
+		clearText();
+		
+		optionsSpriteHiRes.SetActiveRecursively(false);
+		
+		if (languageIndex == 0)
+		{
+			wouldLikeSpriteHiRes.SetActiveRecursively(true);
+		}
+		else if (languageIndex == 1)
+		{
+			replayMatchText = (GameObject)Instantiate(Resources.Load("replayMatchTextJapanese"), new Vector3(0, 150, 70), Quaternion.Euler(0, 0, 0));
+		}
+		else if (languageIndex == 2)
+		{
+			replayMatchText = (GameObject)Instantiate(Resources.Load("replayMatchTextKorean"), new Vector3(0, 150, 70), Quaternion.Euler(0, 0, 0));
+		}
+		else if (languageIndex == 3)
+		{
+			replayMatchText = (GameObject)Instantiate(Resources.Load("replayMatchTextFrench"), new Vector3(0, 150, 70), Quaternion.Euler(0, 0, 0));
+		}
+		else if (languageIndex == 4)
+		{
+			replayMatchText = (GameObject)Instantiate(Resources.Load("replayMatchTextChinese"), new Vector3(0, 150, 70), Quaternion.Euler(0, 0, 0));
+		}
+		else if (languageIndex == 5)
+		{
+			replayMatchText = (GameObject)Instantiate(Resources.Load("replayMatchTextSpanish"), new Vector3(0, 150, 70), Quaternion.Euler(0, 0, 0));
+		}
+		else if (languageIndex == 6)
+		{
+			replayMatchText = (GameObject)Instantiate(Resources.Load("replayMatchTextGerman"), new Vector3(0, 150, 70), Quaternion.Euler(0, 0, 0));
+		}
+		
+		if (languageIndex >= 1 && languageIndex <= 6)
+		{
+			replayMatchText.transform.localScale = new Vector3(1.01f * screenWidth / 1000, 1.01f * screenWidth / 1000, 1);
+			replayMatchText.transform.localPosition = new Vector3(screenAspectFactor * 0.001f * screenWidth, GUIcamera.transform.localPosition.y + 0.35f * screenWidth, 5);
+		}
+		
+		replayMatchYesButtonHiRes.SetActiveRecursively(true);
+		replayMatchNoButtonHiRes.SetActiveRecursively(true);
+	}
+	
+	public void replayMatchYes()
+	{
+		if (!replayMatchPressed)
+		{
+			replayMatchPressed = true;
+			replayingMatch = true;
+			wouldLikeSpriteHiRes.SetActiveRecursively(false);
+			replayMatchYesButtonHiRes.SetActiveRecursively(false);
+			replayMatchNoButtonHiRes.SetActiveRecursively(false);
+			Destroy(replayMatchText);
+			transitionIndex = 1011;
+			StartCoroutine(transitionManager());
+		}
+	}
+	
+	public void replayMatchNo()
+	{
+		if (!replayMatchPressed)
+		{
+			replayMatchPressed = true;
+			wouldLikeSpriteHiRes.SetActiveRecursively(false);
+			replayMatchYesButtonHiRes.SetActiveRecursively(false);
+			replayMatchNoButtonHiRes.SetActiveRecursively(false);
+			Destroy(replayMatchText);
+			transitionIndex = 1010;
+			StartCoroutine(transitionManager());
+		}
+	}
 }

@@ -702,6 +702,7 @@ yield return new WaitForSeconds(2);
 trainingNoFunction();
 }
 
+#if BALL_MACHINE // a ball-machine routine that nothing can call; the built ballIntersect is the generator fo
 // Ball Intersect...
  public virtual IEnumerator ballIntersect (){
 float floatrandm1 = 0.0f;
@@ -887,5 +888,366 @@ int randm1 = 0;
 		}
 		yield break;
 }
+#endif
 
+public virtual void  intializePlayerPower2Training (){
+
+optionsSpriteHiRes.SetActiveRecursively(true);
+
+trainingSuccess = false;
+
+trainingOn = false;
+
+pointEnded = false;
+playerOverhead = false;
+destroyBallTimer = 0;
+startDestroyBallTimer = false;
+forceDestroyBall = false;
+serveCalledOut = false;
+serveIn = false;
+needServeCall = false;
+playerLostPoint = false;
+
+doubleCheckedStroke = false;
+doubleCheckedStrokeAI = false;
+
+aiDidntReach = false;
+aiMovementOverride = false;
+aiStretched = false;
+
+playerDidntReach = false;
+playerMovementOverride = false;
+playerStretched = false;
+
+aiHaveStrategy = false;
+
+is2Fingers = false;
+isSlice = false;
+isLob = false;
+isDropshot = false;
+
+isSliceAI = false;
+isTopspinAI = false;
+isLobAI = false;
+isDropshotAI = false;
+
+playerPositionsIndex = 0;
+
+windingUp = false;
+netCord = false;     
+netHit = false;
+served = false;
+animationTarget.CrossFade("serveIdle",0.2f,PlayMode.StopAll);
+
+simpleAItransform.position = new Vector3(34,-200,8.6f);
+AIcolliderTransform.position = new Vector3(34,-200,8.6f);
+playerCharacterTransform.position = new Vector3(-34.6f,0.1f,0);
+tapPlaneTransform.position = new Vector3(-34.6f,0.5f,0);
+serveMode = false;
+
+Vector3 randm1;
+float randm2;
+
+randm2 = 90;
+randm1 = playerCharacterTransform.localEulerAngles;
+randm1.y = randm2;
+playerCharacterTransform.localEulerAngles = randm1;
+
+randm2 = 270;
+randm1 = simpleAItransform.localEulerAngles;
+randm1.y = randm2;
+simpleAItransform.localEulerAngles = randm1;
+
+tossed = false;
+aiReturning = false;
+ballBounced = false;
+playerBallBounced = false;
+aiBallBounced = false;
+
+playerRacquetTransform.localPosition = new Vector3(0.282f,-0.286f,0.141f);
+playerRacquetTransform.localEulerAngles = new Vector3(2.72f,169.7f,99.5f);
+
+aiDistanceFromBall = 1000;
+playerDistanceFromBall = 1000;
+
+ 	aiMovementIndex = 0;
+ 	aiIdleAfterStroke();
+ 	playerMovementIndex = 0;
+ 	playerIdleAfterStroke();
+if(aiRacquetPrepped){
+	animationTargetAI.Stop();
+}
+aiRacquetPrepped = false;
+aiWalk.layer = 0;
+aiStrutWalk.layer = 0;
+countQueues +=1;
+aiRunPrep.speed = 0.885f;
+
+resetAIstrokes();
+resetPlayerStrokes();
+aiStrokeComplete = false;
+playerStrokeComplete = false;
+
+playerBallLandingTransform.position = playerCharacterTransform.position+new Vector3(0,.5f,0);
+playerCoarseMoveTarget = playerBallLandingTransform.position;
+courtTapLocation = playerCharacterTransform.position;
+ballLandingTransform.position = simpleAItransform.position+new Vector3(0,.5f,0);
+aiCoarseMoveTarget = ballLandingTransform.position;
+
+clearText();
+numTargets = 0;
+
+speedTimerEnabled = false;
+speedTimer = 0;
+countdown = 100;
+countdownToStart = false;
+
+// There is no launcher for the second level: the six pins and the countdown are set up here.
+racquetPrepped = false;
+playerStrokeComplete = true;
+flatSwipeHiRes.SetActiveRecursively(true);
+
+bowlingPin1.transform.position = new Vector3(24,0,4.5f);
+bowlingPin1.transform.eulerAngles = new Vector3(0,0,0);
+bowlingPin2.transform.position = bowlingPin1.transform.position+new Vector3(2.5f,0,-1.5f);
+bowlingPin2.transform.eulerAngles = new Vector3(0,0,0);
+bowlingPin3.transform.position = bowlingPin1.transform.position+new Vector3(2.5f,0,1.5f);
+bowlingPin3.transform.eulerAngles = new Vector3(0,0,0);
+bowlingPin4.transform.position = bowlingPin1.transform.position+new Vector3(5,0,-3);
+bowlingPin4.transform.eulerAngles = new Vector3(0,0,0);
+bowlingPin5.transform.position = bowlingPin1.transform.position+new Vector3(5,0,0);
+bowlingPin5.transform.eulerAngles = new Vector3(0,0,0);
+bowlingPin6.transform.position = bowlingPin1.transform.position+new Vector3(5,0,3);
+bowlingPin6.transform.eulerAngles = new Vector3(0,0,0);
+
+pin1down = false;
+pin2down = false;
+pin3down = false;
+pin4down = false;
+pin5down = false;
+pin6down = false;
+
+CancelInvoke("checkPins2");
+ballMachineEnabled=false;
+if(languageIndex==0){
+messageToUser2.guiText.pixelOffset = new Vector2(-10/resolutionFactorWidth,145/resolutionFactorHeight);
+messageToUser2.guiText.text = ("Take a swipe at the pins!").ToString();
+}
+else if(languageIndex==1){
+	messageToUser2.guiText.pixelOffset = new Vector2(87/resolutionFactorWidth,-148/resolutionFactorHeight);
+	messageToUser2.guiText.text = (string.Empty).ToString();
+	swipeAtPinsText = (GameObject)Instantiate(Resources.Load("swipeAtPinsTextJapanese"), new Vector3(GUIcamera.transform.localPosition.x-(screenAspectFactor*0.11f*screenWidth), GUIcamera.transform.localPosition.y+(0.94f*screenWidth), 10), Quaternion.Euler(0,0,0));
+    swipeAtPinsText.transform.localScale = new Vector3((0.45f*screenWidth/1000),(0.45f*screenWidth/1000),1);
+}
+else if(languageIndex==2){
+	messageToUser2.guiText.pixelOffset = new Vector2(87/resolutionFactorWidth,-148/resolutionFactorHeight);
+	messageToUser2.guiText.text = (string.Empty).ToString();
+	swipeAtPinsText = (GameObject)Instantiate(Resources.Load("swipeAtPinsTextKorean"), new Vector3(GUIcamera.transform.localPosition.x-(screenAspectFactor*0.11f*screenWidth), GUIcamera.transform.localPosition.y+(0.94f*screenWidth), 10), Quaternion.Euler(0,0,0));
+    swipeAtPinsText.transform.localScale = new Vector3((0.5f*screenWidth/1000),(0.5f*screenWidth/1000),1);
+}
+else if(languageIndex==3){
+	messageToUser2.guiText.lineSpacing = 0.5f;
+	messageToUser2.guiText.pixelOffset = new Vector2(-10/resolutionFactorWidth,153/resolutionFactorHeight);
+	messageToUser2.guiText.text = ("Frappez a toute volee "+"\n"+"en direction des quilles!").ToString();
+}
+else if(languageIndex==4){
+	messageToUser2.guiText.pixelOffset = new Vector2(87/resolutionFactorWidth,-148/resolutionFactorHeight);
+	messageToUser2.guiText.text = (string.Empty).ToString();
+	swipeAtPinsText = (GameObject)Instantiate(Resources.Load("swipeAtPinsTextChinese"), new Vector3(GUIcamera.transform.localPosition.x-(screenAspectFactor*0.11f*screenWidth), GUIcamera.transform.localPosition.y+(0.925f*screenWidth), 10), Quaternion.Euler(0,0,0));
+    swipeAtPinsText.transform.localScale = new Vector3((0.6f*screenWidth/1000),(0.6f*screenWidth/1000),1);
+}
+else if(languageIndex==5){
+	messageToUser2.guiText.lineSpacing = 0.5f;
+	messageToUser2.guiText.pixelOffset = new Vector2(-10/resolutionFactorWidth,153/resolutionFactorHeight);
+	messageToUser2.guiText.text = ("Ejecuta el golpe hacia "+"\n"+"los pines!").ToString();
+}
+else if(languageIndex==6){
+	messageToUser2.guiText.lineSpacing = 0.5f;
+	messageToUser2.guiText.pixelOffset = new Vector2(-10/resolutionFactorWidth,153/resolutionFactorHeight);
+	messageToUser2.guiText.text = ("Wische in Richtung der Pins!").ToString();
+}
+messageToUser.guiText.pixelOffset = new Vector2(0/resolutionFactorWidth,100/resolutionFactorHeight);
+messageToUser.guiText.text = ("Ready!").ToString();
+
+isPower2Training = true;
+isPowerTraining = false;
+countdownToStart = true;
+countdownTimer = 0;
+countdownTime = 4;
+
+gameOver = false;
+}
+
+public virtual void  fireBallMachine2 (){
+int intrandm2 = 0;
+// Winding
+float floatrandm1 = 54.0f;
+		if(!gameOver)
+			{  
+				intrandm2 =  Random.Range(-30,30);
+				aiBallHitPosition = ballMachine.transform.position;
+				getBallLandingPlayer = true;
+				getBallLanding = true;
+				AIpower = 3;
+				ballLandingPlayerCount = 0;
+				ballLandingCount = 0;
+				isPlayerTurn = true;
+				
+				// Destroy all balls anywhere near the machine...
+				destroyBalls();
+				StartCoroutine(destroyBallMarker());
+				instanceBall();
+				
+				wasTopspinHit = false;
+				
+				if(!waitForBall){
+					audio.pitch = 1;
+
+					audio.volume = 0.7f;
+					audio.PlayOneShot((AudioClip)Resources.Load("plunger"));
+					clocksSinceHit = 0;
+					gravityStartClockCount = (int)floatrandm1;
+					gravityStopClockCount = gravityStartClockCount+24;
+					gravityForce = 2.4f;
+					tennisBall1.rigidbody.isKinematic = false;
+					tennisBall1.rigidbody.velocity = new Vector3(0,0,0);
+					// the second level feeds faster balls, spread over both sides of the player
+					if(trainingIndex == 12){
+						tennisBall1.rigidbody.AddForce(-300-(Random.value*40),50,-20+(Random.value*70));
+					}
+					else if(trainingIndex == 32){
+						tennisBall1.rigidbody.AddForce(-300-(Random.value*40),50,intrandm2);
+					}
+ 				}
+				else if (!isTestRally){
+					debugOnScreen.guiText.text = ("wait for ball").ToString();	
+				}
+				ballBounced = false;
+				playerBallBounced = false;
+				aiBallBounced = false;
+				
+				ballMachineTimer = 0;
+				
+				assistedRun = false;
+			    StartCoroutine(instanceBallMarker());
+	}
+  }
+
+public virtual void  power2TrainingFailure (){
+gameOver = true;
+
+CancelInvoke("checkPins2");
+///////////////////
+// Training Text //
+///////////////////
+Destroy(tapTheCourtText);
+
+Destroy(levelUpText);
+Destroy(trainingTipText);
+Destroy(trainingTipTextB);
+
+Destroy(swipeAtPinsText);
+Destroy(curvedSwipeText);
+Destroy(serveTrainingText);
+Destroy(keepBallInText);
+
+clearText();
+// Put up a try Again! Message...
+if(languageIndex==0){
+	tryAgainSprite = (GameObject)Instantiate(Resources.Load("tryAgainSprite"),new Vector3(0,150,70), Quaternion.Euler(0,0,0));
+}
+else if(languageIndex==1){
+	messageToUser.guiText.pixelOffset = new Vector2(0/resolutionFactorWidth,100/resolutionFactorHeight);
+	messageToUser.guiText.text = ("").ToString();
+	tryAgainSprite = (GameObject)Instantiate(Resources.Load("tryAgainSpriteJapanese"), new Vector3(0,150,70), Quaternion.Euler(0,0,0));
+}
+else if(languageIndex==2){
+	messageToUser.guiText.pixelOffset = new Vector2(0/resolutionFactorWidth,100/resolutionFactorHeight);
+	messageToUser.guiText.text = ("").ToString();
+	tryAgainSprite = (GameObject)Instantiate(Resources.Load("tryAgainSpriteKorean"),new Vector3(0,150,70), Quaternion.Euler(0,0,0));
+}
+else if(languageIndex==3){
+	tryAgainSprite = (GameObject)Instantiate(Resources.Load("tryAgainSpriteFrench"),new Vector3(0,150,70), Quaternion.Euler(0,0,0));
+}
+else if(languageIndex==4){
+	messageToUser.guiText.pixelOffset = new Vector2(0/resolutionFactorWidth,100/resolutionFactorHeight);
+	messageToUser.guiText.text = ("").ToString();
+	tryAgainSprite = (GameObject)Instantiate(Resources.Load("tryAgainSpriteChinese"),new Vector3(0,150,70), Quaternion.Euler(0,0,0));
+}
+else if(languageIndex==5){
+	tryAgainSprite = (GameObject)Instantiate(Resources.Load("tryAgainSpriteSpanish"),new Vector3(0,150,70), Quaternion.Euler(0,0,0));
+}
+else if(languageIndex==6){
+	tryAgainSprite = (GameObject)Instantiate(Resources.Load("tryAgainSpriteGerman"),new Vector3(0,150,70), Quaternion.Euler(0,0,0));
+}
+if(languageIndex >= 0 && languageIndex <= 6){
+tryAgainSprite.transform.localScale = new Vector3((1.1f*screenWidth/1000),(1.1f*screenWidth/1000),1);
+tryAgainSprite.transform.localPosition= new Vector3(screenAspectFactor*(0.001f)*screenWidth,(GUIcamera.transform.localPosition.y+(0.35f*screenWidth)),5);
+}
+speedTimerEnabled = false;
+
+trainingOn = false;
+trainingNoButtonHiRes.SetActiveRecursively(true);
+trainingYesButtonHiRes.SetActiveRecursively(true);
+optionsSpriteHiRes.SetActiveRecursively(false);
+trainingFailedButtonLanguages();
+}
+public virtual void  getNextTournament (){
+if(isTournamentGoingIndex == 0){
+	if(playerRanking >= 300){
+		if(lastTournamentIndex == 1){
+			tournamentIndex = 2;
+		}
+		else{
+			tournamentIndex = 1;
+		}
+	}
+	else if(playerRanking >= 50){
+		if(lastTournamentIndex == 11){
+			tournamentIndex = 12;
+		}
+		else{
+			tournamentIndex = 11;
+		}
+	}
+	else{
+		if(lastTournamentIndex == 21){
+			tournamentIndex = 22;
+		}
+		else if(lastTournamentIndex == 22){
+			tournamentIndex = 23;
+		}
+		else if(lastTournamentIndex == 23){
+			tournamentIndex = 24;
+		}
+		else{
+			tournamentIndex = 21;
+		}
+	}
+}
+if(tournamentIndex == 1){
+	tournamentNameText = "US Futures 1";
+}
+else if(tournamentIndex == 2){
+	tournamentNameText = "US Futures 2";
+}
+else if(tournamentIndex == 11){
+	tournamentNameText = "Canada Challenger";
+}
+else if(tournamentIndex == 12){
+	tournamentNameText = "Japan Challenger";
+}
+else if(tournamentIndex == 21){
+	tournamentNameText = "Australian Championship";
+}
+else if(tournamentIndex == 22){
+	tournamentNameText = "French Championship";
+}
+else if(tournamentIndex == 23){
+	tournamentNameText = "UK Championship";
+}
+else if(tournamentIndex == 24){
+	tournamentNameText = "US Championship";
+}
+}
 }

@@ -2,10 +2,8 @@ using UnityEngine;
 using System;
 using System.Collections;
 
-[System.Serializable]
-public class mainScreenController : MonoBehaviour{
+public partial class mainScreenController : MonoBehaviour{
 
-	public bool isNook;//dummy
 	public int playerRanking = 1000;//dummy
 
 	public float isFlatHitter = 1;//Dummy float that tells how flat the player hits
@@ -48,7 +46,6 @@ public class mainScreenController : MonoBehaviour{
 	private float smoothTimeCam = 0.7f;
 
 	//Deadzone for touching
-	public float deadzoneY;
 
 	//Swiping Strokes
 	public float minSwipeDist = 35; //This equals about 0.2 inches on iphone case
@@ -98,7 +95,7 @@ public class mainScreenController : MonoBehaviour{
 	}
 
 	public virtual IEnumerator Start () {
-		yield break;
+		return new l(this).GetEnumerator();
 	}
 
 	public mainScreenController () {

@@ -1,7 +1,6 @@
 using UnityEngine;
 using System.Collections; 
 
-[System.Serializable]
 public partial class mainScreenController : MonoBehaviour{
 	
 	public virtual void intializePlayerTopspinTraining()
@@ -633,4 +632,18 @@ public partial class mainScreenController : MonoBehaviour{
 	}
 	
 	
+	public virtual void intializePlayerSpeedTraining()
+	{
+	}
+	public virtual IEnumerator instanceSpeedTarget()
+	{
+		yield break;
+	}
+	public virtual IEnumerator switchSpeedTarget()
+	{
+		yield break;
+	}
+	public virtual void speedTrainingFailure()
+	{
+	}
 }

@@ -500,4 +500,21 @@ public partial class mainScreenController : MonoBehaviour
         playerBallBounced = false;
         aiBallBounced = false;
     }
+    public virtual void intializePlayerSpeed2Training()
+    {
+    }
+    public virtual IEnumerator instanceSpeed2Target()
+    {
+        yield break;
+    }
+    public virtual IEnumerator switchSpeed2Target()
+    {
+        yield break;
+    }
+    public virtual void speedTraining2Failure()
+    {
+    }
+    public virtual void intializePlayerTopspin2Training()
+    {
+    }
 }

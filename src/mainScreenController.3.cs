@@ -1291,7 +1291,7 @@ if (isTournament && rotateTrophy) {
 										if (!revealingChallenges) {
 											if (!(touch.position.y < 80 / resolutionFactorHeight && touch.position.x < 80 / resolutionFactorWidth)) {
 												if (!(touch.position.y < 80 / resolutionFactorHeight && touch.position.x > 400 / resolutionFactorWidth)) {
-													ballToss();
+													StartCoroutine(autoServe());
 												}
 											}
 										}
@@ -1443,7 +1443,7 @@ if (isTournament && rotateTrophy) {
 								if (!revealingChallenges) {
 									if (!(mouseInput.y < 80 / resolutionFactorHeight && mouseInput.x < 80 / resolutionFactorWidth)) {
 										if (!(mouseInput.y < 80 / resolutionFactorHeight && mouseInput.x > 400 / resolutionFactorWidth)) {
-											ballToss();
+											StartCoroutine(autoServe());
 										}
 									}
 								}

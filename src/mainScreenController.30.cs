@@ -953,4 +953,8 @@ public partial class mainScreenController: MonoBehaviour
 			moveLeftButtonHiRes.SetActiveRecursively(true);
 		}
 	}
+	
+	public virtual void bounce()
+	{
+	}
 }

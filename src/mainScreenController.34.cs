@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections;
-[System.Serializable]
 public partial class mainScreenController : MonoBehaviour {
 public virtual IEnumerator sizeAndPositionSprites ()
 {

@@ -3,6 +3,22 @@ using System.Collections;
 
 public partial class mainScreenController : MonoBehaviour {
 
+    // the Pro Shop button, shown on the intro (1026), instant play (1028), the pause menu (1029) and the career home (1030)
+    public virtual void proShop() {
+        if (!proShopSelected && !instantPlaySelected && !careerSelected && !optionsScreenSelected && !languageSelectSelected) {
+            proShopSelected = true;
+            if (pauseSelected) {
+                StartCoroutine(unpauseGame());
+                goBack();
+                return;
+            }
+            if (isIntro) transitionIndex = 1026;
+            else if (isCareer) transitionIndex = 1030;
+            else if (isInstantPlay) transitionIndex = 1028;
+            StartCoroutine(transitionManager());
+        }
+    }
+
     public virtual IEnumerator loadProShopResources() {
         clearProShopSpriteText();
         hiResFontMaterial.color = new Color(1, 1, 1);

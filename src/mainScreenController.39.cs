@@ -129,7 +129,7 @@ public partial class mainScreenController : MonoBehaviour {
 			if(served==false) {
 				if(playerPositionsIndex==0||playerPositionsIndex==1) {
 					if(serveMode==true&&challengeOver==false&&revealingChallenges==false) {
-						ballToss();
+						StartCoroutine(autoServe());
 					}
 				}
 			}
@@ -170,7 +170,17 @@ public partial class mainScreenController : MonoBehaviour {
 		}
 	}
 
-	public void billingSupportedEvent() {	
+	public void bringInAd() {
+		if(adsEnabled)
+			AdMobAndroid.createBanner();
+	}
+
+	public void hideAd() {
+		if(adsEnabled)
+			AdMobAndroid.destroyBanner();
+	}
+
+	public void billingSupportedEvent(bool supported) {	
 		canBill = true;
 		if(inAppIndex==0) {
 			
@@ -307,7 +317,7 @@ public partial class mainScreenController : MonoBehaviour {
 		}
 	}
 
-	public void purchaseCancelledEvent() {
+	public void purchaseCancelledEvent(string error) {
 		if(isProShop==true) {
 			if(languageIndex==0) {		
 				clearText();
@@ -364,7 +374,7 @@ public partial class mainScreenController : MonoBehaviour {
 		}
 	}
 
-	public void purchaseFailedEvent() {
+	public void purchaseFailedEvent(string error) {
 		if(isProShop==true) {
 			if(languageIndex==0) {		
 				clearText();
@@ -412,5 +422,8 @@ public partial class mainScreenController : MonoBehaviour {
 	}
 	
 	public void transactionsRestoredEvent() {
+	}
+	
+	public void setAim() {
 	}
 }

@@ -4,7 +4,7 @@ using UnityEngine;
 
 public partial class mainScreenController : MonoBehaviour {
 
-	public void transactionRestoreFailedEvent(){
+	public void transactionRestoreFailedEvent(string error){
 		if (isProShop){
 			if (languageIndex == 0){
 				clearText();

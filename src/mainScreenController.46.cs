@@ -7,8 +7,31 @@ public partial class mainScreenController : MonoBehaviour
 {
     internal sealed partial class l : GenericGenerator<Coroutine>
     {
+        internal mainScreenController ly;
+
+        public l(mainScreenController self_)
+        {
+            ly = self_;
+        }
+
+        public override System.Collections.Generic.IEnumerator<Coroutine> GetEnumerator()
+        {
+            return new m(ly);
+        }
+
         internal sealed partial class m : GenericGeneratorEnumerator<Coroutine>, System.Collections.IEnumerator
         {
+            internal GameObject lz;
+
+            internal Vector3[] ma;
+
+            internal mainScreenController mb;
+
+            public m(mainScreenController self_)
+            {
+                mb = self_;
+            }
+
             public override bool MoveNext()
             {
                 bool result = default(bool);
@@ -528,6 +551,12 @@ public partial class mainScreenController : MonoBehaviour
             public s(mainScreenController self_)
             {
                 mn = self_;
+            }
+
+            public override bool MoveNext()
+            {
+                // body lost: the plain launchIntro() is the one built and called
+                return false;
             }
         }
     }

@@ -3,7 +3,7 @@ using System.Collections;
 
 public partial class mainScreenController : UnityEngine.MonoBehaviour
 {
-	internal IEnumerator finishPoint()
+	internal IEnumerator pointOver()
 	{
 		topspinOverride = false;
 		topspinShotButton.SetActiveRecursively(false);
@@ -392,7 +392,7 @@ public partial class mainScreenController : UnityEngine.MonoBehaviour
 		}
 		exittingChallenge = false;
 	}
-	internal IEnumerator hitServe()
+	internal IEnumerator serve()
 	{
 		announced = false;
 		if (isTestRally && !trainingOn)
@@ -572,7 +572,7 @@ public partial class mainScreenController : UnityEngine.MonoBehaviour
 		}
 	}
 	
-	internal IEnumerator hitPlayerStroke()
+	internal IEnumerator hitBall()
 	{
 		if (controlsIndex == 2 && topspinOverride)
 		{
@@ -705,5 +705,21 @@ public partial class mainScreenController : UnityEngine.MonoBehaviour
 			StartCoroutine_Auto(hideLine());
 			topspinOverride = false;
 		}
+	}
+	
+	public virtual void getPower()
+	{
+	}
+	
+	public virtual void getAim()
+	{
+	}
+	
+	public virtual void getGravity()
+	{
+	}
+	
+	public virtual void getLift()
+	{
 	}
 }

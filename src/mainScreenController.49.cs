@@ -3,10 +3,33 @@ using UnityEngine;
 
 public partial class mainScreenController : MonoBehaviour
 {
+    public virtual System.Collections.IEnumerator aiHitBall(){ return new ar(this).GetEnumerator(); }
+
     internal sealed partial class ar : Boo.Lang.GenericGenerator<WaitForSeconds>
     {
+        internal mainScreenController ns;
+
+        public ar(mainScreenController self_)
+        {
+            ns = self_;
+        }
+
+        public override System.Collections.Generic.IEnumerator<WaitForSeconds> GetEnumerator()
+        {
+            return new mainScreenController.ar.at(ns);
+        }
+
         internal sealed partial class at : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
         {
+            internal bool nt;
+
+            internal mainScreenController nu;
+
+            public at(mainScreenController self_)
+            {
+                nu = self_;
+            }
+
             public override bool MoveNext()
             {
                 switch (_state) {
@@ -183,6 +206,28 @@ public partial class mainScreenController : MonoBehaviour
             {
                 nz = self_;
             }
+            
+            public override bool MoveNext()
+            {
+                // body lost, and no plain twin of it is known
+                return false;
+            }
         }
+    }
+
+    public virtual void getAIpower()
+    {
+    }
+
+    public virtual void getAIaim()
+    {
+    }
+
+    public virtual void getAIgravity()
+    {
+    }
+
+    public virtual void getAIlift()
+    {
     }
 }

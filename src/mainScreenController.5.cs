@@ -395,4 +395,123 @@ public partial class mainScreenController : MonoBehaviour
 						StartCoroutine(transitionManager());
 				}
 		}
+
+		public virtual void rally()
+		{
+				if (!instantPlaySelected && !careerSelected && !optionsScreenSelected && !languageSelectSelected) {
+						transitionIndex = 6;
+						instantPlaySelected = true;
+						isInstantPlay = true;
+						StartCoroutine(transitionManager());
+				}
+		}
+
+		public virtual IEnumerator loadInstantPlayResources()
+		{
+				hiResFontMaterial.color = new Color(1, 1, 1);
+				hiResFontMaterialJapan.color = new Color(1, 1, 1);
+				hiResFontMaterialKorean.color = new Color(1, 1, 1);
+				hiResFontMaterialChinese.color = new Color(1, 1, 1);
+				clearText();
+				isInstantPlay = true;
+				backgroundSprite = (GameObject)UnityEngine.Object.Instantiate(Resources.Load("blueGradientBackground"), new Vector3(screenAspectFactor * -1.1f * screenWidth, GUIcamera.transform.localPosition.y + 1.75f * screenWidth, 210), Quaternion.Euler(0, 0, 0));
+				backgroundSprite.transform.position = new Vector3(screenAspectFactor * -1.1f * screenWidth, GUIcamera.transform.localPosition.y + 1.75f * screenWidth, 210);
+				backgroundSprite.transform.localScale = new Vector3(133 * screenWidth / 1000, 90 * screenWidth / 1000, 1);
+				if (languageIndex == 0) {
+						instantPlayText = (GameObject)UnityEngine.Object.Instantiate(Resources.Load("instantPlayText"), new Vector3(GUIcamera.transform.localPosition.x, GUIcamera.transform.localPosition.y + 0.9f * screenWidth, 10), Quaternion.Euler(0, 0, 0));
+				} else
+						if (languageIndex == 1) {
+								instantPlayText = (GameObject)UnityEngine.Object.Instantiate(Resources.Load("instantPlayTextJapanese"), new Vector3(GUIcamera.transform.localPosition.x, GUIcamera.transform.localPosition.y + 0.8f * screenWidth, 10), Quaternion.Euler(0, 0, 0));
+						} else
+								if (languageIndex == 2) {
+										instantPlayText = (GameObject)UnityEngine.Object.Instantiate(Resources.Load("instantPlayTextKorean"), new Vector3(GUIcamera.transform.localPosition.x, GUIcamera.transform.localPosition.y + 0.8f * screenWidth, 10), Quaternion.Euler(0, 0, 0));
+								} else
+										if (languageIndex == 3) {
+												instantPlayText = (GameObject)UnityEngine.Object.Instantiate(Resources.Load("instantPlayTextFrench"), new Vector3(GUIcamera.transform.localPosition.x, GUIcamera.transform.localPosition.y + 0.9f * screenWidth, 10), Quaternion.Euler(0, 0, 0));
+										} else
+												if (languageIndex == 4) {
+														instantPlayText = (GameObject)UnityEngine.Object.Instantiate(Resources.Load("instantPlayTextChinese"), new Vector3(GUIcamera.transform.localPosition.x, GUIcamera.transform.localPosition.y + 0.8f * screenWidth, 10), Quaternion.Euler(0, 0, 0));
+												} else
+														if (languageIndex == 5) {
+																instantPlayText = (GameObject)UnityEngine.Object.Instantiate(Resources.Load("instantPlayTextSpanish"), new Vector3(GUIcamera.transform.localPosition.x, GUIcamera.transform.localPosition.y + 0.9f * screenWidth, 10), Quaternion.Euler(0, 0, 0));
+														} else
+																if (languageIndex == 6) {
+																		instantPlayText = (GameObject)UnityEngine.Object.Instantiate(Resources.Load("instantPlayTextGerman"), new Vector3(GUIcamera.transform.localPosition.x, GUIcamera.transform.localPosition.y + 0.9f * screenWidth, 10), Quaternion.Euler(0, 0, 0));
+																}
+				if (languageIndex >= 0 && languageIndex <= 6) {
+						instantPlayText.transform.localScale = new Vector3(0.99f * screenWidth / 1000, 0.99f * screenWidth / 1000, 1);
+				}
+				beginnerBox = (GameObject)UnityEngine.Object.Instantiate(Resources.Load("beginnerBox"), new Vector3(GUIcamera.transform.localPosition.x + screenAspectFactor * -0.98f * screenWidth, GUIcamera.transform.localPosition.y - 0.35f * screenWidth, 20), Quaternion.Euler(0, 0, 0));
+				beginnerBox.transform.localScale = new Vector3(0.8f * screenWidth / 1000, 0.8f * screenWidth / 1000, 1);
+				intermediateBox = (GameObject)UnityEngine.Object.Instantiate(Resources.Load("intermediateBox"), new Vector3(GUIcamera.transform.localPosition.x, GUIcamera.transform.localPosition.y - 0.35f * screenWidth, 20), Quaternion.Euler(0, 0, 0));
+				intermediateBox.transform.localScale = new Vector3(0.8f * screenWidth / 1000, 0.8f * screenWidth / 1000, 1);
+				advancedBox = (GameObject)UnityEngine.Object.Instantiate(Resources.Load("advancedBox"), new Vector3(GUIcamera.transform.localPosition.x + screenAspectFactor * 0.98f * screenWidth, GUIcamera.transform.localPosition.y - 0.35f * screenWidth, 20), Quaternion.Euler(0, 0, 0));
+				advancedBox.transform.localScale = new Vector3(0.8f * screenWidth / 1000, 0.8f * screenWidth / 1000, 1);
+				instantBeginnerButtonHiRes.SetActiveRecursively(true);
+				instantIntermediateButtonHiRes.SetActiveRecursively(true);
+				instantAdvancedButtonHiRes.SetActiveRecursively(true);
+				goBackSpriteHiRes.SetActiveRecursively(true);
+				yield return null;
+		}
+
+		public virtual IEnumerator removeInstantPlayResources()
+		{
+				instantPlaySelected = false;
+				isInstantPlay = false;
+				clearText();
+				instantBeginnerButtonHiRes.SetActiveRecursively(false);
+				instantIntermediateButtonHiRes.SetActiveRecursively(false);
+				instantAdvancedButtonHiRes.SetActiveRecursively(false);
+				goBackSpriteHiRes.SetActiveRecursively(false);
+				UnityEngine.Object.Destroy(backgroundSprite);
+				UnityEngine.Object.Destroy(instantPlayText);
+				UnityEngine.Object.Destroy(beginnerBox);
+				UnityEngine.Object.Destroy(intermediateBox);
+				UnityEngine.Object.Destroy(advancedBox);
+				Resources.UnloadUnusedAssets();
+				StartCoroutine(transitionManagerHandoff());
+				yield return null;
+		}
+
+		public virtual void instantBeginner()
+		{
+				if (!instantBeginnerSelected && !instantIntermediateSelected && !instantAdvancedSelected) {
+						transitionIndex = 1009;
+						instantBeginnerSelected = true;
+						tournamentIndex = 101;
+						tournamentRound = 100;
+						aiIndex = UnityEngine.Random.Range(1, 11);
+						playerGameScore = 0;
+						aiGameScore = 0;
+						StartCoroutine(transitionManager());
+				}
+		}
+
+		public virtual void instantIntermediate()
+		{
+				if (!instantBeginnerSelected && !instantIntermediateSelected && !instantAdvancedSelected) {
+						transitionIndex = 1009;
+						instantIntermediateSelected = true;
+						tournamentIndex = 102;
+						tournamentRound = 100;
+						aiIndex = UnityEngine.Random.Range(101, 111);
+						playerGameScore = 0;
+						aiGameScore = 0;
+						StartCoroutine(transitionManager());
+				}
+		}
+
+		public virtual void instantAdvanced()
+		{
+				if (!instantBeginnerSelected && !instantIntermediateSelected && !instantAdvancedSelected) {
+						transitionIndex = 1009;
+						instantAdvancedSelected = true;
+						tournamentIndex = 103;
+						tournamentRound = 100;
+						aiIndex = UnityEngine.Random.Range(201, 211);
+						playerGameScore = 0;
+						aiGameScore = 0;
+						StartCoroutine(transitionManager());
+				}
+		}
 }

@@ -6,10 +6,39 @@ using Object = UnityEngine.Object;
 
 public partial class mainScreenController : MonoBehaviour
 {
+    public virtual IEnumerator loadTestRallyResources(){ return new TestRallySetupGenerator(this).GetEnumerator(); }
+
+    public virtual IEnumerator optimizeRoutine(){ isOptimizedYet = true; yield return null; }
+
     internal sealed partial class TestRallySetupGenerator : GenericGenerator<Coroutine>
     {
+        internal mainScreenController self;
+
+        public TestRallySetupGenerator(mainScreenController self_)
+        {
+            self = self_;
+        }
+
+        public override System.Collections.Generic.IEnumerator<Coroutine> GetEnumerator()
+        {
+            return new TestRallySetupEnumerator(self);
+        }
+
         internal sealed partial class TestRallySetupEnumerator : GenericGeneratorEnumerator<Coroutine>, IEnumerator
         {
+            internal bool resetFlag;
+
+            internal float panOffset;
+
+            internal Vector3 tapPlanePosition;
+
+            internal mainScreenController self;
+
+            public TestRallySetupEnumerator(mainScreenController self_)
+            {
+                self = self_;
+            }
+
             public override bool MoveNext()
             {
                 switch (_state)

@@ -3,7 +3,7 @@ using System.Collections;
 
 public partial class mainScreenController : MonoBehaviour
 {
-	IEnumerator cleanupMatchAndExit()
+	IEnumerator removeTestRallyResources()
 	{
 		messageToUser2.guiText.lineSpacing = 1f;
 		messageToUser3.guiText.lineSpacing = 1f;

@@ -4,7 +4,7 @@ using System.Collections;
 public partial class mainScreenController : MonoBehaviour
 {
 	// player serves from the ad position
-	public IEnumerator setUpServePosition1()
+	public IEnumerator intializePlayerServeAd()
 	{
 		topspinOverride = false;
 		resettingCamera = true;
@@ -141,7 +141,7 @@ public partial class mainScreenController : MonoBehaviour
 	}
 
 	// AI serves, player receives on the near side
-	public IEnumerator setUpServePosition2()
+	public IEnumerator intializeAIserveDuece()
 	{
 		topspinOverride = false;
 		if (controlsIndex == 2)
@@ -265,7 +265,7 @@ public partial class mainScreenController : MonoBehaviour
 	}
 
 	// AI serves, player receives on the far side
-	public IEnumerator setUpServePosition3()
+	public IEnumerator intializeAIserveAd()
 	{
 		topspinOverride = false;
 		if (controlsIndex == 2)
@@ -389,7 +389,7 @@ public partial class mainScreenController : MonoBehaviour
 	}
 
 	// tosses the ball for whoever serves, winds up, then lets the AI serve
-	public IEnumerator tossAndServe()
+	public IEnumerator autoServe()
 	{
 		if (!tossed && !gameOver)
 		{
@@ -483,5 +483,14 @@ public partial class mainScreenController : MonoBehaviour
 
 		if (levelLaunched)
 			serveAI();
+	}
+	
+	public void serveAI()
+	{
+	}
+	
+	public IEnumerator intializePlayerServeDuece()
+	{
+		yield return null;
 	}
 }

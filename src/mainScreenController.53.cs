@@ -8,7 +8,7 @@ public partial class mainScreenController : MonoBehaviour
         return (GameObject)Instantiate(Resources.Load(prefabName), position, Quaternion.Euler(0, 0, 0));
     }
 
-    public IEnumerator loadChallengeScene()
+    public IEnumerator challengeSystem()
     {
         realBounce = false;
         challengeBall = spawnChallengeObject("challengeBall", new Vector3(0, -200, 0));
@@ -49,6 +49,17 @@ public partial class mainScreenController : MonoBehaviour
         moveChallengeDataDown();
         challengeBall.transform.position = challengeData[challengeBallInitalPosIndex];
 
+        // the call is judged where the skid mark goes: the last point before the bounce, moved 5% toward the first after it
+        Vector3 bouncePoint = challengeData[lowestBallIndex] + (challengeData2[0] - challengeData[lowestBallIndex]) * 0.05f;
+        challengingPlayerShot = bouncePoint.x > 0;
+        if (!serveChallenge) {
+            shotIn = Mathf.Abs(bouncePoint.x) <= 33.7f && Mathf.Abs(bouncePoint.z) <= 11.2f;
+        } else {
+            int serveSide = serveIndex == 1 ? playerPositionsIndexLast : playerPositionsIndex;
+            if (serveSide == 0 || serveSide == 2) shotIn = bouncePoint.x >= 0 && bouncePoint.x <= 18.1f && bouncePoint.z >= 0 && bouncePoint.z <= 11.2f;
+            else shotIn = bouncePoint.x >= 0 && bouncePoint.x <= 18.1f && bouncePoint.z <= 0 && bouncePoint.z >= -11.2f;
+        }
+
         Vector3 ballPosition = challengeBall.transform.position;
         mainCameraTransform.position = new Vector3(ballPosition.x * 0.8f, ballPosition.y + 1.5f, ballPosition.z * 0.5f);
         challengeCameraOffset = mainCameraTransform.position - challengeBall.transform.position;
@@ -63,7 +74,7 @@ public partial class mainScreenController : MonoBehaviour
         fadeIn();
     }
 
-public IEnumerator exitChallenge()
+public IEnumerator closeChallengePart2()
 {
     playerIdleAnimation = true;
     announced = false;
@@ -97,6 +108,7 @@ public IEnumerator exitChallenge()
 
     exittingChallenge = true;
     fadeIn();
+    StartCoroutine(showChallengesRemaining());
     yield return new WaitForSeconds(0.5f);
 
     if (challengeTimerEnabled == true && resetPoint == false) {
@@ -129,6 +141,78 @@ public IEnumerator exitChallenge()
 
         clearText();
         debugOnScreen.guiText.pixelOffset = new Vector2(0 / resolutionFactorWidth, -80 / resolutionFactorHeight);
+    }
+
+    public virtual void enableChallenge()
+    {
+        if (playerChallenges > 0 && !challengeDisabled) {
+            challengeEnabled = true;
+            cameraSpriteHiRes.SetActiveRecursively(true);
+            challengeTimer = 0;
+            challengeTimerEnabled = true;
+        }
+    }
+
+    public virtual void disableChallenge()
+    {
+        challengeEnabled = false;
+        challengeTimerEnabled = false;
+        serveChallenge = false;
+        cameraSpriteHiRes.SetActiveRecursively(false);
+        challengeYesHiRes.SetActiveRecursively(false);
+        challengeNoHiRes.SetActiveRecursively(false);
+        challengeTimerText.guiText.text = "";
+    }
+
+    // the camera button: stops the countdown and asks to confirm the challenge
+    public virtual void challengeCall()
+    {
+        if (challengeEnabled && !challengeRequestInvoked) {
+            challengeTimerAtCall = challengeTimer;
+            challengeTimer = 1000;
+            challengeTimerText.guiText.text = "";
+            cameraSpriteHiRes.SetActiveRecursively(false);
+            challengeYesHiRes.SetActiveRecursively(true);
+            challengeNoHiRes.SetActiveRecursively(true);
+        }
+    }
+
+    public virtual void challengeYesFunction()
+    {
+        if (!challengeRequestInvoked) {
+            challengeYesHiRes.SetActiveRecursively(false);
+            challengeNoHiRes.SetActiveRecursively(false);
+            optionsSpriteHiRes.SetActiveRecursively(false);
+            challengeRequestInvoked = true;
+            fadeOut();
+        }
+    }
+
+    // declined: the countdown goes on from where the camera stopped it
+    public virtual void challengeNoFunction()
+    {
+        if (!challengeRequestInvoked) {
+            challengeYesHiRes.SetActiveRecursively(false);
+            challengeNoHiRes.SetActiveRecursively(false);
+            cameraSpriteHiRes.SetActiveRecursively(true);
+            challengeTimer = challengeTimerAtCall;
+        }
+    }
+
+    public virtual void closeChallenge()
+    {
+        ballIsInHiRes.SetActiveRecursively(false);
+        ballIsOutHiRes.SetActiveRecursively(false);
+        fadeOut();
+    }
+
+    // the replay court is 200 below the real one
+    public virtual void moveChallengeDataDown()
+    {
+        for (int i = 0; i < challengeArraySize; i++) {
+            challengeData[i].y -= 200;
+            challengeData2[i].y -= 200;
+        }
     }
 
     public IEnumerator analyzeSwipe()
@@ -181,6 +265,11 @@ public IEnumerator exitChallenge()
             StartCoroutine(hideLine());
         }
 
+        yield return null;
+    }
+
+    public IEnumerator getInitialBallPosition()
+    {
         yield return null;
     }
 }

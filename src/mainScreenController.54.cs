@@ -2,10 +2,9 @@ using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
 
-[System.Serializable]
 public partial class mainScreenController : MonoBehaviour {
 	
-	IEnumerator playerMove() {
+	IEnumerator newMovementAnimation() {
 		newMovementIndex = false;
         if(playerMovementIndex == 0) {
 			if(playerCharacterTransform.position.x <= -12) racquetPrepped = false;

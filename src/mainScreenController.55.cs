@@ -1,5 +1,5 @@
 public partial class mainScreenController : UnityEngine.MonoBehaviour {
-    internal System.Collections.IEnumerator changeAImovement() {
+    internal System.Collections.IEnumerator newAImovementAnimation() {
         float moveRoll;
         float reactionRoll;
         UnityEngine.GameObject thrownRacquet;

@@ -6,8 +6,28 @@ public partial class mainScreenController : MonoBehaviour
 {
 	internal sealed partial class dn : Boo.Lang.GenericGenerator<object>
 	{
+		internal mainScreenController sh;
+		
+		public dn(mainScreenController self_) : base()
+		{
+			this.sh = self_;
+		}
+		
+		public override System.Collections.Generic.IEnumerator<object> GetEnumerator()
+		{
+			return new mainScreenController.dn.dp(this.sh);
+		}
+		
 		internal sealed partial class dp : Boo.Lang.GenericGeneratorEnumerator<object>, System.Collections.IEnumerator
 		{
+			internal UnityEngine.Transform si;
+			internal mainScreenController sj;
+			
+			public dp(mainScreenController self_) : base()
+			{
+				this.sj = self_;
+			}
+			
 			public override bool MoveNext()
 			{
 				switch (_state)

@@ -1,9 +1,30 @@
 public partial class mainScreenController : UnityEngine.MonoBehaviour
 {
+    public virtual System.Collections.IEnumerator restartTraining(){ return new ShowTrainingTipGenerator(this).GetEnumerator(); }
+
     internal sealed partial class ShowTrainingTipGenerator : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds>
     {
+        internal mainScreenController ud;
+
+        public ShowTrainingTipGenerator(mainScreenController self_)
+        {
+            ud = self_;
+        }
+
+        public override System.Collections.Generic.IEnumerator<UnityEngine.WaitForSeconds> GetEnumerator()
+        {
+            return new ShowTrainingTipEnumerator(ud);
+        }
+
         internal sealed partial class ShowTrainingTipEnumerator : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator
         {
+            internal mainScreenController ue;
+
+            public ShowTrainingTipEnumerator(mainScreenController self_)
+            {
+                ue = self_;
+            }
+
             private static readonly int[] TrainingIndices = { 1, 2, 11, 12, 21, 22, 31, 32, 41, 42 };
 
             public override bool MoveNext()

@@ -6,6 +6,8 @@ using Boo.Lang;
 
 public partial class mainScreenController : MonoBehaviour {
 
+	public virtual System.Collections.IEnumerator switchServeTarget(){ return new ew(this).GetEnumerator(); }
+
 	[Serializable]
 	internal sealed class ew : GenericGenerator<WaitForSeconds> {
 		internal mainScreenController controller;
@@ -66,6 +68,8 @@ public partial class mainScreenController : MonoBehaviour {
 		}
 
 	}
+
+	public virtual System.Collections.IEnumerator serveTrainingSuccess(){ return new ey(this).GetEnumerator(); }
 
 	[Serializable]
 	internal sealed class ey : GenericGenerator<WaitForSeconds> {
@@ -542,4 +546,12 @@ public partial class mainScreenController : MonoBehaviour {
 
 	}
 
+	public virtual void intializePlayerServeTraining() {
+	}
+	public virtual void playerServeTrainingDuece() {
+	}
+	public virtual void playerServeTrainingAd() {
+	}
+	public virtual void serveTrainingFailure() {
+	}
 }

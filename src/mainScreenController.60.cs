@@ -102,6 +102,8 @@ switch (_state)
 
 
 	}
+	public virtual IEnumerator ballIntersect(){ return new fo(this).GetEnumerator(); }
+
 		[System.Serializable]
 	internal sealed class fo : Boo.Lang.GenericGenerator<object>
 	{

@@ -494,6 +494,12 @@ public partial class mainScreenController : MonoBehaviour
             {
                 ya = self_;
             }
+
+            public override bool MoveNext()
+            {
+                // body lost: the plain changeOver1() is the one built and called
+                return false;
+            }
         }
     }
 }

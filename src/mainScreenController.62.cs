@@ -8,11 +8,32 @@ using UnityScript.Lang;
 public partial class mainScreenController : MonoBehaviour
 {
 	#region gq
+	public virtual IEnumerator switchServe2Target(){ return new gq(this).GetEnumerator(); }
+
 	internal sealed partial class gq : Boo.Lang.GenericGenerator<WaitForSeconds>
 	{
+		internal mainScreenController controller;
+
+		public gq(mainScreenController self_)
+		{
+			controller = self_;
+		}
+
+		public override System.Collections.Generic.IEnumerator<WaitForSeconds> GetEnumerator()
+		{
+			return new gr(controller);
+		}
+
 		#region gr
 		internal sealed partial class gr : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
 		{
+			internal mainScreenController yp;
+
+			public gr(mainScreenController self_)
+			{
+				yp = self_;
+			}
+
 			public override bool MoveNext()
 			{
 				switch (_state)
@@ -99,6 +120,8 @@ public partial class mainScreenController : MonoBehaviour
 	#endregion
 
 	#region gs
+	public virtual IEnumerator serve2TrainingSuccess(){ return new gs(this).GetEnumerator(); }
+
 	[Serializable]
 	internal sealed class gs : Boo.Lang.GenericGenerator<WaitForSeconds>
 	{
@@ -228,6 +251,22 @@ public partial class mainScreenController : MonoBehaviour
 	#endregion
 
 	#region gw
+	public virtual void checkPins2()
+	{
+		if (!pin1down && !(bowlingPin1.transform.position.y <= 0.4f)) pin1down = true;
+		if (!pin2down && !(bowlingPin2.transform.position.y <= 0.4f)) pin2down = true;
+		if (!pin3down && !(bowlingPin3.transform.position.y <= 0.4f)) pin3down = true;
+		if (!pin4down && !(bowlingPin4.transform.position.y <= 0.4f)) pin4down = true;
+		if (!pin5down && !(bowlingPin5.transform.position.y <= 0.4f)) pin5down = true;
+		if (!pin6down && !(bowlingPin6.transform.position.y <= 0.4f)) pin6down = true;
+		if (pin1down && pin2down && pin3down && pin4down && pin5down && pin6down)
+		{
+			StartCoroutine(power2TrainingSuccess());
+		}
+	}
+
+	public virtual IEnumerator power2TrainingSuccess(){ return new gw(this).GetEnumerator(); }
+
 	[Serializable]
 	internal sealed class gw : Boo.Lang.GenericGenerator<WaitForSeconds>
 	{
@@ -541,8 +580,26 @@ public partial class mainScreenController : MonoBehaviour
 			{
 				zb = self_;
 			}
+
+			public override bool MoveNext()
+			{
+				// body lost: the plain topspin2TrainingSuccess() is the one built and called
+				return false;
+			}
 		}
 		#endregion
 	}
 	#endregion
+	public virtual void intializePlayerServe2Training()
+	{
+	}
+	public virtual void playerServe2TrainingDuece()
+	{
+	}
+	public virtual void playerServe2TrainingAd()
+	{
+	}
+	public virtual void serve2TrainingFailure()
+	{
+	}
 }

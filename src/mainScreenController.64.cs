@@ -6,6 +6,7 @@ public partial class mainScreenController : MonoBehaviour
 	
 	private IEnumerator waitASecState()
 	{		
+		mainScreenController aac = this;
 			yield return new WaitForSeconds(1);
 			
 			aac.bringInAd();

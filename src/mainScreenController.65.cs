@@ -6,6 +6,10 @@ using Boo.Lang.Runtime;
 
 public partial class mainScreenController : MonoBehaviour
 {
+	public virtual IEnumerator loadHelpScreen2Resources(){ return new ShowHelpScreen2Generator(this).GetEnumerator(); }
+
+	public virtual IEnumerator removeHelpScreen2Resources(){ return new CloseHelpScreen2Generator(this).GetEnumerator(); }
+
 	[Serializable]
 	internal sealed class ShowHelpScreen2Generator : Boo.Lang.GenericGenerator<object>
 	{
@@ -162,6 +166,9 @@ public partial class mainScreenController : MonoBehaviour
 			internal mainScreenController owner;
 
 			public WaitEnumerator(mainScreenController self_) => owner = self_;
+
+			// body lost: the plain launchHelpScreen2() is the one built and called
+			public override bool MoveNext() => false;
 		}
 	}
 }

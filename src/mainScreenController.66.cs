@@ -5,7 +5,7 @@ using System.Collections.Generic;
 public partial class mainScreenController : MonoBehaviour
 {
 
-    IEnumerator helpScreenMovement2()
+    IEnumerator launchHelpScreen2()
     {
         isHelpScreen2 = true;
         if (!playingInstructions) helpScreen1ButtonHiRes.SetActiveRecursively(true);

@@ -3,7 +3,7 @@ using System.Collections;
 
 public partial class mainScreenController : MonoBehaviour {
 
-	public IEnumerator openCreditsScreen() {
+	public IEnumerator loadCreditsScreenResources() {
 		hiResFontMaterial.color = new Color(1, 1, 1);
 		hiResFontMaterial2.color = new Color(0, 0.149f, 0.345f);
 		
@@ -58,7 +58,7 @@ public partial class mainScreenController : MonoBehaviour {
 		yield return null;
 	}
 
-	public IEnumerator closeCreditsScreen() {
+	public IEnumerator removeCreditsScreenResources() {
 		creditsScreenSelected = false;
 		isCreditsScreen = false;
 		
@@ -88,7 +88,7 @@ public partial class mainScreenController : MonoBehaviour {
 		yield return null;
 	}
 
-	public IEnumerator startCreditsRoll() {
+	public IEnumerator launchCreditsScreen() {
 		creditsScreenSelected = false;
 		isCreditsScreen = true;
 		

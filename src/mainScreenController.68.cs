@@ -2,8 +2,27 @@ public partial class mainScreenController : UnityEngine.MonoBehaviour
 {
 	internal sealed partial class jv : Boo.Lang.GenericGenerator<object>
 	{
+		internal mainScreenController controller;
+
+		public jv(mainScreenController self_)
+		{
+			controller = self_;
+		}
+
+		public override System.Collections.Generic.IEnumerator<object> GetEnumerator()
+		{
+			return new mainScreenController.jv.jw(controller);
+		}
+
 		internal sealed partial class jw : Boo.Lang.GenericGeneratorEnumerator<object>, System.Collections.IEnumerator
 		{
+			internal mainScreenController adk;
+
+			public jw(mainScreenController self_)
+			{
+				adk = self_;
+			}
+
 			public override bool MoveNext()
 			{
 				switch (_state)

@@ -780,4 +780,20 @@ public partial class mainScreenController : MonoBehaviour
 		if(isIntro)
 		playedYet = false;
 	}
+	
+	public void allowHit()
+	{
+	}
+	
+	public void lineTriggered()
+	{
+	}
+	
+	public void netClearance()
+	{
+	}
+	
+	public void updateTarget()
+	{
+	}
 }

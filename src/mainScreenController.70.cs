@@ -56,6 +56,9 @@ public partial class mainScreenController : MonoBehaviour
             internal mainScreenController self;
 
             public MoveSequenceEnumerator(mainScreenController self_) { self = self_; }
+
+            // body lost: the plain sizeAndPositionSprites() is the one built and called
+            public override bool MoveNext() { return false; }
         }
     }
 }

@@ -7,8 +7,27 @@ public partial class mainScreenController : MonoBehaviour
 {
 	internal sealed partial class kt : Boo.Lang.GenericGenerator<WaitForSeconds>
 	{
+		internal mainScreenController self;
+
+		public kt(mainScreenController self_)
+		{
+			self = self_;
+		}
+
+		public override IEnumerator<WaitForSeconds> GetEnumerator()
+		{
+			return new ku(self);
+		}
+
 		internal sealed partial class ku : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
 		{
+			internal mainScreenController afe;
+
+			public ku(mainScreenController self_)
+			{
+				afe = self_;
+			}
+
 			public override bool MoveNext()
 			{
 				if (_state == 1)
@@ -295,7 +314,7 @@ public partial class mainScreenController : MonoBehaviour
 				                                      || self.playerPositionsIndex == 1) && self.serveMode
 				                                      && !self.challengeOver && !self.revealingChallenges)
 				{
-					self.ballToss();
+					self.StartCoroutine_Auto(self.autoServe());
 				}
 				if (self.pointOn && self.isPlayerTurn)
 				{

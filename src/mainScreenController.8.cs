@@ -403,4 +403,7 @@ public partial class mainScreenController : MonoBehaviour {
 			else
 				crowdStadium =(GameObject)Instantiate(Resources.Load("crowdArena"), new Vector3(0, 0, 0), Quaternion.Euler( 0, 0, 0 ));
 	}
+	
+	public virtual void updatePlayer(){
+	}
 }

@@ -23,7 +23,6 @@ public partial class mainScreenController : MonoBehaviour {
 	public float playerDistanceFromBall;
 	public float aiDistanceFromBall;
 	
-	public int playerRanking;
 	
 	public int tournamentIndex;
 	public int lastTournamentIndex;
@@ -31,7 +30,6 @@ public partial class mainScreenController : MonoBehaviour {
 	public float aiAgressiveRating;
 	public bool aiHitComplete;
 	public int AIstrategy;
-	public float isFlatHitter;
 	public float isTopspinner;
 	public float isSlicer;
 	public bool hitFlat;
@@ -65,7 +63,6 @@ public partial class mainScreenController : MonoBehaviour {
 	public int playerMovementIndex;
 	public int aiMovementIndex;
 	
-	public bool isPlayerTurn;
 	public bool aiHitAllowed;
 	public bool hitAllowed;
 	public bool playerStrokeComplete;
@@ -116,20 +113,10 @@ public partial class mainScreenController : MonoBehaviour {
 	public bool isWeakerDevice;
 	public bool bringInMenu;
 	public GameObject button1;
-	public float button1Distance;
-	public Vector3 button1NewPosition;
-	public Vector3 button1TargetPosition;
 	public GameObject button2;
-	public float button2Distance;
-	public Vector3 button2NewPosition;
-	public Vector3 button2TargetPosition;
 	public GameObject button3;
-	public float button3Distance;
-	public Vector3 button3NewPosition;
-	public Vector3 button3TargetPosition;
 	public GameObject quickPlayButton;
 	public GameObject optionsButton;
-	public float smoothTime = 0.2f;
 	public bool isTestHits;
 	
 	public bool testHitsSelected;
@@ -142,7 +129,6 @@ public partial class mainScreenController : MonoBehaviour {
 	public GameObject tennisBallPrefabIphone;
 	public GameObject tennisBall1;
 	public Transform tennisBall1Transform;
-	public Vector3 tennisBall1LastPos;
 	public bool tennisBall1Active;
 	
 	public bool isIpad;
@@ -167,10 +153,7 @@ public partial class mainScreenController : MonoBehaviour {
 	public GameObject debugOnScreen2;
 	
 	public float aiReactTimer;
-	public float aiReactTime;
 	
-	public Vector3 aiCoarseMoveTarget;
-	public Vector3 aiCoarseMoveTargetX;
 	
 	public Transform oppIndex1Transform;
 	public Transform oppIndex2Transform;
@@ -197,8 +180,6 @@ public partial class mainScreenController : MonoBehaviour {
 	public Transform playerSafe3IndexTransform;
 	public Transform playerSafe4IndexTransform;
 	
-	private float aiSmoothTime;
-	private float playerSmoothTime;
 	
 	public GameObject AIcolliderObject;
 	public Transform AIcolliderTransform;
@@ -215,12 +196,10 @@ public partial class mainScreenController : MonoBehaviour {
 	
 	public int playerIndex;
 	public int targetIndex;
-	public float initialBallHeight;
 	public float powerXcalc;
 	
 	public Transform ballLandingTransform;
 	
-	public Vector3 ballHitPosition;
 
 	public bool getBallLanding;
 	public int ballLandingCount;
@@ -234,7 +213,6 @@ public partial class mainScreenController : MonoBehaviour {
 	public bool settingAim;
 	
 	public Vector3 mainCameraOffset;
-	private Vector3 velocity;
 	
 	public float ballMoveThreshhold;
 	
@@ -257,9 +235,7 @@ public partial class mainScreenController : MonoBehaviour {
 	public Vector3 aiRelativePos;
 	public Quaternion playerRotation;
 	public Quaternion aiRotation;
-	public float playerRunAnimateSpeed;
 	public bool aiRunning;
-	public float aiRunAnimateSpeed;
 	public bool hasSwiped;
 	
 	public Transform playerSpine1Transform;
@@ -305,7 +281,6 @@ public GameObject aiRacquet;
 	public GameObject resetChallengesSpriteHiRes;
 	public GameObject cameraSpriteHiRes;
 
-	private float smoothTimeCam;
 	private Vector3 velocity2;
 	public float targetX;
 	public float targetZ;
@@ -318,7 +293,6 @@ public GameObject aiRacquet;
 	public float startTime;
 	public Vector2 startPos;
 	public bool couldBeSwipe;
-	public float minSwipeDist = 50;
 	public Vector3 courtTapLocation;
 	public Transform tapPlaneTransform;
 	
@@ -327,7 +301,6 @@ public GameObject aiRacquet;
 	public float swipeDist;
 	public Vector2 swipeVector;
 	
-	private int swipeArraySize;
 	public Vector2[] swipeData;
 	public int swipeDataCounter;
 	public int lastSwipeIndex;
@@ -343,7 +316,6 @@ public GameObject aiRacquet;
 	
 	public bool challengeEnabled;
 	public bool captureChallengeData;
-	private int challengeArraySize;
 	public Vector3[] challengeData;
 	public Vector3[] challengeData2;
 	public int challengeDataCounter;
@@ -533,7 +505,6 @@ public GameObject aiRacquet;
 	public bool isSlice;
 
 	private float velocityServePrep;
-	private float smoothServePrep;
 	
 	public bool isLob;
 	
@@ -551,7 +522,6 @@ public GameObject aiRacquet;
 	public bool newAImovementIndex;
 
 	private float yVelocity;
-	public float rotateSmoothTime;
 	public Vector3 aiCenteringTarget;
 	
 	public bool aiCentering;
@@ -559,8 +529,6 @@ public GameObject aiRacquet;
 	public GameObject hairBandanaAI;
 	public GameObject hairBandanaPlayer;
 	
-	private float playerSpeed;
-	private float aiSpeed;
 	
 	public bool isTestAIvsAI;
 	
@@ -589,7 +557,6 @@ public GameObject aiRacquet;
 	public float playerReactTimer;
 	public bool playerCentering;
 	
-	private float playerReactTime;
 	
 	public int playerStrategyIndex;
 	
@@ -635,7 +602,6 @@ public GameObject aiRacquet;
 	public GameObject resetScoreButtonHiRes;
 	public GameObject beginnerButtonHiRes;
 	public GameObject intermediateButtonHiRes;
-	public bool isBeginner;
 	public bool isIntermediate;
 	
 	public Transform ceilingHitTransform;
@@ -707,6 +673,7 @@ public GameObject aiRacquet;
 	public float challengeTimer;
 	public bool challengeTimerEnabled;
 	public bool resetPoint;
+	float challengeTimerAtCall;
 	
 	public GameObject audioSource1;
 	public GameObject audioSource2;
@@ -874,7 +841,6 @@ public GameObject aiRacquet;
 	public GameObject applauseAudio;
 	public GameObject applauseAudio2;
 	public Transform dropShotTransform;
-	public int gamesPerSet;
 	public int tournamentRound;
 	public GameObject semifinalist1;
 	public GameObject semifinalist2;
@@ -890,7 +856,6 @@ public GameObject aiRacquet;
 	public bool aiReacting;
 	public bool playerReacting;
 	public bool aiDontReact;
-	public int numHitsForReaction;
 	public bool aiIdleAnimation;
 	
 	public bool fadeApplauseEnabled;
@@ -941,7 +906,6 @@ public GameObject aiRacquet;
 	public GameObject accuracyTrainingHiRes;
 	public bool isAccuracyTraining;
 	
-	public bool trainingShotIn;
 	
 	public GameObject backgroundSprite;
 	public bool backgroundCreated;
@@ -1143,7 +1107,6 @@ public GameObject aiRacquet;
 	
 	public Vector3 ballMarkerPosition;
 	public bool assistedRun;
-	private float assistedRunThresh;
 
 	public GameObject runModeButtonHiRes;
 	
@@ -1182,7 +1145,6 @@ public GameObject aiRacquet;
 	public bool gamePrefsSelected;
 	public bool newCareer;
 	public bool smashIt;
-	private float strokeChooseBallVelocity;
 	public int maxCount;
 	public bool ace;
 	public float screenAverage;
@@ -1190,9 +1152,7 @@ public GameObject aiRacquet;
 	public float screenAspectFactor;
 	public float screenWidth;
 	public float screenHeight;
-	public int difficultyIndex;
 	public GameObject difficultySettingButton;
-	public float serveReactTime;
 	public bool didShowDifficultyAlert;
 	public bool isOptimizedYet;
 	public int cameraAngleIndex;
@@ -1208,7 +1168,6 @@ public GameObject aiRacquet;
 	public bool fullGameUnlocked;
 	public int inAppIndex;
 	public GameObject restorePurchasesButton;
-	public int controlsIndex;
 	public bool resettingCamera;
 	public GameObject dPadBase;
 	public Transform dPadBaseTransform;
@@ -1221,9 +1180,6 @@ public GameObject aiRacquet;
 	public bool preventDpad;
 	public bool stopRunning;
 	
-	public Color c1 = Color.white;
-    public Color c2 = Color.white;
-    public int lengthOfLineRenderer = 2;
     public LineRenderer lineRenderer;
 	public bool renderLineEnabled;
 	

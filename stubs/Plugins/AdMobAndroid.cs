@@ -11,4 +11,14 @@ public class AdMobAndroid
 	public static void setTestDevices(string[] testDevices)
 	{
 	}
+
+	public static void createBanner()
+	{
+		Engine.Print("Ad: banner shown");
+	}
+
+	public static void destroyBanner()
+	{
+		Engine.Print("Ad: banner hidden");
+	}
 }

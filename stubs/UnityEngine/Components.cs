@@ -322,7 +322,7 @@ namespace UnityEngine
 
 		internal static void Advance(float deltaTime)
 		{
-			all.RemoveAll(a => a.destroyed);
+			all.RemoveAll(a => a.destroyed || a.gameObject.destroyed);
 			foreach (Animation animation in all.ToArray())
 			{
 				if (animation.gameObject == null || !animation.gameObject.activeInHierarchy)

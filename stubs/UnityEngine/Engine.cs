@@ -137,6 +137,18 @@ namespace UnityEngine
 			return awake.FindAll(b => !b.destroyed && b.gameObject.activeInHierarchy);
 		}
 
+		// The scripts of an object that was made inactive wake when it is first made active.
+		internal static void AwakeActive(GameObject o)
+		{
+			if (o.isAsset || !o.activeInHierarchy)
+				return;
+			foreach (Component component in o.components.ToArray())
+				if (component is MonoBehaviour behaviour && !behaviour.awoken)
+					Awake(behaviour);
+			foreach (Transform child in o.transform.children.ToArray())
+				AwakeActive(child.gameObject);
+		}
+
 		internal static void Awake(MonoBehaviour behaviour)
 		{
 			awake.Add(behaviour);
@@ -353,9 +365,7 @@ namespace UnityEngine
 			foreach (Object o in map.Values)
 				if (o is Component component)
 					Remap(component, map);
-			foreach (Object o in new List<Object>(map.Values))
-				if (o is MonoBehaviour behaviour)
-					Awake(behaviour);
+			AwakeActive(copy);
 			return copy;
 		}
 
@@ -365,6 +375,7 @@ namespace UnityEngine
 			copy.tag = original.tag;
 			copy.layer = original.layer;
 			copy.activeSelf = original.activeSelf;
+			copy.isPlaceholder = original.isPlaceholder;
 			map[original] = copy;
 			copy.components.Clear();
 			foreach (Component component in original.components)

@@ -96,6 +96,8 @@ namespace UnityEngine
 		internal bool activeSelf = true;
 		internal bool keepOnLoad;
 		internal bool isAsset;
+		// Missing art: a child looked up by name and not there is made, blank, as it is asked for.
+		public bool isPlaceholder;
 		public string tag = "Untagged";
 		public int layer;
 
@@ -120,7 +122,11 @@ namespace UnityEngine
 		public bool active
 		{
 			get { return activeSelf; }
-			set { activeSelf = value; }
+			set
+			{
+				activeSelf = value;
+				Scene.AwakeActive(this);
+			}
 		}
 
 		internal bool activeInHierarchy
@@ -133,6 +139,7 @@ namespace UnityEngine
 			activeSelf = state;
 			foreach (Transform child in transform.children)
 				child.gameObject.SetActiveRecursively(state);
+			Scene.AwakeActive(this);
 		}
 
 		public Component GetComponent(Type type)
@@ -154,7 +161,7 @@ namespace UnityEngine
 			component.attached = this;
 			component.name = name;
 			components.Add(component);
-			if (!isAsset && component is MonoBehaviour behaviour)
+			if (!isAsset && activeInHierarchy && component is MonoBehaviour behaviour)
 				Scene.Awake(behaviour);
 			return component;
 		}
@@ -451,9 +458,17 @@ namespace UnityEngine
 			Transform found = this;
 			foreach (string part in name.Split('/'))
 			{
-				found = found.children.Find(child => child.name == part && !child.destroyed);
-				if (found == null)
+				Transform next = found.children.Find(child => child.name == part && !child.destroyed);
+				if (next == null && found.gameObject.isPlaceholder)
+				{
+					Scene.assetMode = found.gameObject.isAsset;
+					next = new GameObject(part) { isPlaceholder = true }.transform;
+					Scene.assetMode = false;
+					next.SetParentRaw(found);
+				}
+				if (next == null)
 					return null;
+				found = next;
 			}
 			return found;
 		}

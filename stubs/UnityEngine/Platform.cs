@@ -257,8 +257,9 @@ namespace UnityEngine
 			else
 			{
 				Scene.assetMode = true;
-				prefab = new GameObject(path);
+				prefab = new GameObject(path) { isPlaceholder = true };
 				prefab.AddComponent(typeof(Renderer));
+				prefab.AddComponent(typeof(Animation));
 				Scene.assetMode = false;
 			}
 			return prefab;
