@@ -13,7 +13,7 @@ public static class MainScene
 	const int CourtLayer = 8, NetLayer = 9, PlayerLayer = 10;
 
 	// The reference fields of the controller that the scene assigned and no code sets.
-	const string SceneFields = "mainControllerObject guiHiRes directLight soundTrackSource introSunFlare fadeInPlane quickPlayButton optionsButton mainCamera stadium tennisBallPrefab tennisBallPrefabIphone simpleAI simpleAIhips debugOnScreen debugOnScreen2 AIcolliderObject hitBallButton aiRacquet playerPowerIncrementSpriteHiRes playerPowerDecrementSpriteHiRes aiPowerIncrementSpriteHiRes aiPowerDecrementSpriteHiRes playerSpinIncrementSpriteHiRes playerSpinDecrementSpriteHiRes optionsSpriteHiRes resumeSpriteHiRes resetCareerHiRes gamesPerSetSpriteHiRes exitToMainSpriteHiRes testButtonsHiRes resetChallengesSpriteHiRes cameraSpriteHiRes wouldLikeSpriteHiRes challengeYesHiRes challengeNoHiRes ballIsInHiRes ballIsOutHiRes hairBandanaAI AIvsAIbuttonHiRes rallyButtonHiRes resetScoreButtonHiRes beginnerButtonHiRes intermediateButtonHiRes challengeTimerText audioSource1 audioSource2 intermediateButton2HiRes advancedButtonHiRes careerButtonHiRes competeButtonHiRes parkCourt park chainLinks parkFenceColliders stadiumWallColliders net ambienceAudioSource playMatchButtonHiRes position1 position3 position4 position5 position6 position7 position8 foostepsAudio foostepsAudioAI trainingButtonHiRes messageToUser messageToUser2 messageToUser3 messageToUser4 scoreBoardText scoreBoardText2 scoreBoardText3 speedTrainingHiRes trainButtonHiRes powerTrainingHiRes speedTarget1 speedTarget2 speedTarget3 speedTarget4 speedTarget5 speedTarget6 speedTarget7 speedTarget8 speedTarget9 trainingNoButtonHiRes trainingYesButtonHiRes levelUpEffect serveTrainingHiRes goBackSpriteHiRes speedSkillSprite1 speedSkillSprite2 serveSkillSprite1 serveSkillSprite2 powerSkillSprite1 powerSkillSprite2 topspinSkillSprite1 topspinSkillSprite2 accuracySkillSprite1 accuracySkillSprite2 worldFlagsController serveTarget1 serveTarget2 serveTarget3 serveTarget4 serveTarget5 serveTarget6 continueMatchButtonHiRes applauseAudio applauseAudio2 semifinalist1 semifinalist2 semifinalist3 semifinalist4 finalist1 finalist2 courtSupportCollider wallSupportCollider ballMachine bowlingPin1 bowlingPin2 bowlingPin3 bowlingPin4 bowlingPin5 bowlingPin6 topspinTrainingHiRes topspinSwipeHiRes flatSwipeHiRes topspin2SwipeHiRes accuracyTrainingHiRes banner announcerAudio scoreboardGUI copyrightSpriteHiRes GUIcamera textBox textBoxText textBoxText2 textBoxText3 dudeBox optionsTitleHiRes instantBeginnerButtonHiRes instantIntermediateButtonHiRes instantAdvancedButtonHiRes beginnerBox intermediateBox advancedBox instantPlayText replayMatchText replayMatchYesButtonHiRes replayMatchNoButtonHiRes optionsScreenText helpScreenButtonHiRes helpTextGui1 helpTextGui2 helpTextGui3 helpTextGui4 helpTextGui5 helpTextGui6 serveSwipeSprite helpScreen2ButtonHiRes helpScreen1ButtonHiRes playFromInstructionsHiRes moreGUItext creditsButtonHiRes exitButtonHiRes resetGameButtonHiRes resetYesButtonHiRes resetNoButtonHiRes instructionsButtonHiRes instructions2ButtonHiRes instructions1ButtonHiRes bounceMarkerButtonHiRes runModeButtonHiRes moveRightButtonHiRes moveLeftButtonHiRes audioSource3 prefsButtonHiRes difficultySettingButton cameraAngleButton proShopButton buyNowButton restorePurchasesButton dPadBase dPad flatShotButton topspinShotButton exitAppButton englishButton japaneseButton koreanButton frenchButton chineseButton spanishButton germanButton languageButton chooseLevelText proShopButtonTranslated loadingProductText tapTheCourtText serveTrainingText " +
+	const string SceneFields = "mainControllerObject guiHiRes directLight soundTrackSource introSunFlare fadeInPlane quickPlayButton optionsButton mainCamera stadium tennisBallPrefab tennisBallPrefabIphone simpleAI simpleAIhips debugOnScreen debugOnScreen2 AIcolliderObject hitBallButton aiRacquet playerPowerIncrementSpriteHiRes playerPowerDecrementSpriteHiRes aiPowerIncrementSpriteHiRes aiPowerDecrementSpriteHiRes playerSpinIncrementSpriteHiRes playerSpinDecrementSpriteHiRes optionsSpriteHiRes resumeSpriteHiRes resetCareerHiRes gamesPerSetSpriteHiRes exitToMainSpriteHiRes testButtonsHiRes resetChallengesSpriteHiRes cameraSpriteHiRes wouldLikeSpriteHiRes challengeYesHiRes challengeNoHiRes ballIsInHiRes ballIsOutHiRes hairBandanaAI AIvsAIbuttonHiRes rallyButtonHiRes resetScoreButtonHiRes beginnerButtonHiRes intermediateButtonHiRes challengeTimerText audioSource1 audioSource2 intermediateButton2HiRes advancedButtonHiRes careerButtonHiRes competeButtonHiRes parkCourt park chainLinks parkFenceColliders stadiumWallColliders net ambienceAudioSource playMatchButtonHiRes position1 position3 position4 position5 position6 position7 position8 foostepsAudio foostepsAudioAI trainingButtonHiRes messageToUser messageToUser2 messageToUser3 messageToUser4 scoreBoardText scoreBoardText2 scoreBoardText3 speedTrainingHiRes trainButtonHiRes powerTrainingHiRes trainingNoButtonHiRes trainingYesButtonHiRes levelUpEffect serveTrainingHiRes goBackSpriteHiRes speedSkillSprite1 speedSkillSprite2 serveSkillSprite1 serveSkillSprite2 powerSkillSprite1 powerSkillSprite2 topspinSkillSprite1 topspinSkillSprite2 accuracySkillSprite1 accuracySkillSprite2 worldFlagsController continueMatchButtonHiRes applauseAudio applauseAudio2 semifinalist1 semifinalist2 semifinalist3 semifinalist4 finalist1 finalist2 courtSupportCollider wallSupportCollider topspinTrainingHiRes topspinSwipeHiRes flatSwipeHiRes topspin2SwipeHiRes accuracyTrainingHiRes banner announcerAudio scoreboardGUI copyrightSpriteHiRes GUIcamera textBox textBoxText textBoxText2 textBoxText3 dudeBox optionsTitleHiRes instantBeginnerButtonHiRes instantIntermediateButtonHiRes instantAdvancedButtonHiRes beginnerBox intermediateBox advancedBox instantPlayText replayMatchText replayMatchYesButtonHiRes replayMatchNoButtonHiRes optionsScreenText helpScreenButtonHiRes helpTextGui1 helpTextGui2 helpTextGui3 helpTextGui4 helpTextGui5 helpTextGui6 serveSwipeSprite helpScreen2ButtonHiRes helpScreen1ButtonHiRes playFromInstructionsHiRes moreGUItext creditsButtonHiRes exitButtonHiRes resetGameButtonHiRes resetYesButtonHiRes resetNoButtonHiRes instructionsButtonHiRes instructions2ButtonHiRes instructions1ButtonHiRes bounceMarkerButtonHiRes runModeButtonHiRes moveRightButtonHiRes moveLeftButtonHiRes audioSource3 prefsButtonHiRes difficultySettingButton cameraAngleButton proShopButton buyNowButton restorePurchasesButton dPadBase dPad flatShotButton topspinShotButton exitAppButton englishButton japaneseButton koreanButton frenchButton chineseButton spanishButton germanButton languageButton chooseLevelText proShopButtonTranslated loadingProductText " +
 		"hiResFontMaterial hiResFontMaterial2 mainCameraTransform mainCameraAccess oppIndex1Transform oppIndex2Transform oppIndex3Transform oppIndex4Transform oppIndex5Transform oppIndex6Transform oppIndex7Transform oppIndex8Transform oppIndex9Transform playerIndex1Transform playerIndex2Transform playerIndex3Transform playerIndex4Transform playerIndex5Transform playerIndex6Transform playerIndex7Transform playerIndex8Transform playerIndex9Transform playerSafe1IndexTransform playerSafe2IndexTransform playerSafe3IndexTransform playerSafe4IndexTransform skyboxMat ballLandingTransform aiSpine1Transform aiRacquetTransform aiRightWristTransform aiLeftShoulderTransform aiRightShoulderTransform playerBallLandingTransform courtCol tapPlaneTransform ballTrail preciseBallLandingTransform strokeChooseTransform strokeChooseTransformAI ceilingHitTransform targetObjectTransform loResFont midResFont hiResFont dropShotTransform scoreLoResFont scoreMidResFont scoreHiResFont score2LoResFont score2MidResFont score2HiResFont courtMaterial GUIcameraAccess activeServeMeterSprite activePowerMeterSprite dPadBaseTransform dPadTransform lineRenderer hiResFontMaterialJapan hiResFontMaterialJapan2 hiResFontMaterialKorean hiResFontMaterialKorean2 hiResFontMaterialChinese hiResFontMaterialChinese2";
 
 	// The placeholders that the code reads a text or a sound off.
@@ -32,6 +32,48 @@ public static class MainScene
 		{ "spanishButton", "selectSpanish" },
 		{ "germanButton", "selectGerman" },
 		{ "careerButtonHiRes", "Career" },
+		{ "rallyButtonHiRes", "rally" },
+		{ "instantBeginnerButtonHiRes", "instantBeginner" },
+		{ "instantIntermediateButtonHiRes", "instantIntermediate" },
+		{ "instantAdvancedButtonHiRes", "instantAdvanced" },
+		{ "replayMatchYesButtonHiRes", "replayMatchYes" },
+		{ "replayMatchNoButtonHiRes", "replayMatchNo" },
+		{ "competeButtonHiRes", "compete" },
+		{ "playMatchButtonHiRes", "playMatch" },
+		{ "continueMatchButtonHiRes", "playMatch" },
+		{ "trainingButtonHiRes", "trainingPage" },
+		{ "speedTrainingHiRes", "selectSpeed" },
+		{ "powerTrainingHiRes", "selectPower" },
+		{ "serveTrainingHiRes", "selectServe" },
+		{ "topspinTrainingHiRes", "selectTopspin" },
+		{ "accuracyTrainingHiRes", "selectAccuracy" },
+		{ "trainButtonHiRes", "trainNow" },
+		{ "trainingYesButtonHiRes", "trainingYesFunction" },
+		{ "trainingNoButtonHiRes", "trainingNoFunction" },
+		{ "goBackSpriteHiRes", "goBack" },
+		{ "optionsSpriteHiRes", "pauseGame" },
+		{ "exitButtonHiRes", "exitToIntro" },
+		{ "instructionsButtonHiRes", "instructions" },
+		{ "instructions2ButtonHiRes", "launchInstructions2" },
+		{ "bounceMarkerButtonHiRes", "bounceMarker" },
+		{ "runModeButtonHiRes", "runMode" },
+		{ "prefsButtonHiRes", "gamePrefs" },
+		{ "resetGameButtonHiRes", "resetGameInitiate" },
+		{ "resetYesButtonHiRes", "resetYesFunction" },
+		{ "resetNoButtonHiRes", "resetNoFunction" },
+		{ "moveRightButtonHiRes", "moveRight" },
+		{ "moveLeftButtonHiRes", "moveLeft" },
+		{ "flatShotButton", "flatShot" },
+		{ "topspinShotButton", "topspinShot" },
+		{ "gamesPerSetSpriteHiRes", "toggleGamesPerSet" },
+		{ "resetCareerHiRes", "resetCareerInitiate" },
+		{ "proShopButton", "proShop" },
+		{ "proShopButtonTranslated", "proShop" },
+		{ "cameraSpriteHiRes", "challengeCall" },
+		{ "challengeYesHiRes", "challengeYesFunction" },
+		{ "challengeNoHiRes", "challengeNoFunction" },
+		{ "buyNowButton", "buyNow" },
+		{ "restorePurchasesButton", "restorePurchases" },
 	};
 
 	static readonly Dictionary<string, GameObject> made = new Dictionary<string, GameObject>();
@@ -39,7 +81,7 @@ public static class MainScene
 	public static void Build()
 	{
 		made.Clear();
-		GameObject controllerObject = new GameObject("mainController") { tag = "mainController", active = false };
+		GameObject controllerObject = new GameObject("mainController") { tag = "mainController" };
 		controllerObject.AddComponent<AudioSource>();
 		mainScreenController main = controllerObject.AddComponent<mainScreenController>();
 		main.isDeploying = true;
@@ -49,11 +91,113 @@ public static class MainScene
 		main.layerMaskBall.value = 1 << NetLayer;
 		main.layerMaskBallPlayer.value = 1 << PlayerLayer;
 		made["mainControllerObject"] = controllerObject;
-		foreach (string name in SceneFields.Split(' '))
+		foreach (string name in SceneFields.Split(' ', StringSplitOptions.RemoveEmptyEntries))
 			Assign(main, name);
 		foreach (KeyValuePair<string, string> button in Buttons)
 			Bind(main, made[button.Key], button.Value);
-		controllerObject.active = true;
+		Court(main, controllerObject);
+		Prefabs();
+		main.playerDeucePositionZ = new Vector3(0, 0, -3);
+		main.playerAdPositionZ = new Vector3(0, 0, 3);
+	}
+
+	static GameObject Box(string name, Vector3 center, Vector3 size, bool trigger, int layer)
+	{
+		GameObject box = made.TryGetValue(name, out GameObject field) ? field : new GameObject(name);
+		box.transform.position = center;
+		box.layer = layer;
+		BoxCollider collider = box.AddComponent<BoxCollider>();
+		collider.size = size;
+		collider.isTrigger = trigger;
+		return box;
+	}
+
+	static T Script<T>(GameObject box, GameObject controller, bool sound) where T : MonoBehaviour
+	{
+		if (sound)
+			box.AddComponent<AudioSource>();
+		T script = box.AddComponent<T>();
+		typeof(T).GetField("mainController").SetValue(script, controller);
+		return script;
+	}
+
+	// Net along x = 0, baselines at x = +-33.7, singles sidelines at z = +-11.2, service lines at
+	// x = +-18.6; the ground, net and fences stop the ball, the lines and zones only tell.
+	static void Court(mainScreenController main, GameObject controller)
+	{
+		main.courtCol = Box("courtCol", new Vector3(0, -0.5f, 0), new Vector3(120, 1, 80), false, CourtLayer).GetComponent<Collider>();
+		Script<courtBounce>(main.courtCol.gameObject, controller, true);
+		Box("net", new Vector3(0, 1.225f, 0), new Vector3(0.3f, 2.45f, 26), false, NetLayer);
+		Script<netClearance>(Box("netClearance", new Vector3(0, 21.2f, 0), new Vector3(1, 37.5f, 40), true, 0), controller, false);
+		foreach (float x in new[] { -33.55f, 33.55f })
+			Script<lineTriggered>(Box("baseline", new Vector3(x, 0.05f, 0), new Vector3(0.3f, 0.1f, 22.4f), true, 0), controller, false);
+		foreach (float x in new[] { -18.45f, 18.45f })
+			Script<lineTriggered>(Box("serviceLine", new Vector3(x, 0.05f, 0), new Vector3(0.3f, 0.1f, 22.4f), true, 0), controller, false);
+		foreach (float z in new[] { -11.05f, 11.05f })
+			Script<lineTriggered>(Box("sideline", new Vector3(0, 0.05f, z), new Vector3(67.4f, 0.1f, 0.3f), true, 0), controller, false);
+		Script<lineTriggered>(Box("centreLine", new Vector3(0, 0.05f, 0), new Vector3(37.2f, 0.1f, 0.3f), true, 0), controller, false);
+		foreach (string fences in new[] { "parkFenceColliders", "stadiumWallColliders" })
+			foreach (Vector4 wall in new[] { new Vector4(-55, 0, 1, 70), new Vector4(55, 0, 1, 70), new Vector4(0, -35, 110, 1), new Vector4(0, 35, 110, 1) })
+			{
+				GameObject fence = Box(fences + "Wall", new Vector3(wall.x, 5, wall.y), new Vector3(wall.z, 10, wall.w), false, 0);
+				fence.transform.parent = made[fences].transform;
+				Script<chainLinkFenceBounce>(fence, controller, true);
+			}
+		for (int side = 1; side <= 2; side++)
+			Script<courtIndexTrigger>(Box("courtIndex" + side, new Vector3(side == 1 ? -17 : 17, 0.3f, 0), new Vector3(33.4f, 0.6f, 22.4f), true, 0), controller, false).myCourtIndex = side;
+		GameObject aiZone = Box("AIcolliderObject", main.simpleAI.transform.position + new Vector3(-2, 2, 0), new Vector3(3, 4, 5), true, 0);
+		aiZone.transform.parent = main.simpleAI.transform;
+		Script<AItriggerHitAllowed>(aiZone, controller, false);
+	}
+
+	// The prefabs that carry a script rather than art.
+	static void Prefabs()
+	{
+		Engine.Prefabs["playerCollider"] = () => HitZone("playerCollider");
+		Engine.Prefabs["trainingCollider"] = () => HitZone("trainingCollider");
+		Engine.Prefabs["bowlingPinPrefab"] = () =>
+		{
+			GameObject pin = new GameObject("bowlingPinPrefab") { isPlaceholder = true };
+			pin.AddComponent<BoxCollider>().center = new Vector3(0, 0.6f, 0);
+			pin.AddComponent<Rigidbody>();
+			pin.AddComponent<AudioSource>();
+			pin.AddComponent<bowlingPinBounce>();
+			return pin;
+		};
+		Target<speedTargetTrigger>("speedTargetPrefab", new Vector3(0, 2.5f, 0), new Vector3(3, 5, 3), true);
+		Target<speed2TargetTrigger>("speed2TargetPrefab", new Vector3(0, 2.5f, 0), new Vector3(3, 5, 3), true);
+		Target<serveTargetTrigger>("serveTargetPrefab", new Vector3(0, 1, 0), new Vector3(3.5f, 2, 3.5f), false);
+		Target<serve2TargetTrigger>("serve2TargetPrefab", new Vector3(0, 1, 0), new Vector3(2.5f, 2, 2.5f), false);
+		Target<topspinTargetTrigger>("topspinTargetPrefab", new Vector3(0, 1, 0), new Vector3(4, 2, 4), false);
+		Target<topspin2TargetTrigger>("topspin2TargetPrefab", new Vector3(0, 1, 0), new Vector3(3, 2, 3), false);
+	}
+
+	static GameObject HitZone(string name)
+	{
+		GameObject zone = new GameObject(name);
+		BoxCollider box = zone.AddComponent<BoxCollider>();
+		box.size = new Vector3(3, 8.2f, 5);
+		box.isTrigger = true;
+		zone.AddComponent<Rigidbody>().isKinematic = true;
+		zone.AddComponent<triggerHitAllowed>();
+		return zone;
+	}
+
+	static void Target<T>(string name, Vector3 center, Vector3 size, bool sound) where T : MonoBehaviour
+	{
+		Engine.Prefabs[name] = () =>
+		{
+			GameObject target = new GameObject(name) { isPlaceholder = true };
+			target.AddComponent<Renderer>();
+			BoxCollider box = target.AddComponent<BoxCollider>();
+			box.center = center;
+			box.size = size;
+			box.isTrigger = true;
+			if (sound)
+				target.AddComponent<AudioSource>();
+			target.AddComponent<T>();
+			return target;
+		};
 	}
 
 	static GameObject Placeholder(string name)

@@ -107,6 +107,7 @@ namespace UnityEngine
 		static readonly Dictionary<string, MethodInfo> methods = new Dictionary<string, MethodInfo>();
 		static string pendingLevel;
 		internal static bool assetMode;
+		internal static bool building;
 		static float fixedTime;
 
 		internal static void Clear()
@@ -296,6 +297,23 @@ namespace UnityEngine
 				}
 		}
 
+		// A scene's objects are all made before the first of their scripts wakes.
+		internal static void Build(Action build)
+		{
+			building = true;
+			try
+			{
+				build();
+			}
+			finally
+			{
+				building = false;
+			}
+			foreach (GameObject o in Live())
+				if (o.transform.parent == null)
+					AwakeActive(o);
+		}
+
 		internal static void LoadLevel(string name)
 		{
 			pendingLevel = name;
@@ -312,7 +330,7 @@ namespace UnityEngine
 				if (!o.transform.root.gameObject.keepOnLoad)
 					DestroyNow(o);
 			if (Engine.Scenes.TryGetValue(name, out Action build))
-				build();
+				Build(build);
 			else
 				Engine.Print("Scene " + name + " is not built yet.");
 		}

@@ -161,7 +161,7 @@ namespace UnityEngine
 			component.attached = this;
 			component.name = name;
 			components.Add(component);
-			if (!isAsset && activeInHierarchy && component is MonoBehaviour behaviour)
+			if (!isAsset && !Scene.building && activeInHierarchy && component is MonoBehaviour behaviour)
 				Scene.Awake(behaviour);
 			return component;
 		}

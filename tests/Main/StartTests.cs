@@ -1,0 +1,27 @@
+// The start chain: launch, the language choice on a first start, the intro menu, and the
+// language kept for the next start.
+using UnityEngine;
+using Xunit;
+
+public class StartTests : Play
+{
+	[Fact]
+	public void AFirstStartAsksForTheLanguageAndTheNextGoesStraightToTheMenu()
+	{
+		Host.Start();
+		Host.Run("wait 5");
+		Assert.True(GameObject.Find("englishButton"));
+		Assert.False(GameObject.Find("rallyButtonHiRes"));
+		Host.Run("press englishButton");
+		Host.Run("wait 3");
+		GameObject rally = GameObject.Find("rallyButtonHiRes");
+		Assert.True(rally);
+		Assert.False(GameObject.Find("englishButton"));
+		Assert.Equal(1, PlayerPrefs.GetInt("languageSelected"));
+
+		Host.Start();
+		Host.Run("wait 5");
+		Assert.True(GameObject.Find("rallyButtonHiRes"));
+		Assert.False(GameObject.Find("englishButton"));
+	}
+}
