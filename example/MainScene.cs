@@ -157,7 +157,7 @@ public static class MainScene
 		Engine.Prefabs["trainingCollider"] = () => HitZone("trainingCollider");
 		Engine.Prefabs["bowlingPinPrefab"] = () =>
 		{
-			GameObject pin = new GameObject("bowlingPinPrefab") { isPlaceholder = true };
+			GameObject pin = Host.Art(new GameObject("bowlingPinPrefab"));
 			pin.AddComponent<BoxCollider>().center = new Vector3(0, 0.6f, 0);
 			pin.AddComponent<Rigidbody>();
 			pin.AddComponent<AudioSource>();
@@ -187,8 +187,7 @@ public static class MainScene
 	{
 		Engine.Prefabs[name] = () =>
 		{
-			GameObject target = new GameObject(name) { isPlaceholder = true };
-			target.AddComponent<Renderer>();
+			GameObject target = Host.Art(new GameObject(name));
 			BoxCollider box = target.AddComponent<BoxCollider>();
 			box.center = center;
 			box.size = size;
@@ -204,10 +203,13 @@ public static class MainScene
 	{
 		if (!made.TryGetValue(name, out GameObject placeholder))
 		{
-			placeholder = new GameObject(name) { isPlaceholder = true };
-			placeholder.AddComponent<Renderer>();
+			placeholder = Host.Art(new GameObject(name));
+			// The scene keeps its menu sprites hidden until a screen shows them.
+			placeholder.active = !(name.Contains("Button") || name.Contains("HiRes") || name.Contains("Sprite") || Buttons.ContainsKey(name));
 			if (Array.IndexOf(TextHolders.Split(' '), name) >= 0)
 				placeholder.AddComponent<GUIText>();
+			if (name == "directLight")
+				placeholder.AddComponent<Light>();
 			if (Array.IndexOf(SoundHolders.Split(' '), name) >= 0)
 				placeholder.AddComponent<AudioSource>();
 			made[name] = placeholder;
@@ -220,8 +222,7 @@ public static class MainScene
 	{
 		Engine.Prefabs[name] = () =>
 		{
-			GameObject ball = new GameObject(name) { isPlaceholder = true };
-			ball.AddComponent<Renderer>();
+			GameObject ball = Host.Art(new GameObject(name));
 			ball.AddComponent<SphereCollider>().material = bounce;
 			ball.AddComponent<Rigidbody>();
 			ball.AddComponent<TrailRenderer>();

@@ -19,10 +19,18 @@ public static class Host
 #if MAIN_SCENE
 		Engine.Scenes["MainScene"] = MainScene.Build;
 #endif
-		Engine.Prefabs["crossCourtLogoLaunch"] = () => new GameObject("crossCourtLogoLaunch") { tag = "launchLogo" };
+		Engine.Prefabs["crossCourtLogoLaunch"] = () => Art(new GameObject("crossCourtLogoLaunch") { tag = "launchLogo" });
 		GameObject camera = new GameObject("Main Camera") { tag = "MainCamera" };
 		Camera mainCamera = camera.AddComponent<Camera>();
 		camera.AddComponent<launchScreenController>().mainCamera = mainCamera;
+	}
+
+	// A blank placeholder for missing art.
+	public static GameObject Art(GameObject placeholder)
+	{
+		placeholder.isPlaceholder = true;
+		placeholder.AddComponent<Renderer>();
+		return placeholder;
 	}
 
 	static float Number(string text)

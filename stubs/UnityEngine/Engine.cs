@@ -165,7 +165,16 @@ namespace UnityEngine
 			if (method == null)
 				return null;
 			object[] arguments = method.GetParameters().Length == 0 ? null : new object[] { argument };
-			object result = method.Invoke(behaviour, arguments);
+			object result;
+			try
+			{
+				result = method.Invoke(behaviour, arguments);
+			}
+			catch (TargetInvocationException e)
+			{
+				Report(e.InnerException);
+				return null;
+			}
 			if (result is IEnumerator routine)
 				return StartCoroutine(behaviour, routine);
 			return result;
@@ -200,11 +209,28 @@ namespace UnityEngine
 					coroutine.done = true;
 		}
 
+		// As the engine does, a script's exception is logged and ends only that call or coroutine.
+		static void Report(Exception e)
+		{
+			string[] trace = (e.StackTrace ?? "").Split('\n');
+			Engine.Print("Exception: " + e.GetType().Name + ": " + e.Message + " " + trace[0].Trim());
+		}
+
 		static void Step(Coroutine coroutine)
 		{
 			coroutine.waitingFor = null;
 			coroutine.resumeTime = 0;
-			if (!coroutine.routine.MoveNext())
+			bool more;
+			try
+			{
+				more = coroutine.routine.MoveNext();
+			}
+			catch (Exception e)
+			{
+				Report(e);
+				more = false;
+			}
+			if (!more)
 			{
 				coroutine.done = true;
 				return;

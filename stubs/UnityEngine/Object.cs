@@ -129,9 +129,11 @@ namespace UnityEngine
 			}
 		}
 
+		// In this engine's version each object's own flag decides; SetActiveRecursively sets a
+		// whole hierarchy.
 		internal bool activeInHierarchy
 		{
-			get { return !destroyed && activeSelf && (transform.parent == null || transform.parent.gameObject.activeInHierarchy); }
+			get { return !destroyed && activeSelf; }
 		}
 
 		public void SetActiveRecursively(bool state)
