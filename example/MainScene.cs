@@ -58,7 +58,8 @@ public static class MainScene
 		{ "optionsSpriteHiRes", "pauseGame" },
 		{ "exitButtonHiRes", "exitToIntro" },
 		{ "instructionsButtonHiRes", "instructions" },
-		{ "instructions2ButtonHiRes", "launchInstructions2" },
+		{ "instructions2ButtonHiRes", "nextInstructions" },
+		{ "instructions1ButtonHiRes", "loadInstructionsResources" },
 		{ "bounceMarkerButtonHiRes", "bounceMarker" },
 		{ "runModeButtonHiRes", "runMode" },
 		{ "prefsButtonHiRes", "gamePrefs" },
@@ -76,6 +77,15 @@ public static class MainScene
 		{ "cameraSpriteHiRes", "challengeCall" },
 		{ "challengeYesHiRes", "challengeYesFunction" },
 		{ "challengeNoHiRes", "challengeNoFunction" },
+		{ "optionsTitleHiRes", "optionsScreen" },
+		{ "helpScreenButtonHiRes", "helpScreen" },
+		{ "helpScreen2ButtonHiRes", "helpScreen2" },
+		{ "helpScreen1ButtonHiRes", "backToHelp1" },
+		{ "playFromInstructionsHiRes", "playFromInstructions" },
+		{ "creditsButtonHiRes", "creditsScreen" },
+		{ "difficultySettingButton", "difficultySetting" },
+		{ "cameraAngleButton", "cameraAngle" },
+		{ "exitAppButton", "exitApp" },
 		{ "buyNowButton", "buyNow" },
 		{ "restorePurchasesButton", "restorePurchases" },
 	};
@@ -230,8 +240,10 @@ public static class MainScene
 		Engine.Prefabs[name] = () =>
 		{
 			GameObject ball = Host.Art(new GameObject(name));
-			ball.AddComponent<SphereCollider>().material = bounce;
-			ball.AddComponent<Rigidbody>();
+			SphereCollider collider = ball.AddComponent<SphereCollider>();
+			collider.radius = 0.2f;
+			collider.material = bounce;
+			ball.AddComponent<Rigidbody>().mass = 0.15f;
 			ball.AddComponent<TrailRenderer>();
 			return ball;
 		};

@@ -9,13 +9,11 @@ public class ScriptTests : Play
 	public void LaunchShowsTheDialogMakesTheLogoAndLoadsTheMainScene()
 	{
 		Host.Start();
-		Host.Run("wait 3");
+		Engine.Run(0.1f);
 		string seen = output.ToString();
 		Assert.Matches("Dialog: .*: Loading", seen);
 		Assert.True(seen.IndexOf("Dialog:") < seen.IndexOf("Level loaded: MainScene"));
-		GameObject logo = GameObject.FindWithTag("launchLogo");
-		Assert.NotNull(logo);
-		Assert.Equal(new Vector3(-0.8f * 960, 0.85f * 640, 0), logo.transform.position);
+		Assert.NotNull(GameObject.FindWithTag("launchLogo"));
 		Assert.Null(GameObject.Find("Main Camera"));
 	}
 

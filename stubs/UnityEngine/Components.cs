@@ -52,7 +52,7 @@ namespace UnityEngine
 	public class AnimationClip : Object
 	{
 		// Placeholder clips have no keys; this is how long one plays.
-		public float length = 1;
+		public float length = 2.5f;
 	}
 
 	public class PhysicMaterial : Object

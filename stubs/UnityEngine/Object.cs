@@ -464,7 +464,9 @@ namespace UnityEngine
 				if (next == null && found.gameObject.isPlaceholder)
 				{
 					Scene.assetMode = found.gameObject.isAsset;
-					next = new GameObject(part) { isPlaceholder = true }.transform;
+					GameObject child = new GameObject(part) { isPlaceholder = true };
+					child.AddComponent(typeof(Renderer));
+					next = child.transform;
 					Scene.assetMode = false;
 					next.SetParentRaw(found);
 				}
