@@ -2710,4 +2710,49 @@ public partial class mainScreenController : MonoBehaviour
 			}
 		}
 	}
+
+/// <summary>
+/// The AI twin of resetPlayerStrokes: its prep and stretch clips go back to layer 0, normal speed and time 0,
+/// and the stroke and follow-through indices to 0.
+/// </summary>
+public virtual void resetAIstrokes(){
+		aiForehand.layer = 0;
+		aiForehand.speed = 1;
+		aiForehand.time = 0;
+		aiForehandFull.layer = 0;
+		aiForehandFull.speed = 1;
+		aiForehandFull.time = 0;
+		aiForehandSlice.layer = 0;
+		aiForehandSlice.speed = 1;
+		aiForehandSlice.time = 0;
+		aiForehandFullSlice.layer = 0;
+		aiForehandFullSlice.speed = 1;
+		aiForehandFullSlice.time = 0;
+		aiForehandVolleyFull.layer = 0;
+		aiForehandVolleyFull.speed = 1;
+		aiForehandVolleyFull.time = 0;
+		aiBackhand.layer = 0;
+		aiBackhand.speed = 1;
+		aiBackhand.time = 0;
+		aiBackhandFull.layer = 0;
+		aiBackhandFull.speed = 1;
+		aiBackhandFull.time = 0;
+		aiBackhandSlice.layer = 0;
+		aiBackhandSlice.speed = 1;
+		aiBackhandSlice.time = 0;
+		aiBackhandFullSlice.layer = 0;
+		aiBackhandFullSlice.speed = 1;
+		aiBackhandFullSlice.time = 0;
+		aiBackhandVolleyFull.layer = 0;
+		aiBackhandVolleyFull.speed = 1;
+		aiBackhandVolleyFull.time = 0;
+		aiStretchRight.layer = 0;
+		aiStretchRight.speed = 1;
+		aiStretchRight.time = 0;
+		aiStretchLeft.layer = 0;
+		aiStretchLeft.speed = 1;
+		aiStretchLeft.time = 0;
+		aiStrokeIndex = 0;
+		aiFollowThroughIndex = 0;
+	}
 }

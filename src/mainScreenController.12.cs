@@ -173,6 +173,283 @@ public partial class mainScreenController:MonoBehaviour {
         }
     }
     
+    // A stroke is prepped by its clip on layer 1, held at speed 0; Update then scrubs its time as the ball comes.
+    // Standing still takes the full-body clip, running the upper-body clip mixed from the spine (as overheadPrep),
+    // and at the net the volley (the player in front of x = -12, where newMovementAnimation keeps the prep; the AI with
+    // aiHitVolley); a downward swipe makes it the slice. An overhead already prepped stays.
+    public virtual void  forehandPrep (){
+        if (!playerOverhead){
+            playerStrokeComplete = false;
+            racquetPrepped = true;
+            if (playerCharacterTransform.position.x > -12){
+                playerForehandVolleyFull.layer = 1;
+                playerForehandVolleyFull.speed = 0;
+                playerForehandVolleyFull.time = 0;
+                animationTarget.CrossFade("forehandVolleyFull", 0.3f);
+                countQueues++;
+                playerStrokeIndex = 5;
+            }else if (playerMovementIndex==1){
+                if (isSlice){
+                    playerForehandSlice.AddMixingTransform(playerSpine1Transform);
+                    playerForehandSlice.layer = 1;
+                    playerForehandSlice.speed = 0;
+                    playerForehandSlice.time = 0;
+                    animationTarget.CrossFade("forehandSlice", 0.2f);
+                    countQueues++;
+                    playerStrokeIndex = 2;
+                }else{
+                    playerForehand.AddMixingTransform(playerSpine1Transform);
+                    playerForehand.layer = 1;
+                    playerForehand.speed = 0;
+                    playerForehand.time = 0;
+                    animationTarget.CrossFade("forehand", 0.2f);
+                    countQueues++;
+                    playerStrokeIndex = 0;
+                }
+            }else{
+                if (isSlice){
+                    playerForehandFullSlice.layer = 1;
+                    playerForehandFullSlice.speed = 0;
+                    playerForehandFullSlice.time = 0;
+                    animationTarget.CrossFade("forehandFullSlice", 0.3f);
+                    countQueues++;
+                    playerStrokeIndex = 3;
+                }else{
+                    playerForehandFull.layer = 1;
+                    playerForehandFull.speed = 0;
+                    playerForehandFull.time = 0;
+                    animationTarget.CrossFade("forehandFull", 0.3f);
+                    countQueues++;
+                    playerStrokeIndex = 1;
+                }
+            }
+        }
+    }
+    
+    public virtual void  backhandPrep (){
+        if (!playerOverhead){
+            playerStrokeComplete = false;
+            racquetPrepped = true;
+            if (playerCharacterTransform.position.x > -12){
+                playerBackhandVolleyFull.layer = 1;
+                playerBackhandVolleyFull.speed = 0;
+                playerBackhandVolleyFull.time = 0;
+                animationTarget.CrossFade("backhandVolleyFull", 0.3f);
+                countQueues++;
+                playerStrokeIndex = 105;
+            }else if (playerMovementIndex==1){
+                if (isSlice){
+                    playerBackhandSlice.AddMixingTransform(playerSpine1Transform);
+                    playerBackhandSlice.layer = 1;
+                    playerBackhandSlice.speed = 0;
+                    playerBackhandSlice.time = 0;
+                    animationTarget.CrossFade("backhandSlice", 0.2f);
+                    countQueues++;
+                    playerStrokeIndex = 102;
+                }else{
+                    playerBackhand.AddMixingTransform(playerSpine1Transform);
+                    playerBackhand.layer = 1;
+                    playerBackhand.speed = 0;
+                    playerBackhand.time = 0;
+                    animationTarget.CrossFade("backhand", 0.2f);
+                    countQueues++;
+                    playerStrokeIndex = 100;
+                }
+            }else{
+                if (isSlice){
+                    playerBackhandFullSlice.layer = 1;
+                    playerBackhandFullSlice.speed = 0;
+                    playerBackhandFullSlice.time = 0;
+                    animationTarget.CrossFade("backhandFullSlice", 0.3f);
+                    countQueues++;
+                    playerStrokeIndex = 103;
+                }else{
+                    playerBackhandFull.layer = 1;
+                    playerBackhandFull.speed = 0;
+                    playerBackhandFull.time = 0;
+                    animationTarget.CrossFade("backhandFull", 0.3f);
+                    countQueues++;
+                    playerStrokeIndex = 101;
+                }
+            }
+        }
+    }
+    
+    public virtual void  aiForehandPrep (){
+        aiStrokeComplete = false;
+        aiRacquetPrepped = true;
+        if (aiHitVolley){
+            aiForehandVolleyFull.layer = 1;
+            aiForehandVolleyFull.speed = 0;
+            aiForehandVolleyFull.time = 0;
+            animationTargetAI.CrossFade("forehandVolleyFull", 0.3f);
+            countQueues++;
+            aiStrokeIndex = 5;
+        }else if (aiMovementIndex==1){
+            if (isSliceAI){
+                aiForehandSlice.AddMixingTransform(aiSpine1Transform);
+                aiForehandSlice.layer = 1;
+                aiForehandSlice.speed = 0;
+                aiForehandSlice.time = 0;
+                animationTargetAI.CrossFade("forehandSlice", 0.2f);
+                countQueues++;
+                aiStrokeIndex = 2;
+            }else{
+                aiForehand.AddMixingTransform(aiSpine1Transform);
+                aiForehand.layer = 1;
+                aiForehand.speed = 0;
+                aiForehand.time = 0;
+                animationTargetAI.CrossFade("forehand", 0.2f);
+                countQueues++;
+                aiStrokeIndex = 0;
+            }
+        }else{
+            if (isSliceAI){
+                aiForehandFullSlice.layer = 1;
+                aiForehandFullSlice.speed = 0;
+                aiForehandFullSlice.time = 0;
+                animationTargetAI.CrossFade("forehandFullSlice", 0.3f);
+                countQueues++;
+                aiStrokeIndex = 3;
+            }else{
+                aiForehandFull.layer = 1;
+                aiForehandFull.speed = 0;
+                aiForehandFull.time = 0;
+                animationTargetAI.CrossFade("forehandFull", 0.3f);
+                countQueues++;
+                aiStrokeIndex = 1;
+            }
+        }
+    }
+    
+    public virtual void  aiBackhandPrep (){
+        aiStrokeComplete = false;
+        aiRacquetPrepped = true;
+        if (aiHitVolley){
+            aiBackhandVolleyFull.layer = 1;
+            aiBackhandVolleyFull.speed = 0;
+            aiBackhandVolleyFull.time = 0;
+            animationTargetAI.CrossFade("backhandVolleyFull", 0.3f);
+            countQueues++;
+            aiStrokeIndex = 105;
+        }else if (aiMovementIndex==1){
+            if (isSliceAI){
+                aiBackhandSlice.AddMixingTransform(aiSpine1Transform);
+                aiBackhandSlice.layer = 1;
+                aiBackhandSlice.speed = 0;
+                aiBackhandSlice.time = 0;
+                animationTargetAI.CrossFade("backhandSlice", 0.2f);
+                countQueues++;
+                aiStrokeIndex = 102;
+            }else{
+                aiBackhand.AddMixingTransform(aiSpine1Transform);
+                aiBackhand.layer = 1;
+                aiBackhand.speed = 0;
+                aiBackhand.time = 0;
+                animationTargetAI.CrossFade("backhand", 0.2f);
+                countQueues++;
+                aiStrokeIndex = 100;
+            }
+        }else{
+            if (isSliceAI){
+                aiBackhandFullSlice.layer = 1;
+                aiBackhandFullSlice.speed = 0;
+                aiBackhandFullSlice.time = 0;
+                animationTargetAI.CrossFade("backhandFullSlice", 0.3f);
+                countQueues++;
+                aiStrokeIndex = 103;
+            }else{
+                aiBackhandFull.layer = 1;
+                aiBackhandFull.speed = 0;
+                aiBackhandFull.time = 0;
+                animationTargetAI.CrossFade("backhandFull", 0.3f);
+                countQueues++;
+                aiStrokeIndex = 101;
+            }
+        }
+    }
+    
+    // Ends the current stroke at once, with whichever follow-through of it is playing (Low, High, Jammed;
+    // Left, Right for overheads), so that a run, stretch, walk or a new prep can take over. The stroke-complete
+    // flag is left to checkPlayerStroke / checkAIstroke (or to the caller).
+    public virtual void  playerCompleteStroke (){
+        string strokeClip = "forehand";
+        if (playerStrokeIndex>=100) strokeClip = "backhand";
+        if (playerStrokeIndex%100==1) strokeClip = strokeClip+"Full";
+        else if (playerStrokeIndex%100==2) strokeClip = strokeClip+"Slice";
+        else if (playerStrokeIndex%100==3) strokeClip = strokeClip+"FullSlice";
+        else if (playerStrokeIndex%100==5) strokeClip = strokeClip+"VolleyFull";
+        else if (playerStrokeIndex==6) strokeClip = "stretchRight";
+        else if (playerStrokeIndex==106) strokeClip = "stretchLeft";
+        else if (playerStrokeIndex==7) strokeClip = "jumpOverheadFull";
+        else if (playerStrokeIndex==8) strokeClip = "overheadBlend";
+        animationTarget.Stop(strokeClip);
+        if (playerStrokeIndex==7 || playerStrokeIndex==8){
+            animationTarget.Stop(strokeClip+"Left");
+            animationTarget.Stop(strokeClip+"Right");
+        }else if (playerStrokeIndex%100!=6){
+            animationTarget.Stop(strokeClip+"Low");
+            animationTarget.Stop(strokeClip+"High");
+            animationTarget.Stop(strokeClip+"Jammed");
+        }
+    }
+    
+    public virtual void  aiCompleteStroke (){
+        string strokeClip = "forehand";
+        if (aiStrokeIndex>=100) strokeClip = "backhand";
+        if (aiStrokeIndex%100==1) strokeClip = strokeClip+"Full";
+        else if (aiStrokeIndex%100==2) strokeClip = strokeClip+"Slice";
+        else if (aiStrokeIndex%100==3) strokeClip = strokeClip+"FullSlice";
+        else if (aiStrokeIndex%100==5) strokeClip = strokeClip+"VolleyFull";
+        else if (aiStrokeIndex==6) strokeClip = "stretchRight";
+        else if (aiStrokeIndex==106) strokeClip = "stretchLeft";
+        animationTargetAI.Stop(strokeClip);
+        if (aiStrokeIndex%100!=6){
+            animationTargetAI.Stop(strokeClip+"Low");
+            animationTargetAI.Stop(strokeClip+"High");
+            animationTargetAI.Stop(strokeClip+"Jammed");
+        }
+    }
+    
+    // The stroke is complete once it is no longer prepped and neither its clip nor its follow-through plays.
+    public virtual IEnumerator  checkPlayerStroke (){
+        if (!racquetPrepped && !playerStrokeComplete){
+            string strokeClip = "forehand";
+            if (playerStrokeIndex>=100) strokeClip = "backhand";
+            if (playerStrokeIndex%100==1) strokeClip = strokeClip+"Full";
+            else if (playerStrokeIndex%100==2) strokeClip = strokeClip+"Slice";
+            else if (playerStrokeIndex%100==3) strokeClip = strokeClip+"FullSlice";
+            else if (playerStrokeIndex%100==5) strokeClip = strokeClip+"VolleyFull";
+            else if (playerStrokeIndex==6) strokeClip = "stretchRight";
+            else if (playerStrokeIndex==106) strokeClip = "stretchLeft";
+            else if (playerStrokeIndex==7) strokeClip = "jumpOverheadFull";
+            else if (playerStrokeIndex==8) strokeClip = "overheadBlend";
+            if (!animationTarget.IsPlaying(strokeClip) && !animationTarget.IsPlaying(strokeClip+"Low") && !animationTarget.IsPlaying(strokeClip+"High") && !animationTarget.IsPlaying(strokeClip+"Jammed") && !animationTarget.IsPlaying(strokeClip+"Left") && !animationTarget.IsPlaying(strokeClip+"Right")){
+                playerStrokeComplete = true;
+            }
+        }
+        yield return null;
+    }
+    
+    // The AI twin; a finished stroke also ends the movement override of a stretch, so the AI runs to the next ball.
+    public virtual IEnumerator  checkAIstroke (){
+        if (!aiRacquetPrepped && !aiStrokeComplete){
+            string strokeClip = "forehand";
+            if (aiStrokeIndex>=100) strokeClip = "backhand";
+            if (aiStrokeIndex%100==1) strokeClip = strokeClip+"Full";
+            else if (aiStrokeIndex%100==2) strokeClip = strokeClip+"Slice";
+            else if (aiStrokeIndex%100==3) strokeClip = strokeClip+"FullSlice";
+            else if (aiStrokeIndex%100==5) strokeClip = strokeClip+"VolleyFull";
+            else if (aiStrokeIndex==6) strokeClip = "stretchRight";
+            else if (aiStrokeIndex==106) strokeClip = "stretchLeft";
+            if (!animationTargetAI.IsPlaying(strokeClip) && !animationTargetAI.IsPlaying(strokeClip+"Low") && !animationTargetAI.IsPlaying(strokeClip+"High") && !animationTargetAI.IsPlaying(strokeClip+"Jammed")){
+                aiStrokeComplete = true;
+                aiMovementOverride = false;
+            }
+        }
+        yield return null;
+    }
+    
     public virtual void  Career (){
         if (!instantPlaySelected && !careerSelected && !optionsScreenSelected && !languageSelectSelected){
             transitionIndex = 5;
@@ -462,38 +739,102 @@ public partial class mainScreenController:MonoBehaviour {
     }
     
     public virtual void  toggleTurn (){
+        isPlayerTurn = !isPlayerTurn;
     }
     
     public virtual void  updateScore (){
+        // raw points become games: 4 points and two clear win the game, 4-4 falls back to deuce (3-3)
+        if (playerScore>=4 && playerScore-aiScore>=2){
+            playerGameScore++;
+            playerScore = 0;
+            aiScore = 0;
+            newGame = true;
+            toggleServe();
+            checkChangover();
+        }else if (aiScore>=4 && aiScore-playerScore>=2){
+            aiGameScore++;
+            playerScore = 0;
+            aiScore = 0;
+            newGame = true;
+            toggleServe();
+            checkChangover();
+        }else if (playerScore>=4 && aiScore>=4){
+            playerScore = 3;
+            aiScore = 3;
+        }
     }
     
     public virtual void  resetScore (){
+        playerScore = 0;
+        aiScore = 0;
+        playerTennisScore = 0;
+        aiTennisScore = 0;
+        playerSetScore = 0;
+        aiSetScore = 0;
     }
     
     public virtual void  announceScore (){
+        // the umpire calls the score, the server's score first
+        string call = "";
+        int serverScore = playerTennisScore;
+        int receiverScore = aiTennisScore;
+        if (playerPositionsIndex==2 || playerPositionsIndex==3){
+            serverScore = aiTennisScore;
+            receiverScore = playerTennisScore;
+        }
+        if (serverScore==0 && receiverScore==0){
+            if (playerGameScore+aiGameScore>0) call = "game";
+        }else if (serverScore==40 && receiverScore==40){
+            call = "deuce";
+        }else if (serverScore==50){
+            call = "adIn";
+        }else if (receiverScore==50){
+            call = "adOut";
+        }else{
+            call = serverScore+"-"+receiverScore;
+        }
+        if (call!=""){
+            audioSource1.audio.pitch = 1;
+            audioSource1.audio.volume = 0.7f;
+            audioSource1.audio.PlayOneShot((AudioClip)Resources.Load(call+"Call"));
+        }
+        announced = true;
     }
     
     public virtual IEnumerator  waitForTap (){
-        yield return null;
+        // the fingers of a two-finger swipe leave the glass one by one: no tap-to-run until they are all off
+        yield return new WaitForSeconds(0.3f);
+        noTapYet = false;
     }
     
     public virtual IEnumerator  getPlayerDistanceFromBall (){
+        if (tennisBall1Active)
+            playerDistanceFromBall = Vector3.Distance(playerCharacterTransform.position, tennisBall1Transform.position);
+        else
+            playerDistanceFromBall = 1000;
         yield return null;
     }
     
     public virtual IEnumerator  getPlayerDistanceFromTap (){
+        distanceFromTap = Vector3.Distance(courtTapLocation, playerCharacterTransform.position);
         yield return null;
     }
     
     public virtual IEnumerator  getPlayerRunDistance (){
+        playerRunDistance = Vector3.Distance(new Vector3(playerCoarseMoveTargetX.x, 0, playerCoarseMoveTargetZ.z), new Vector3(playerCharacterTransform.position.x, 0, playerCharacterTransform.position.z));
         yield return null;
     }
     
     public virtual IEnumerator  getAIdistanceFromBall (){
+        if (tennisBall1Active)
+            aiDistanceFromBall = Vector3.Distance(simpleAItransform.position, tennisBall1Transform.position);
+        else
+            aiDistanceFromBall = 1000;
         yield return null;
     }
     
     public virtual IEnumerator  getAIrunDistance (){
+        aiRunDistance = Vector3.Distance(new Vector3(aiCoarseMoveTargetX.x, 0, aiCoarseMoveTargetZ.z), new Vector3(simpleAItransform.position.x, 0, simpleAItransform.position.z));
         yield return null;
     }
 }

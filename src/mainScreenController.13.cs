@@ -68,7 +68,7 @@ public partial class mainScreenController : MonoBehaviour
 					proShopButtonTranslated.transform.localScale = new Vector3(2.2f*screenWidth/1000, 2.2f*screenWidth/1000, 1);						
 					proShopButtonTranslated.transform.localPosition = new Vector3(.08f*screenWidth, -.28f*screenWidth, 5);
 				}	
-				proShopButtonLanguage();	
+				proShopButtonLanguages();	
 			}		
 		}
 		else

@@ -199,6 +199,30 @@ drawNames[i].transform.localScale = new UnityEngine.Vector3(0.6f * this.screenWi
 drawNames[i].transform.localPosition = new UnityEngine.Vector3(this.GUIcamera.transform.localPosition.x + this.screenAspectFactor * -0.75f * this.screenWidth, this.GUIcamera.transform.localPosition.y + (0.32f - 0.125f * i) * this.screenWidth, ((float)(150)));
 }
 }
+if (this.tournamentRound >= 2)
+{
+this.semifinalist2 = this.instanceAIname(this.semifinalSlot2AI);
+this.semifinalist3 = this.instanceAIname(this.semifinalSlot3AI);
+this.semifinalist4 = this.instanceAIname(this.semifinalSlot4AI);
+UnityEngine.GameObject[] semifinalNames = new UnityEngine.GameObject[] { this.semifinalist2, this.semifinalist3, this.semifinalist4 };
+for (int i = 0; i < semifinalNames.Length; i++)
+{
+if (semifinalNames[i] != null)
+{
+semifinalNames[i].transform.localScale = new UnityEngine.Vector3(0.6f * this.screenWidth / 1000, 0.6f * this.screenWidth / 1000, ((float)(1)));
+semifinalNames[i].transform.localPosition = new UnityEngine.Vector3(this.GUIcamera.transform.localPosition.x + this.screenAspectFactor * -0.25f * this.screenWidth, this.GUIcamera.transform.localPosition.y + (0.19f - 0.25f * i) * this.screenWidth, ((float)(150)));
+}
+}
+}
+if (this.tournamentRound >= 3)
+{
+this.finalist2 = this.instanceAIname(this.finalSlot2AI);
+if (this.finalist2 != null)
+{
+this.finalist2.transform.localScale = new UnityEngine.Vector3(0.6f * this.screenWidth / 1000, 0.6f * this.screenWidth / 1000, ((float)(1)));
+this.finalist2.transform.localPosition = new UnityEngine.Vector3(this.GUIcamera.transform.localPosition.x + this.screenAspectFactor * 0.25f * this.screenWidth, this.GUIcamera.transform.localPosition.y + -0.18f * this.screenWidth, ((float)(150)));
+}
+}
 this.messageToUser.guiText.pixelOffset = new UnityEngine.Vector2(0 / this.resolutionFactorWidth, 145 / this.resolutionFactorHeight);
 if (this.tournamentRound == 1)
 {
@@ -247,6 +271,10 @@ UnityEngine.Object.Destroy(this.position5);
 UnityEngine.Object.Destroy(this.position6);
 UnityEngine.Object.Destroy(this.position7);
 UnityEngine.Object.Destroy(this.position8);
+UnityEngine.Object.Destroy(this.semifinalist2);
+UnityEngine.Object.Destroy(this.semifinalist3);
+UnityEngine.Object.Destroy(this.semifinalist4);
+UnityEngine.Object.Destroy(this.finalist2);
 UnityEngine.Resources.UnloadUnusedAssets();
 this.StartCoroutine(this.transitionManagerHandoff());
 yield return null;

@@ -1926,12 +1926,30 @@ public partial class mainScreenController : MonoBehaviour
         }
     }
 
+    /// <summary>
+    /// Rolls the AI's miss for the next shot: aiAimError is a sideways miss and aiLiftError a miss in
+    /// length, both in court units, and both shrink as aiAccuracySkill (0 to 3) rises.
+    /// </summary>
     public virtual void getAIaccuracy()
     {
+        float spread = 3.0f;
+        if (this.aiAccuracySkill == 1) spread = 2.2f;
+        else if (this.aiAccuracySkill == 2) spread = 1.5f;
+        else if (this.aiAccuracySkill >= 3) spread = 0.9f;
+        this.aiAimError = Random.Range(-spread, spread);
+        this.aiLiftError = Random.Range(-spread, spread);
     }
 
+    /// <summary>
+    /// The player's twin of getAIaccuracy, from playerAccuracySkill (0 to 2).
+    /// </summary>
     public virtual void getPlayerAccuracy()
     {
+        float spread = 3.0f;
+        if (this.playerAccuracySkill == 1) spread = 2.0f;
+        else if (this.playerAccuracySkill >= 2) spread = 1.2f;
+        this.playerAimError = Random.Range(-spread, spread);
+        this.playerLiftError = Random.Range(-spread, spread);
     }
 
     public virtual void getPlayerSkills()

@@ -634,16 +634,374 @@ public partial class mainScreenController : MonoBehaviour{
 	
 	public virtual void intializePlayerSpeedTraining()
 	{
+		optionsSpriteHiRes.SetActiveRecursively(true);
+		trainingSuccess = false;
+		trainingOn = false;
+		pointEnded = false;
+		playerOverhead = false;
+		destroyBallTimer = 0;
+		startDestroyBallTimer = false;
+		forceDestroyBall = false;
+		serveCalledOut = false;
+		serveIn = false;
+		needServeCall = false;
+		playerLostPoint = false;
+		doubleCheckedStroke = false;
+		doubleCheckedStrokeAI = false;
+		aiDidntReach = false;
+		aiMovementOverride = false;
+		aiStretched = false;
+		playerDidntReach = false;
+		playerMovementOverride = false;
+		playerStretched = false;
+		aiHaveStrategy = false;
+		is2Fingers = false;
+		isSlice = false;
+		isLob = false;
+		isDropshot = false;
+		isSliceAI = false;
+		isTopspinAI = false;
+		isLobAI = false;
+		isDropshotAI = false;
+		playerPositionsIndex = 0;
+		windingUp = false;
+		netCord = false;
+		netHit = false;
+		served = false;
+		animationTarget.CrossFade("serveIdle", 0.2f, PlayMode.StopAll);
+		simpleAItransform.position = new Vector3(34, -200, 8.6f);
+		AIcolliderTransform.position = new Vector3(34, -200, 8.6f);
+		playerCharacterTransform.position = new Vector3(-34.6f, 0.1f, 0);
+		tapPlaneTransform.position = new Vector3(-34.6f, 0.5f, 0);
+		serveMode = false;
+		Vector3 playerAngles = playerCharacterTransform.localEulerAngles;
+		playerAngles.y = 90;
+		playerCharacterTransform.localEulerAngles = playerAngles;
+		Vector3 aiAngles = simpleAItransform.localEulerAngles;
+		aiAngles.y = 270;
+		simpleAItransform.localEulerAngles = aiAngles;
+		tossed = false;
+		aiReturning = false;
+		ballBounced = false;
+		playerBallBounced = false;
+		aiBallBounced = false;
+		playerRacquetTransform.localPosition = new Vector3(0.282f, -0.286f, 0.141f);
+		playerRacquetTransform.localEulerAngles = new Vector3(2.72f, 169.7f, 99.5f);
+		aiDistanceFromBall = 1000;
+		playerDistanceFromBall = 1000;
+		aiMovementIndex = 0;
+		aiIdleAfterStroke();
+		playerMovementIndex = 0;
+		playerIdleAfterStroke();
+		if (aiRacquetPrepped)
+			animationTargetAI.Stop();
+		aiRacquetPrepped = false;
+		aiWalk.layer = 0;
+		aiStrutWalk.layer = 0;
+		countQueues++;
+		aiRunPrep.speed = 0.885f;
+		resetAIstrokes();
+		resetPlayerStrokes();
+		aiStrokeComplete = false;
+		playerStrokeComplete = false;
+		playerBallLandingTransform.position = playerCharacterTransform.position + new Vector3(0, 0.5f, 0);
+		playerCoarseMoveTarget = playerBallLandingTransform.position;
+		courtTapLocation = playerCharacterTransform.position;
+		ballLandingTransform.position = simpleAItransform.position + new Vector3(0, 0.5f, 0);
+		aiCoarseMoveTarget = ballLandingTransform.position;
+		clearText();
+		numTargets = 0;
+		speedTimerEnabled = false;
+		speedTimer = 0;
+		countdown = 100;
+		countdownToStart = false;
+		currentTarget = 0;
+		targetTriggerred = false;
+		// No launcher exists for speed training: the text and the countdown are set up here.
+		racquetPrepped = false;
+		playerStrokeComplete = true;
+		if (languageIndex == 0)
+		{
+			messageToUser2.guiText.pixelOffset = new Vector2(-15 / resolutionFactorWidth, 145 / resolutionFactorHeight);
+			messageToUser2.guiText.text = ("Tap the court to run to 8 targets!").ToString();
+		}
+		else if (languageIndex == 1)
+		{
+			messageToUser2.guiText.pixelOffset = new Vector2(87 / resolutionFactorWidth, -148 / resolutionFactorHeight);
+			messageToUser2.guiText.text = ("").ToString();
+			tapTheCourtText = (GameObject)Instantiate(Resources.Load("tapTheCourtTextJapanese"), new Vector3(GUIcamera.transform.localPosition.x - screenAspectFactor * 0.11f * screenWidth, GUIcamera.transform.localPosition.y + 0.94f * screenWidth, 10), Quaternion.Euler(0, 0, 0));
+			tapTheCourtText.transform.localScale = new Vector3(0.45f * screenWidth / 1000, 0.45f * screenWidth / 1000, 1);
+		}
+		else if (languageIndex == 2)
+		{
+			messageToUser2.guiText.pixelOffset = new Vector2(87 / resolutionFactorWidth, -148 / resolutionFactorHeight);
+			messageToUser2.guiText.text = ("").ToString();
+			tapTheCourtText = (GameObject)Instantiate(Resources.Load("tapTheCourtTextKorean"), new Vector3(GUIcamera.transform.localPosition.x - screenAspectFactor * 0.11f * screenWidth, GUIcamera.transform.localPosition.y + 0.94f * screenWidth, 10), Quaternion.Euler(0, 0, 0));
+			tapTheCourtText.transform.localScale = new Vector3(0.5f * screenWidth / 1000, 0.5f * screenWidth / 1000, 1);
+		}
+		else if (languageIndex == 3)
+		{
+			messageToUser2.guiText.lineSpacing = 0.5f;
+			messageToUser2.guiText.pixelOffset = new Vector2(-15 / resolutionFactorWidth, 152 / resolutionFactorHeight);
+			messageToUser2.guiText.text = ("Touchez le court pour courir \nvers 8 cibles!").ToString();
+		}
+		else if (languageIndex == 4)
+		{
+			messageToUser2.guiText.pixelOffset = new Vector2(87 / resolutionFactorWidth, -148 / resolutionFactorHeight);
+			messageToUser2.guiText.text = ("").ToString();
+			tapTheCourtText = (GameObject)Instantiate(Resources.Load("tapTheCourtTextChinese"), new Vector3(GUIcamera.transform.localPosition.x - screenAspectFactor * 0.11f * screenWidth, GUIcamera.transform.localPosition.y + 0.925f * screenWidth, 10), Quaternion.Euler(0, 0, 0));
+			tapTheCourtText.transform.localScale = new Vector3(0.6f * screenWidth / 1000, 0.6f * screenWidth / 1000, 1);
+		}
+		else if (languageIndex == 5)
+		{
+			messageToUser2.guiText.lineSpacing = 0.5f;
+			messageToUser2.guiText.pixelOffset = new Vector2(-15 / resolutionFactorWidth, 152 / resolutionFactorHeight);
+			messageToUser2.guiText.text = ("Toca la pista para correr \nhacia 8 objetivos!").ToString();
+		}
+		else if (languageIndex == 6)
+		{
+			messageToUser2.guiText.lineSpacing = 0.5f;
+			messageToUser2.guiText.pixelOffset = new Vector2(-15 / resolutionFactorWidth, 148 / resolutionFactorHeight);
+			messageToUser2.guiText.text = ("Tippe auf den Platz, um zu \n8 Zielpunkten zu laufen!").ToString();
+		}
+		messageToUser.guiText.pixelOffset = new Vector2(0 / resolutionFactorWidth, 100 / resolutionFactorHeight);
+		messageToUser.guiText.text = ("Ready!").ToString();
+		countdownToStart = true;
+		countdownTimer = 0;
+		countdownTime = 4;
+		gameOver = false;
 	}
 	public virtual IEnumerator instanceSpeedTarget()
 	{
-		yield break;
+		Destroy(speedTarget1);
+		Destroy(speedTarget2);
+		Destroy(speedTarget3);
+		Destroy(speedTarget4);
+		Destroy(speedTarget5);
+		Destroy(speedTarget6);
+		Destroy(speedTarget7);
+		Destroy(speedTarget8);
+		Destroy(speedTarget9);
+		speedTarget1 = (GameObject)Instantiate(Resources.Load("speedTargetPrefab"), new Vector3(-31, 0.05f, -8), Quaternion.Euler(0, 0, 0));
+		speedTarget2 = (GameObject)Instantiate(Resources.Load("speedTargetPrefab"), new Vector3(-31, 0.05f, 0), Quaternion.Euler(0, 0, 0));
+		speedTarget3 = (GameObject)Instantiate(Resources.Load("speedTargetPrefab"), new Vector3(-31, 0.05f, 8), Quaternion.Euler(0, 0, 0));
+		speedTarget4 = (GameObject)Instantiate(Resources.Load("speedTargetPrefab"), new Vector3(-23, 0.05f, -8), Quaternion.Euler(0, 0, 0));
+		speedTarget5 = (GameObject)Instantiate(Resources.Load("speedTargetPrefab"), new Vector3(-23, 0.05f, 0), Quaternion.Euler(0, 0, 0));
+		speedTarget6 = (GameObject)Instantiate(Resources.Load("speedTargetPrefab"), new Vector3(-23, 0.05f, 8), Quaternion.Euler(0, 0, 0));
+		speedTarget7 = (GameObject)Instantiate(Resources.Load("speedTargetPrefab"), new Vector3(-15, 0.05f, -8), Quaternion.Euler(0, 0, 0));
+		speedTarget8 = (GameObject)Instantiate(Resources.Load("speedTargetPrefab"), new Vector3(-15, 0.05f, 0), Quaternion.Euler(0, 0, 0));
+		speedTarget9 = (GameObject)Instantiate(Resources.Load("speedTargetPrefab"), new Vector3(-15, 0.05f, 8), Quaternion.Euler(0, 0, 0));
+		speedTarget2.SetActiveRecursively(false);
+		speedTarget3.SetActiveRecursively(false);
+		speedTarget4.SetActiveRecursively(false);
+		speedTarget5.SetActiveRecursively(false);
+		speedTarget6.SetActiveRecursively(false);
+		speedTarget7.SetActiveRecursively(false);
+		speedTarget8.SetActiveRecursively(false);
+		speedTarget9.SetActiveRecursively(false);
+		currentTarget = 1;
+		lastTarget = 1;
+		targetTriggerred = false;
+		messageToUser3.guiText.pixelOffset = new Vector2(0 / resolutionFactorWidth, -145 / resolutionFactorHeight);
+		messageToUser3.guiText.text = (8 + " targets remain.").ToString();
+		yield return null;
 	}
 	public virtual IEnumerator switchSpeedTarget()
 	{
-		yield break;
+		if (!targetTriggerred && trainingOn)
+		{
+			targetTriggerred = true;
+			numTargets++;
+			speedTarget1.SetActiveRecursively(false);
+			speedTarget2.SetActiveRecursively(false);
+			speedTarget3.SetActiveRecursively(false);
+			speedTarget4.SetActiveRecursively(false);
+			speedTarget5.SetActiveRecursively(false);
+			speedTarget6.SetActiveRecursively(false);
+			speedTarget7.SetActiveRecursively(false);
+			speedTarget8.SetActiveRecursively(false);
+			speedTarget9.SetActiveRecursively(false);
+			if (numTargets < 8)
+			{
+				lastTarget = currentTarget;
+				while (currentTarget == lastTarget)
+					currentTarget = Random.Range(1, 10);
+				if (currentTarget == 1)
+					speedTarget1.SetActiveRecursively(true);
+				else if (currentTarget == 2)
+					speedTarget2.SetActiveRecursively(true);
+				else if (currentTarget == 3)
+					speedTarget3.SetActiveRecursively(true);
+				else if (currentTarget == 4)
+					speedTarget4.SetActiveRecursively(true);
+				else if (currentTarget == 5)
+					speedTarget5.SetActiveRecursively(true);
+				else if (currentTarget == 6)
+					speedTarget6.SetActiveRecursively(true);
+				else if (currentTarget == 7)
+					speedTarget7.SetActiveRecursively(true);
+				else if (currentTarget == 8)
+					speedTarget8.SetActiveRecursively(true);
+				else if (currentTarget == 9)
+					speedTarget9.SetActiveRecursively(true);
+				messageToUser3.guiText.pixelOffset = new Vector2(0 / resolutionFactorWidth, -145 / resolutionFactorHeight);
+				if ((8 - numTargets) > 1)
+					messageToUser3.guiText.text = (8 - numTargets) + " targets remain.";
+				else
+					messageToUser3.guiText.text = (8 - numTargets) + " target remains.";
+				yield return new WaitForSeconds(0.25f);
+				targetTriggerred = false;
+			}
+			else
+			{
+				// All targets reached in time: the speed skill goes up.
+				optionsSpriteHiRes.SetActiveRecursively(false);
+				gameOver = true;
+				speedTimerEnabled = false;
+				countdownToStart = false;
+				trainingSuccess = true;
+				playerSpeedSkill = 1;
+				saveGame();
+				audio.pitch = 1.1f;
+				audio.volume = 0.9f;
+				audio.PlayOneShot((AudioClip)Resources.Load("success_playful_22"));
+				Destroy(tapTheCourtText);
+				Destroy(levelUpText);
+				Destroy(trainingTipText);
+				Destroy(trainingTipTextB);
+				Destroy(swipeAtPinsText);
+				Destroy(curvedSwipeText);
+				Destroy(serveTrainingText);
+				Destroy(keepBallInText);
+				clearText();
+				if (languageIndex == 0)
+				{
+					messageToUser.guiText.pixelOffset = new Vector2(0 / resolutionFactorWidth, 100 / resolutionFactorHeight);
+					messageToUser.guiText.text = ("Level Up!").ToString();
+				}
+				else if (languageIndex == 1)
+				{
+					messageToUser.guiText.pixelOffset = new Vector2(0 / resolutionFactorWidth, 100 / resolutionFactorHeight);
+					messageToUser.guiText.text = ("").ToString();
+					levelUpText = (GameObject)Instantiate(Resources.Load("levelUpTextJapanese"), new Vector3(GUIcamera.transform.localPosition.x - screenAspectFactor * 0.01f * screenWidth, GUIcamera.transform.localPosition.y + 0.8f * screenWidth, 10), Quaternion.Euler(0, 0, 0));
+					levelUpText.transform.localScale = new Vector3(0.45f * screenWidth / 1000, 0.45f * screenWidth / 1000, 1);
+				}
+				else if (languageIndex == 2)
+				{
+					messageToUser.guiText.pixelOffset = new Vector2(0 / resolutionFactorWidth, 100 / resolutionFactorHeight);
+					messageToUser.guiText.text = ("").ToString();
+					levelUpText = (GameObject)Instantiate(Resources.Load("levelUpTextKorean"), new Vector3(GUIcamera.transform.localPosition.x - screenAspectFactor * 0.01f * screenWidth, GUIcamera.transform.localPosition.y + 0.8f * screenWidth, 10), Quaternion.Euler(0, 0, 0));
+					levelUpText.transform.localScale = new Vector3(0.6f * screenWidth / 1000, 0.6f * screenWidth / 1000, 1);
+				}
+				else if (languageIndex == 3)
+				{
+					messageToUser.guiText.pixelOffset = new Vector2(0 / resolutionFactorWidth, 100 / resolutionFactorHeight);
+					messageToUser.guiText.text = ("Passez au niveau superieur!").ToString();
+				}
+				else if (languageIndex == 4)
+				{
+					messageToUser.guiText.pixelOffset = new Vector2(0 / resolutionFactorWidth, 100 / resolutionFactorHeight);
+					messageToUser.guiText.text = ("").ToString();
+					levelUpText = (GameObject)Instantiate(Resources.Load("levelUpTextChinese"), new Vector3(GUIcamera.transform.localPosition.x - screenAspectFactor * 0.01f * screenWidth, GUIcamera.transform.localPosition.y + 0.8f * screenWidth, 10), Quaternion.Euler(0, 0, 0));
+					levelUpText.transform.localScale = new Vector3(0.65f * screenWidth / 1000, 0.65f * screenWidth / 1000, 1);
+				}
+				else if (languageIndex == 5)
+				{
+					messageToUser.guiText.pixelOffset = new Vector2(0 / resolutionFactorWidth, 100 / resolutionFactorHeight);
+					messageToUser.guiText.text = ("Sube de nivel!").ToString();
+				}
+				else if (languageIndex == 6)
+				{
+					messageToUser.guiText.pixelOffset = new Vector2(0 / resolutionFactorWidth, 100 / resolutionFactorHeight);
+					messageToUser.guiText.text = ("Steig auf!").ToString();
+				}
+				playerLevelUp.layer = 2;
+				playerLevelUp.speed = 0.8f;
+				playerLevelUp.time = 0;
+				animationTarget.CrossFade("rallying_1", 0.4f, PlayMode.StopSameLayer);
+				yield return new WaitForSeconds(1);
+				audio.pitch = 1.1f;
+				audio.volume = 0.4f;
+				audio.PlayOneShot((AudioClip)Resources.Load("yeah"));
+				yield return new WaitForSeconds(2);
+				trainingNoFunction();
+			}
+		}
 	}
 	public virtual void speedTrainingFailure()
 	{
+		gameOver = true;
+		clearText();
+		speedTarget1.SetActiveRecursively(false);
+		speedTarget2.SetActiveRecursively(false);
+		speedTarget3.SetActiveRecursively(false);
+		speedTarget4.SetActiveRecursively(false);
+		speedTarget5.SetActiveRecursively(false);
+		speedTarget6.SetActiveRecursively(false);
+		speedTarget7.SetActiveRecursively(false);
+		speedTarget8.SetActiveRecursively(false);
+		speedTarget9.SetActiveRecursively(false);
+		Destroy(tapTheCourtText);
+		Destroy(levelUpText);
+		Destroy(trainingTipText);
+		Destroy(trainingTipTextB);
+		Destroy(swipeAtPinsText);
+		Destroy(curvedSwipeText);
+		Destroy(serveTrainingText);
+		Destroy(keepBallInText);
+		if (languageIndex == 0)
+		{
+			tryAgainSprite = (GameObject)Instantiate(Resources.Load("tryAgainSprite"), new Vector3(0, 150, 70), Quaternion.Euler(0, 0, 0));
+			tryAgainSprite.transform.localScale = new Vector3(1.1f * screenWidth / 1000, 1.1f * screenWidth / 1000, 1);
+			tryAgainSprite.transform.localPosition = new Vector3(screenAspectFactor * 0.001f * screenWidth, GUIcamera.transform.localPosition.y + 0.35f * screenWidth, 5);
+		}
+		else if (languageIndex == 1)
+		{
+			messageToUser.guiText.pixelOffset = new Vector2(0 / resolutionFactorWidth, 100 / resolutionFactorHeight);
+			messageToUser.guiText.text = ("").ToString();
+			tryAgainSprite = (GameObject)Instantiate(Resources.Load("tryAgainSpriteJapanese"), new Vector3(0, 150, 70), Quaternion.Euler(0, 0, 0));
+			tryAgainSprite.transform.localScale = new Vector3(1.1f * screenWidth / 1000, 1.1f * screenWidth / 1000, 1);
+			tryAgainSprite.transform.localPosition = new Vector3(screenAspectFactor * 0.001f * screenWidth, GUIcamera.transform.localPosition.y + 0.35f * screenWidth, 5);
+		}
+		else if (languageIndex == 2)
+		{
+			messageToUser.guiText.pixelOffset = new Vector2(0 / resolutionFactorWidth, 100 / resolutionFactorHeight);
+			messageToUser.guiText.text = ("").ToString();
+			tryAgainSprite = (GameObject)Instantiate(Resources.Load("tryAgainSpriteKorean"), new Vector3(0, 150, 70), Quaternion.Euler(0, 0, 0));
+			tryAgainSprite.transform.localScale = new Vector3(1.1f * screenWidth / 1000, 1.1f * screenWidth / 1000, 1);
+			tryAgainSprite.transform.localPosition = new Vector3(screenAspectFactor * 0.001f * screenWidth, GUIcamera.transform.localPosition.y + 0.35f * screenWidth, 5);
+		}
+		else if (languageIndex == 3)
+		{
+			tryAgainSprite = (GameObject)Instantiate(Resources.Load("tryAgainSpriteFrench"), new Vector3(0, 150, 70), Quaternion.Euler(0, 0, 0));
+			tryAgainSprite.transform.localScale = new Vector3(1.1f * screenWidth / 1000, 1.1f * screenWidth / 1000, 1);
+			tryAgainSprite.transform.localPosition = new Vector3(screenAspectFactor * 0.001f * screenWidth, GUIcamera.transform.localPosition.y + 0.35f * screenWidth, 5);
+		}
+		else if (languageIndex == 4)
+		{
+			messageToUser.guiText.pixelOffset = new Vector2(0 / resolutionFactorWidth, 100 / resolutionFactorHeight);
+			messageToUser.guiText.text = ("").ToString();
+			tryAgainSprite = (GameObject)Instantiate(Resources.Load("tryAgainSpriteChinese"), new Vector3(0, 150, 70), Quaternion.Euler(0, 0, 0));
+			tryAgainSprite.transform.localScale = new Vector3(1.1f * screenWidth / 1000, 1.1f * screenWidth / 1000, 1);
+			tryAgainSprite.transform.localPosition = new Vector3(screenAspectFactor * 0.001f * screenWidth, GUIcamera.transform.localPosition.y + 0.35f * screenWidth, 5);
+		}
+		else if (languageIndex == 5)
+		{
+			tryAgainSprite = (GameObject)Instantiate(Resources.Load("tryAgainSpriteSpanish"), new Vector3(0, 150, 70), Quaternion.Euler(0, 0, 0));
+			tryAgainSprite.transform.localScale = new Vector3(1.1f * screenWidth / 1000, 1.1f * screenWidth / 1000, 1);
+			tryAgainSprite.transform.localPosition = new Vector3(screenAspectFactor * 0.001f * screenWidth, GUIcamera.transform.localPosition.y + 0.35f * screenWidth, 5);
+		}
+		else if (languageIndex == 6)
+		{
+			tryAgainSprite = (GameObject)Instantiate(Resources.Load("tryAgainSpriteGerman"), new Vector3(0, 150, 70), Quaternion.Euler(0, 0, 0));
+			tryAgainSprite.transform.localScale = new Vector3(1.1f * screenWidth / 1000, 1.1f * screenWidth / 1000, 1);
+			tryAgainSprite.transform.localPosition = new Vector3(screenAspectFactor * 0.001f * screenWidth, GUIcamera.transform.localPosition.y + 0.35f * screenWidth, 5);
+		}
+		speedTimerEnabled = false;
+		trainingOn = false;
+		trainingNoButtonHiRes.SetActiveRecursively(true);
+		trainingYesButtonHiRes.SetActiveRecursively(true);
+		optionsSpriteHiRes.SetActiveRecursively(false);
+		trainingFailedButtonLanguages();
 	}
 }

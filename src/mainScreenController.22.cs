@@ -156,4 +156,21 @@ public partial class mainScreenController : MonoBehaviour {
 		hideAd();
 		
 	}
+
+	// At a changeover the players keep their ends, so the venue dressing is turned half round the
+	// centre of the court instead: the players seem to change ends.
+	public virtual void rotateModels()
+	{
+		modelsAreRotated = !modelsAreRotated;
+		Transform[] models = new Transform[] {umpChairTransform, umpTransform, grassTransform, grassTransform2, pathTransform, benchTransform, bench1Transform, bench2Transform, primroseTransform, cameraManTransform, ballBoyTransform, linesManTransform, linesWomanTransform, advertsTransform, stadiumScoreboardTransform};
+		foreach (Transform model in models)
+		{
+			if (model != null)
+			{
+				model.position = new Vector3(-model.position.x, model.position.y, -model.position.z);
+				model.eulerAngles = new Vector3(model.eulerAngles.x, model.eulerAngles.y + 180, model.eulerAngles.z);
+			}
+		}
+	}
+
 }

@@ -97,7 +97,7 @@ public partial class mainScreenController : MonoBehaviour
 					proShopButtonTranslated.transform.localScale = new Vector3(2.2f*screenWidth/1000,2.2f*screenWidth/1000,1);
 					proShopButtonTranslated.transform.localPosition = new Vector3(-0.9f*screenWidth, 0.4f*screenWidth, 5);
 				}
-				proShopButtonLanguage();
+				proShopButtonLanguages();
 			}
 			gamePaused = true;
 			Time.timeScale = 0;

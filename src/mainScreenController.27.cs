@@ -359,4 +359,176 @@ public partial class mainScreenController : MonoBehaviour
 		}
 		launchInstructions();
 	}
+
+	public virtual void optionsScreen()
+	{
+		if (!instantPlaySelected && !careerSelected && !optionsScreenSelected && !languageSelectSelected)
+		{
+			transitionIndex = 1012;
+			optionsScreenSelected = true;
+			isOptionsScreen = true;
+			StartCoroutine(transitionManager());
+		}
+	}
+
+	public virtual void helpScreen()
+	{
+		if (!creditsScreenSelected && !helpScreenSelected && !resettingGame && !gamePrefsSelected)
+		{
+			transitionIndex = 1014;
+			helpScreenSelected = true;
+			isHelpScreen = true;
+			StartCoroutine(transitionManager());
+		}
+	}
+
+	public virtual void helpScreen2()
+	{
+		if (!helpScreenSelected && !helpScreen2Selected && !backToHelp1Selected)
+		{
+			transitionIndex = 1016;
+			helpScreen2Selected = true;
+			isHelpScreen2 = true;
+			StartCoroutine(transitionManager());
+		}
+	}
+
+	public virtual void backToHelp1()
+	{
+		if (!helpScreen2Selected && !backToHelp1Selected)
+		{
+			transitionIndex = 1018;
+			backToHelp1Selected = true;
+			isHelpScreen = true;
+			StartCoroutine(transitionManager());
+		}
+	}
+
+	// the end of the instructions shown before the first match: the match itself
+	public virtual void playFromInstructions()
+	{
+		if (!helpScreen2Selected && !playFromSelected)
+		{
+			transitionIndex = 1019;
+			playFromSelected = true;
+			playingInstructions = false;
+			StartCoroutine(transitionManager());
+		}
+	}
+
+	public virtual void creditsScreen()
+	{
+		if (!creditsScreenSelected && !helpScreenSelected && !resettingGame && !gamePrefsSelected)
+		{
+			transitionIndex = 1020;
+			creditsScreenSelected = true;
+			isCreditsScreen = true;
+			StartCoroutine(transitionManager());
+		}
+	}
+
+	// Leaves the app after the fade: from the pause menu of a match (1022, unpaused first so
+	// that the fade runs) or from the options screen (1023, which is removed first).
+	public virtual IEnumerator exitApp()
+	{
+		if (!exitSelected && !resettingGame)
+		{
+			exitSelected = true;
+			if (pauseSelected)
+			{
+				StartCoroutine(unpauseGame());
+				transitionIndex = 1022;
+			}
+			else
+			{
+				transitionIndex = 1023;
+			}
+			yield return StartCoroutine(transitionManager());
+			Application.Quit();
+		}
+	}
+
+	public virtual IEnumerator loadOptionsScreenResources()
+	{
+		hiResFontMaterial.color = new Color(1, 1, 1);
+		hiResFontMaterial2.color = new Color(0, 0.149f, 0.345f);
+		hiResFontMaterialJapan.color = new Color(1, 1, 1);
+		hiResFontMaterialJapan2.color = new Color(0, 0.149f, 0.345f);
+		hiResFontMaterialKorean.color = new Color(1, 1, 1);
+		hiResFontMaterialKorean2.color = new Color(0, 0.149f, 0.345f);
+		hiResFontMaterialChinese.color = new Color(1, 1, 1);
+		hiResFontMaterialChinese2.color = new Color(0, 0.149f, 0.345f);
+		clearText();
+		backgroundSprite = (GameObject)Instantiate(Resources.Load("blueGradientBackground"), new Vector3(screenAspectFactor * -1.1f * screenWidth, GUIcamera.transform.localPosition.y + 1.75f * screenWidth, 210), Quaternion.Euler(0, 0, 0));
+		backgroundSprite.transform.position = new Vector3(screenAspectFactor * -1.1f * screenWidth, GUIcamera.transform.localPosition.y + 1.75f * screenWidth, 210);
+		backgroundSprite.transform.localScale = new Vector3(133 * screenWidth / 1000, 90 * screenWidth / 1000, 1);
+		if (languageIndex == 0)
+		{
+			optionsScreenText = (GameObject)Instantiate(Resources.Load("optionsScreenText"), new Vector3(GUIcamera.transform.localPosition.x, GUIcamera.transform.localPosition.y + 0.9f * screenWidth, 10), Quaternion.Euler(0, 0, 0));
+			optionsScreenText.transform.localScale = new Vector3(1.2f * screenWidth / 1000, 1.2f * screenWidth / 1000, 1);
+		}
+		else if (languageIndex == 1)
+		{
+			optionsScreenText = (GameObject)Instantiate(Resources.Load("optionsScreenTextJapanese"), new Vector3(GUIcamera.transform.localPosition.x, GUIcamera.transform.localPosition.y + 0.85f * screenWidth, 10), Quaternion.Euler(0, 0, 0));
+			optionsScreenText.transform.localScale = new Vector3(1.1f * screenWidth / 1000, 1.1f * screenWidth / 1000, 1);
+		}
+		else if (languageIndex == 2)
+		{
+			optionsScreenText = (GameObject)Instantiate(Resources.Load("optionsScreenTextKorean"), new Vector3(GUIcamera.transform.localPosition.x, GUIcamera.transform.localPosition.y + 0.85f * screenWidth, 10), Quaternion.Euler(0, 0, 0));
+			optionsScreenText.transform.localScale = new Vector3(1.1f * screenWidth / 1000, 1.1f * screenWidth / 1000, 1);
+		}
+		else if (languageIndex == 3)
+		{
+			optionsScreenText = (GameObject)Instantiate(Resources.Load("optionsScreenTextFrench"), new Vector3(GUIcamera.transform.localPosition.x, GUIcamera.transform.localPosition.y + 0.9f * screenWidth, 10), Quaternion.Euler(0, 0, 0));
+			optionsScreenText.transform.localScale = new Vector3(1.2f * screenWidth / 1000, 1.2f * screenWidth / 1000, 1);
+		}
+		else if (languageIndex == 4)
+		{
+			optionsScreenText = (GameObject)Instantiate(Resources.Load("optionsScreenTextChinese"), new Vector3(GUIcamera.transform.localPosition.x, GUIcamera.transform.localPosition.y + 0.85f * screenWidth, 10), Quaternion.Euler(0, 0, 0));
+			optionsScreenText.transform.localScale = new Vector3(1.1f * screenWidth / 1000, 1.1f * screenWidth / 1000, 1);
+		}
+		else if (languageIndex == 5)
+		{
+			optionsScreenText = (GameObject)Instantiate(Resources.Load("optionsScreenTextSpanish"), new Vector3(GUIcamera.transform.localPosition.x, GUIcamera.transform.localPosition.y + 0.9f * screenWidth, 10), Quaternion.Euler(0, 0, 0));
+			optionsScreenText.transform.localScale = new Vector3(1.2f * screenWidth / 1000, 1.2f * screenWidth / 1000, 1);
+		}
+		else if (languageIndex == 6)
+		{
+			optionsScreenText = (GameObject)Instantiate(Resources.Load("optionsScreenTextGerman"), new Vector3(GUIcamera.transform.localPosition.x, GUIcamera.transform.localPosition.y + 0.9f * screenWidth, 10), Quaternion.Euler(0, 0, 0));
+			optionsScreenText.transform.localScale = new Vector3(1.2f * screenWidth / 1000, 1.2f * screenWidth / 1000, 1);
+		}
+		isOptionsScreen = true;
+		helpScreenButtonHiRes.SetActiveRecursively(true);
+		goBackSpriteHiRes.SetActiveRecursively(true);
+		creditsButtonHiRes.SetActiveRecursively(true);
+		resetGameButtonHiRes.SetActiveRecursively(true);
+		prefsButtonHiRes.SetActiveRecursively(true);
+		exitAppButton.SetActiveRecursively(true);
+		optionsButtonsLanguages();
+		optionsScreenSelected = false;
+		yield return null;
+	}
+
+	public virtual IEnumerator removeOptionsScreenResources()
+	{
+		optionsScreenSelected = false;
+		isOptionsScreen = false;
+		clearText();
+		helpScreenButtonHiRes.SetActiveRecursively(false);
+		goBackSpriteHiRes.SetActiveRecursively(false);
+		creditsButtonHiRes.SetActiveRecursively(false);
+		resetGameButtonHiRes.SetActiveRecursively(false);
+		prefsButtonHiRes.SetActiveRecursively(false);
+		resetYesButtonHiRes.SetActiveRecursively(false);
+		resetNoButtonHiRes.SetActiveRecursively(false);
+		exitAppButton.SetActiveRecursively(false);
+		Destroy(backgroundSprite);
+		Destroy(optionsScreenText);
+		Destroy(confirmResetText);
+		Destroy(resettingGameWarningText);
+		Resources.UnloadUnusedAssets();
+		StartCoroutine(transitionManagerHandoff());
+		yield return null;
+	}
+
 }

@@ -47,7 +47,7 @@ public partial class mainScreenController : MonoBehaviour
 			proShopButtonTranslated.transform.localPosition=new Vector3(-0.90f*screenWidth,0.4f*screenWidth,5);
 			}
 
-		proShopButtonLanguage();
+		proShopButtonLanguages();
 
 		}			
  

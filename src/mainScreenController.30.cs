@@ -786,6 +786,78 @@ public partial class mainScreenController: MonoBehaviour
 		
 	}
 	
+	// Difficulty of the opponents (1 easy, 2 medium, 3 hard), in turn; shown as in launchGamePrefs.
+	public virtual void difficultySetting()
+	{
+		string[] levels = new string[] {"Easy", "Medium", "Hard"};
+		string[] languages = new string[] {"", "Japanese", "Korean", "French", "Chinese", "Spanish", "German"};
+		string[][] words = new string[][] {new string[] {"Easy", "Med", "Hard"}, null, null, new string[] {"Facile", "Moyen", "Difficile"}, null, new string[] {"Facil", "Medio", "Dificil"}, new string[] {"Leicht", "Mittel", "Schwer"}};
+		float[][] offsets = new float[][] {new float[] {110, 110, 110}, null, null, new float[] {117, 117, 126}, null, new float[] {115, 117, 121}, new float[] {115, 117, 121}};
+		
+		if (difficultyIndex == 1)
+			difficultyIndex = 2;
+		else if (difficultyIndex == 2)
+			difficultyIndex = 3;
+		else
+			difficultyIndex = 1;
+		
+		Destroy(difficultyText);
+		if (languageIndex == 1 || languageIndex == 2 || languageIndex == 4)
+		{
+			messageToUser3.guiText.pixelOffset = new Vector2(0 / resolutionFactorWidth, -80 / resolutionFactorHeight);
+			messageToUser3.guiText.text = string.Empty;
+			difficultyText = (GameObject)Instantiate(Resources.Load("difficulty" + levels[difficultyIndex - 1] + "Text" + languages[languageIndex]), new Vector3(GUIcamera.transform.localPosition.x + (languageIndex == 1 ? 0.65f : 0.61f)*screenWidth, GUIcamera.transform.localPosition.y + 0.01f*screenWidth, 10), Quaternion.Euler(0,0,0));
+			difficultyText.transform.localScale = new Vector3(0.55f*screenWidth/1000, 0.55f*screenWidth/1000, 1);
+		}
+		else
+		{
+			messageToUser3.guiText.pixelOffset = new Vector2(offsets[languageIndex][difficultyIndex - 1] / resolutionFactorWidth, 5 / resolutionFactorHeight);
+			messageToUser3.guiText.text = words[languageIndex][difficultyIndex - 1];
+		}
+		
+		saveGame();
+		
+		// the opponent of a match under way keeps the skills it began with
+		if (levelLaunched && !didShowDifficultyAlert)
+		{
+			didShowDifficultyAlert = true;
+			EtceteraAndroid.showAlert("Difficulty", "The new difficulty applies from the next match.", "OK");
+		}
+	}
+	
+	// Match camera: 0 "Above", 1 "Court"; in a match the camera moves at once.
+	public virtual void cameraAngle()
+	{
+		string[] angles = new string[] {"Above", "Court"};
+		string[] languages = new string[] {"", "Japanese", "Korean", "French", "Chinese", "Spanish", "German"};
+		string[][] words = new string[][] {new string[] {"Above", "Court"}, null, null, new string[] {"Au-dessus", "court"}, null, new string[] {"Sobre", "court"}, new string[] {"Uber dem", "Tennisplatz"}};
+		float[][] offsets = new float[][] {new float[] {115, 115}, null, null, new float[] {135, 115}, null, new float[] {115, 115}, new float[] {131, 144}};
+		
+		if (cameraAngleIndex == 0)
+			cameraAngleIndex = 1;
+		else
+			cameraAngleIndex = 0;
+		
+		Destroy(cameraAngleText);
+		if (languageIndex == 1 || languageIndex == 2 || languageIndex == 4)
+		{
+			messageToUser4.guiText.pixelOffset = new Vector2(0 / resolutionFactorWidth, -80 / resolutionFactorHeight);
+			messageToUser4.guiText.text = string.Empty;
+			cameraAngleText = (GameObject)Instantiate(Resources.Load("cameraAngle" + angles[cameraAngleIndex] + "Text" + languages[languageIndex]), new Vector3(GUIcamera.transform.localPosition.x + (languageIndex == 1 ? (cameraAngleIndex == 0 ? 0.71f : 0.75f) : 0.61f)*screenWidth, GUIcamera.transform.localPosition.y - 0.255f*screenWidth, 10), Quaternion.Euler(0,0,0));
+			cameraAngleText.transform.localScale = new Vector3(0.55f*screenWidth/1000, 0.55f*screenWidth/1000, 1);
+		}
+		else
+		{
+			messageToUser4.guiText.pixelOffset = new Vector2(offsets[languageIndex][cameraAngleIndex] / resolutionFactorWidth, -36 / resolutionFactorHeight);
+			messageToUser4.guiText.text = words[languageIndex][cameraAngleIndex];
+		}
+		
+		saveGame();
+		
+		if (levelLaunched)
+			setCameraAngle();
+	}
+	
 	public virtual IEnumerator playServeMeter()
 	{
 		
@@ -954,7 +1026,137 @@ public partial class mainScreenController: MonoBehaviour
 		}
 	}
 	
+	// The line judge. courtBounce (the ground: court and out zones alike) and chainLinkFenceBounce call this
+	// at each bounce, so where the ball is tells what it hit: the court is x -33.7..33.7 and z -11.2..11.2,
+	// lines included (the net is at x = 0, the player's half x < 0); the service boxes run from the net to
+	// x = 18.6 either side of z = 0. A touch of a line trigger on the way down (lineTriggered) counts as in.
+	// The first bounce after a stroke judges it: a serve in the box across is in (a let after a net cord),
+	// otherwise a fault, the second one a double fault; a rally ball must land in the court across the net,
+	// or its hitter loses the point. A second bounce before the next stroke wins the point for the hitter.
 	public virtual void bounce()
 	{
+		if (!tennisBall1Active)
+			return;
+		Vector3 ballPosition = tennisBall1Transform.position;
+		if (trainingOn && (trainingIndex == 21 || trainingIndex == 22))
+			serveTrainingBounced = true;
+		if (!pointOn || pointEnded)
+			return;
+		
+		bool judging = !trainingOn || trainingIndex == 41 || trainingIndex == 42;
+		// the turn went over to the other side when the ball was struck
+		bool playerHit = !isPlayerTurn;
+		float lineTolerance = 0;
+		if (ballOnLine)
+			lineTolerance = 0.5f;
+		ballOnLine = false;
+		
+		if (ballBounced)
+		{
+			// second bounce: the side that let it bounce twice loses the point
+			if (judging)
+			{
+				if (needServeCall && serveIn)
+					ace = true;
+				if (playerHit)
+					playerScore++;
+				else
+				{
+					aiScore++;
+					playerLostPoint = true;
+				}
+				StartCoroutine(pointOver());
+			}
+			return;
+		}
+		
+		ballBounced = true;
+		ballBouncePosition = ballPosition;
+		if (ballPosition.x < 0)
+			playerBallBounced = true;
+		else
+			aiBallBounced = true;
+		if (captureChallengeData)
+		{
+			captureChallengeData = false;
+			captureAfterBounceData = true;
+			challengeDataCounter = 0;
+		}
+		if (!judging)
+			return;
+		
+		if (needServeCall)
+		{
+			// the box across from the server
+			float boxX = ballPosition.x;
+			float boxZ = ballPosition.z;
+			if (playerPositionsIndex == 2 || playerPositionsIndex == 3)
+				boxX = -boxX;
+			if (playerPositionsIndex == 1 || playerPositionsIndex == 2)
+				boxZ = -boxZ;
+			bool serveLanded = boxX > 0 && boxX <= 18.6f + lineTolerance && boxZ >= -lineTolerance && boxZ <= 11.2f + lineTolerance;
+			if (serveLanded && netCord)
+			{
+				// a let: the serve is played again
+				isLet = true;
+				aiIdleAnimation = true;
+				if (playerPositionsIndex == 2 || playerPositionsIndex == 3)
+					playerIdleAnimation = true;
+				StartCoroutine(pointOver());
+			}
+			else if (serveLanded)
+				serveIn = true;
+			else
+			{
+				serveCalledOut = true;
+				StartCoroutine(faultAudio());
+				aiIdleAnimation = true;
+				if (playerPositionsIndex == 2 || playerPositionsIndex == 3)
+					playerIdleAnimation = true;
+				if (serveIndex == 1)
+				{
+					serveIndex = 2;
+				}
+				else
+				{
+					// double fault
+					serveIndex = 1;
+					if (playerPositionsIndex == 0 || playerPositionsIndex == 1)
+					{
+						aiScore++;
+						playerLostPoint = true;
+					}
+					else
+						playerScore++;
+				}
+				StartCoroutine(pointOver());
+			}
+			return;
+		}
+		
+		bool acrossTheNet = ballPosition.x > 0;
+		if (!playerHit)
+			acrossTheNet = ballPosition.x < 0;
+		if (acrossTheNet && Mathf.Abs(ballPosition.x) <= 33.7f + lineTolerance && Mathf.Abs(ballPosition.z) <= 11.2f + lineTolerance)
+		{
+			if (playerHit)
+				trainingShotIn = true;
+		}
+		else
+		{
+			StartCoroutine(outAudio());
+			if (playerHit)
+			{
+				StartCoroutine(opponentOutAudio());
+				aiScore++;
+				playerLostPoint = true;
+			}
+			else
+			{
+				StartCoroutine(playerOutAudio());
+				playerScore++;
+			}
+			StartCoroutine(pointOver());
+		}
 	}
 }

@@ -97,6 +97,37 @@ public partial class mainScreenController
 			audioSource3.audio.PlayOneShot ((AudioClip)Resources.Load ("powerGrunt5"));
   }
 
+	// The trail is the TrailRenderer of the ball in play; it is shown for hard hits only.
+	public virtual IEnumerator ballTrailEnabled()
+  {
+		if (tennisBall1Active)
+			ballTrail = (TrailRenderer)tennisBall1.GetComponent (typeof(TrailRenderer));
+		ballTrail.enabled = true;
+    yield return null;
+  }
+
+	public virtual IEnumerator ballTrailDisabled()
+  {
+		if (tennisBall1Active)
+			ballTrail = (TrailRenderer)tennisBall1.GetComponent (typeof(TrailRenderer));
+		ballTrail.enabled = false;
+    yield return null;
+  }
+
+	// A shoe squeak now and then as a run starts (the callers skip clay and grass): the footsteps clip played once,
+	// short and high, on the otherwise unused audioSource2.
+	public virtual IEnumerator squeakyFeet()
+  {
+		if (UnityEngine.Random.value < 0.5f)
+		{
+			yield return new WaitForSeconds (UnityEngine.Random.Range (0.05f, 0.2f));
+			audioSource2.audio.pitch = UnityEngine.Random.Range (2.2f, 2.6f);
+			audioSource2.audio.volume = UnityEngine.Random.Range (0.05f, 0.1f);
+			audioSource2.audio.PlayOneShot (foostepsAudio.audio.clip);
+		}
+    yield return null;
+  }
+
   #endregion
 
 

@@ -344,4 +344,31 @@ spanishButton.SetActiveRecursively (false);
 germanButton.SetActiveRecursively (false);
 yield return null;
 }
+
+// The GUI is laid out for a 480 x 320 screen: each pixelOffset is divided by these factors.
+public virtual void getScreenRes ()
+{
+screenWidth = Screen.width;
+screenHeight = Screen.height;
+screenWidthHalf = screenWidth / 2;
+screenHeightHalf = screenHeight / 2;
+resolutionFactorWidth = 480 / screenWidth;
+resolutionFactorHeight = 320 / screenHeight;
+resolutionFactorAverage = (resolutionFactorWidth + resolutionFactorHeight) / 2;
+}
+
+// Repeated every 2 s from Start: when the screen size has changed, lays the sprites out again for it.
+public virtual void checkSizeAndPositionSprites ()
+{
+if (Screen.width != screenWidth || Screen.height != screenHeight) {
+getScreenRes ();
+screenAverage = (screenHeight + screenWidth) / 2;
+screenAspectFactor = 0.6f * (screenWidth / screenHeight);
+GUIcamera.transform.position = new Vector3 (0, screenWidth + 200, 0);
+GUIcameraAccess.orthographicSize = screenWidth;
+deadzoneY = 250 / resolutionFactorHeight;
+StartCoroutine (sizeAndPositionSprites ());
+}
+}
+
 }

@@ -239,4 +239,26 @@ public partial class mainScreenController : MonoBehaviour {
 			StartCoroutine(showInAppDetails());
 		}
 	}
+
+	// Empties the message texts of the screens (not the scoreboard, and no sprite texts).
+	public virtual void clearText()
+	{
+		messageToUser.guiText.text = "";
+		messageToUser2.guiText.text = "";
+		messageToUser3.guiText.text = "";
+		messageToUser4.guiText.text = "";
+		textBoxText.guiText.text = "";
+		textBoxText2.guiText.text = "";
+		textBoxText3.guiText.text = "";
+		debugOnScreen.guiText.text = "";
+		debugOnScreen2.guiText.text = "";
+		moreGUItext.guiText.text = "";
+		helpTextGui1.guiText.text = "";
+		helpTextGui2.guiText.text = "";
+		helpTextGui3.guiText.text = "";
+		helpTextGui4.guiText.text = "";
+		helpTextGui5.guiText.text = "";
+		helpTextGui6.guiText.text = "";
+	}
+
 }

@@ -424,6 +424,26 @@ public partial class mainScreenController : MonoBehaviour {
 	public void transactionsRestoredEvent() {
 	}
 	
+	// the aim point on the far half from the swipe (the d-pad with the buttons): the swipe's sideways angle
+	// moves it across, straight up is the middle, 40 degrees the sideline; a serve aims into the box across
 	public void setAim() {
+		Vector2 aimInput = swipeVector;
+		if(controlsIndex==0)
+		aimInput = dPadDirVector;
+		aimZangle = 0;
+		if(aimInput.x>0)
+		aimZangle = Mathf.Min(Vector2.Angle(new Vector2(0,1),new Vector2(aimInput.x,Mathf.Abs(aimInput.y))),60);
+		else if(aimInput.x<0)
+		aimZangle = -Mathf.Min(Vector2.Angle(new Vector2(0,1),new Vector2(-aimInput.x,Mathf.Abs(aimInput.y))),60);
+		if(serveMode&&(playerPositionsIndex==0||playerPositionsIndex==1)) {
+			float boxMiddle = 5.6f;
+			if(playerPositionsIndex==1)
+			boxMiddle = -5.6f;
+			targetObjectTransform.position = new Vector3(14,0.5f,boxMiddle-(aimZangle/30)*5.6f);
+		}
+		else
+		targetObjectTransform.position = new Vector3(26,0.5f,-(aimZangle/40)*11.2f);
+		activeTargetTransform = targetObjectTransform;
+		settingAim = true;
 	}
 }

@@ -509,4 +509,85 @@ public partial class mainScreenController : MonoBehaviour {
 		}
 
 	}
+
+	// The same seven-way choice as optionsButtonsLanguages, for one button: every caption child
+	// "<prefix><Language>" except the one of languageIndex is turned off. The button is shown
+	// (SetActiveRecursively(true)) before each call, so the kept caption is on.
+	public virtual void buttonLanguages(GameObject button, string prefix)
+	{
+		string[] languages = new string[] {"English", "Japanese", "Korean", "French", "Chinese", "Spanish", "German"};
+		Transform child;
+		for (int i = 0; i < languages.Length; i++) {
+			if (i != languageIndex) {
+				child = button.transform.Find(prefix + languages[i]);
+				child.gameObject.SetActiveRecursively(false);
+			}
+		}
+	}
+
+	// intro menu: rally, career and options
+	public virtual void introButtonsLanguages()
+	{
+		buttonLanguages(rallyButtonHiRes, "rally");
+		buttonLanguages(careerButtonHiRes, "career");
+		buttonLanguages(optionsTitleHiRes, "options");
+	}
+
+	// career home: compete and training
+	public virtual void careerHomeButtonLanguages()
+	{
+		buttonLanguages(competeButtonHiRes, "compete");
+		buttonLanguages(trainingButtonHiRes, "training");
+	}
+
+	// preferences: run mode, bounce marker, difficulty and camera angle
+	public virtual void gamePrefsButtonsLanguages()
+	{
+		buttonLanguages(runModeButtonHiRes, "runMode");
+		buttonLanguages(bounceMarkerButtonHiRes, "bounceMarker");
+		buttonLanguages(difficultySettingButton, "difficulty");
+		buttonLanguages(cameraAngleButton, "cameraAngle");
+	}
+
+	// help page 1: the next-page button
+	public virtual void helpScreenButtonsLanguages()
+	{
+		buttonLanguages(helpScreen2ButtonHiRes, "nextHelp");
+	}
+
+	// help page 2: the back-to-page-1 button
+	public virtual void helpScreen2ButtonsLanguages()
+	{
+		buttonLanguages(helpScreen1ButtonHiRes, "previousHelp");
+	}
+
+	// pause menu: the preferences of a match plus instructions and exit
+	public virtual void pauseScreenButtonLanguages()
+	{
+		gamePrefsButtonsLanguages();
+		buttonLanguages(instructionsButtonHiRes, "instructions");
+		buttonLanguages(exitButtonHiRes, "exit");
+		buttonLanguages(exitAppButton, "exitApp");
+	}
+
+	// help page 2 before the first match: the play button
+	public virtual void playFromInstructionsButtonsLanguages()
+	{
+		buttonLanguages(playFromInstructionsHiRes, "playFromInstructions");
+	}
+
+	// reset confirmation: yes and no
+	public virtual void resetButtonsLanguages()
+	{
+		buttonLanguages(resetYesButtonHiRes, "resetYes");
+		buttonLanguages(resetNoButtonHiRes, "resetNo");
+	}
+
+	// pro shop: the translated pro-shop button of the menus, and buy / restore in the shop
+	public virtual void proShopButtonLanguages()
+	{
+		buttonLanguages(proShopButtonTranslated, "proShop");
+		buttonLanguages(buyNowButton, "buyNow");
+		buttonLanguages(restorePurchasesButton, "restorePurchases");
+	}
 }

@@ -445,6 +445,7 @@ public partial class mainScreenController : UnityEngine.MonoBehaviour
 				tossed = false;
 				debugOnScreen.guiText.text = string.Empty;
 				StartCoroutine_Auto(eraseSwipes());
+				if (served) hasSwiped = false;
 				serveMode = false;
 				needServeCall = true;
 				challengeDisabled = false;
@@ -707,19 +708,145 @@ public partial class mainScreenController : UnityEngine.MonoBehaviour
 		}
 	}
 	
+	// where the shot being struck is meant to land, and how long it is meant to fly (getPower/getAIpower set them)
+	public Vector3 shotLandingTarget;
+	public float shotFlightTime;
+	
+	// The four get* set the force of a serve or a player's stroke: AddForce(powerX, liftY, aimZ).
+	// Power (a level 0-6 and the flight time that goes with it) comes from the length of the swipe (the power
+	// meter for the buttons), capped by the power or serve skill; the aim from the swipe's direction (setAim);
+	// the dip from the shot type (getGravity); the lift is what lands the ball on the aim point after that
+	// dip. The misses of getPlayerAccuracy (the serve skill for a serve) move the aim and the length.
+	// A serve is struck from the toss, so its velocity is kept and only the difference is added.
+	// serve() also strikes the AI's serve with these (playerPositionsIndex 2 and 3): serveAI chose its AIpower.
 	public virtual void getPower()
 	{
+		float forcePerSpeed = tennisBall1.rigidbody.mass / Time.fixedDeltaTime;
+		Vector3 ballPosition = tennisBall1Transform.position;
+		Vector3 ballVelocity = tennisBall1.rigidbody.velocity;
+		if (serveMode && (playerPositionsIndex == 2 || playerPositionsIndex == 3))
+		{
+			float[] aiFlightTimes = {2.0f, 1.7f, 1.5f, 1.4f, 1.3f, 1.2f, 1.2f};
+			shotFlightTime = aiFlightTimes[Mathf.Clamp(AIpower, 0, 6)];
+			// the AI means its serve to land inside the box across (-18.6 < x < 0), clear of its lines
+			shotLandingTarget = new Vector3(Mathf.Clamp(activeAItargetTransform.position.x, -17.4f, -6), 0.2f, activeAItargetTransform.position.z);
+			if (playerPositionsIndex == 2)
+				shotLandingTarget.z = Mathf.Clamp(shotLandingTarget.z, -10, -1.2f);
+			else
+				shotLandingTarget.z = Mathf.Clamp(shotLandingTarget.z, 1.2f, 10);
+			powerX = ((shotLandingTarget.x - ballPosition.x) / shotFlightTime - ballVelocity.x) * forcePerSpeed;
+			return;
+		}
+		int maxPower = 4 + playerPowerSkill;
+		if (serveMode)
+			maxPower = 4 + playerServeSkill;
+		int power = 0;
+		if (controlsIndex == 0)
+		{
+			// buttons: the longer the meter ran before the ball came, the harder
+			if (serveMode)
+				power = Mathf.RoundToInt(serveMeterTimer * 4);
+			else
+				power = Mathf.RoundToInt(powerMeterTimer * 4);
+		}
+		else
+		{
+			// swipes: one minimum swipe is the softest shot, each further 2/3 of one adds a level
+			power = Mathf.RoundToInt((swipeVector.magnitude / minSwipeDist - 1) * 1.5f);
+		}
+		power = Mathf.Clamp(power, 0, maxPower);
+		float landingX = 19 + 2 * power;
+		if (serveMode)
+		{
+			if (maxServe)
+				power = Mathf.Clamp(power + 1, 0, 6);
+			landingX = 13.5f + 0.4f * power;
+			playerServePower = power;
+			// the serve's miss comes from the serve skill, and grows with the pace
+			float spread = (2.4f - 0.6f * playerServeSkill) * (0.6f + 0.1f * power);
+			if (maxServe)
+				spread = spread * 0.5f;
+			playerAimError = Random.Range(-spread, spread);
+			playerLiftError = Random.Range(-spread, spread);
+		}
+		else if (isLob)
+		{
+			power = 0;
+			landingX = 30;
+		}
+		else if (isDropshot)
+		{
+			power = 2;
+			landingX = 8;
+		}
+		else if (isSlice)
+		{
+			power = Mathf.Clamp(power, 0, 4);
+			landingX = 18 + 1.5f * power;
+		}
+		playerPower = power;
+		float[] flightTimes = {2.2f, 1.7f, 1.5f, 1.2f, 1.1f, 1.0f, 0.9f};
+		shotFlightTime = flightTimes[power];
+		shotLandingTarget = new Vector3(landingX, 0.2f, activeTargetTransform.position.z);
+		if (!serveMode)
+			ballVelocity = Vector3.zero;
+		powerX = ((shotLandingTarget.x - ballPosition.x) / shotFlightTime - ballVelocity.x) * forcePerSpeed;
 	}
 	
 	public virtual void getAim()
 	{
+		float forcePerSpeed = tennisBall1.rigidbody.mass / Time.fixedDeltaTime;
+		float startVelocityZ = 0;
+		if (serveMode)
+			startVelocityZ = tennisBall1.rigidbody.velocity.z;
+		if (serveMode && (playerPositionsIndex == 2 || playerPositionsIndex == 3))
+			shotLandingTarget.z = shotLandingTarget.z + aiAimError;
+		else if (serveMode)
+			shotLandingTarget.z = shotLandingTarget.z + playerAimError;
+		else
+			shotLandingTarget.z = shotLandingTarget.z + playerAimError * (0.6f + 0.1f * playerPower);
+		aimZ = ((shotLandingTarget.z - tennisBall1Transform.position.z) / shotFlightTime - startVelocityZ) * forcePerSpeed;
 	}
 	
 	public virtual void getGravity()
 	{
+		// extra pull down, on top of the world's gravity, while the ball flies (FixedUpdate applies it)
+		float extraGravity = 12;
+		if (serveMode)
+		{
+			extraGravity = 8;
+			if (serveIndex == 2)
+				extraGravity = 14;
+		}
+		else if (isLob)
+			extraGravity = 3;
+		else if (isDropshot || isSlice)
+			extraGravity = 5;
+		else if (swipeAngleDelta > 25)
+			extraGravity = 12 + 0.15f * swipeAngleDelta;
+		gravityForce = extraGravity * tennisBall1.rigidbody.mass;
+		gravityStartClockCount = 0;
+		gravityStopClockCount = (int)(shotFlightTime / Time.fixedDeltaTime) + 15;
+		// a drop shot is also held back (FixedUpdate), so it is hit that much faster
+		if (isDropshot && !serveMode)
+			powerX = powerX + 0.45f * extraGravity * shotFlightTime * tennisBall1.rigidbody.mass / Time.fixedDeltaTime;
 	}
 	
 	public virtual void getLift()
 	{
+		float forcePerSpeed = tennisBall1.rigidbody.mass / Time.fixedDeltaTime;
+		float startVelocityY = 0;
+		if (serveMode)
+			startVelocityY = tennisBall1.rigidbody.velocity.y;
+		float liftError = playerLiftError * (0.6f + 0.1f * playerPower);
+		if (serveMode)
+			liftError = playerLiftError;
+		if (serveMode && (playerPositionsIndex == 2 || playerPositionsIndex == 3))
+			liftError = aiLiftError;
+		// a miss in lift lands the ball that much longer or shorter
+		float flightSpeed = Mathf.Abs(shotLandingTarget.x - tennisBall1Transform.position.x) / shotFlightTime;
+		float flightTime = Mathf.Max(shotFlightTime + liftError / Mathf.Max(flightSpeed, 1), 0.3f);
+		float pull = -Physics.gravity.y + gravityForce / tennisBall1.rigidbody.mass;
+		liftY = ((shotLandingTarget.y - tennisBall1Transform.position.y + 0.5f * pull * flightTime * flightTime) / flightTime - startVelocityY) * forcePerSpeed;
 	}
 }

@@ -215,19 +215,76 @@ public partial class mainScreenController : MonoBehaviour
         }
     }
 
+    // The AI's stroke, struck with AddForce(-powerX, liftY, aimZ) by aiHitBall: the level AIpower (and its flight
+    // time) from aiPowerSkill and the shot aiStrategy chose, the landing point from activeAItargetTransform,
+    // the dip from the shot type, the lift that lands it there, and the misses of getAIaccuracy.
     public virtual void getAIpower()
     {
+        int power = 2 + aiPowerSkill;
+        aiPowerHit = false;
+        if (hitFlat && (AIstrategy == 1 || AIstrategy == 7))
+        {
+            power = power + 1;
+        }
+        if (aiStretched || aiDidntReach)
+        {
+            power = power - 2;
+        }
+        Vector3 target = activeAItargetTransform.position;
+        float landingX = Mathf.Clamp(target.x, -32, -3);
+        if (isLobAI || isDefensiveLobAI)
+        {
+            power = 0;
+            landingX = Mathf.Min(landingX, -27);
+        }
+        else if (isDropshotAI)
+        {
+            power = 2;
+            landingX = -8;
+        }
+        else if (isSliceAI)
+        {
+            power = Mathf.Clamp(power, 0, 3);
+        }
+        AIpower = Mathf.Clamp(power, 0, 6);
+        if (AIpower >= 5 && !isSliceAI && !isTopspinAI)
+        {
+            aiPowerHit = true;
+        }
+        float[] aiFlightTimes = {2.0f, 1.7f, 1.5f, 1.4f, 1.3f, 1.2f, 1.2f};
+        shotFlightTime = aiFlightTimes[AIpower];
+        shotLandingTarget = new Vector3(landingX, 0.2f, target.z);
+        powerX = (tennisBall1Transform.position.x - shotLandingTarget.x) / shotFlightTime * tennisBall1.rigidbody.mass / Time.fixedDeltaTime;
     }
 
     public virtual void getAIaim()
     {
+        shotLandingTarget.z = Mathf.Clamp(shotLandingTarget.z, -10.5f, 10.5f) + aiAimError * (0.6f + 0.1f * AIpower);
+        aimZ = (shotLandingTarget.z - tennisBall1Transform.position.z) / shotFlightTime * tennisBall1.rigidbody.mass / Time.fixedDeltaTime;
     }
 
     public virtual void getAIgravity()
     {
+        float extraGravity = 12;
+        if (isLobAI || isDefensiveLobAI)
+            extraGravity = 3;
+        else if (isDropshotAI || isSliceAI)
+            extraGravity = 5;
+        else if (isTopspinAI)
+            extraGravity = 12 + 0.15f * topspinAI;
+        gravityForce = extraGravity * tennisBall1.rigidbody.mass;
+        gravityStartClockCount = 0;
+        gravityStopClockCount = (int)(shotFlightTime / Time.fixedDeltaTime) + 15;
+        // the AI's drop shot is held back too (FixedUpdate), so it is hit that much faster
+        if (isDropshotAI)
+            powerX = powerX + 0.45f * extraGravity * shotFlightTime * tennisBall1.rigidbody.mass / Time.fixedDeltaTime;
     }
 
     public virtual void getAIlift()
     {
+        float flightSpeed = Mathf.Abs(shotLandingTarget.x - tennisBall1Transform.position.x) / shotFlightTime;
+        float flightTime = Mathf.Max(shotFlightTime + aiLiftError * (0.6f + 0.1f * AIpower) / Mathf.Max(flightSpeed, 1), 0.3f);
+        float pull = -Physics.gravity.y + gravityForce / tennisBall1.rigidbody.mass;
+        liftY = (shotLandingTarget.y - tennisBall1Transform.position.y + 0.5f * pull * flightTime * flightTime) / flightTime * tennisBall1.rigidbody.mass / Time.fixedDeltaTime;
     }
 }

@@ -306,7 +306,7 @@ public partial class mainScreenController : MonoBehaviour
 																						proShopButtonTranslated.transform.localScale = new Vector3(2.2f * screenWidth / 1000, 2.2f * screenWidth / 1000, 1);
 																						proShopButtonTranslated.transform.localPosition = new Vector3(0.08f * screenWidth, -0.28f * screenWidth, 5);
 																				}
-								proShopButtonLanguage();
+								proShopButtonLanguages();
 						}
 						buyNowButton.SetActiveRecursively(false);
 						restorePurchasesButton.SetActiveRecursively(false);
@@ -514,4 +514,31 @@ public partial class mainScreenController : MonoBehaviour
 						StartCoroutine(transitionManager());
 				}
 		}
+
+		// The court guides: the markers of the aim and landing points used in play, shown only in
+		// the editor's scene; hidden for the intro and for each match, shown again after one.
+		public virtual Transform[] courtGuides()
+		{
+				return new Transform[] {oppIndex1Transform, oppIndex2Transform, oppIndex3Transform, oppIndex4Transform, oppIndex5Transform, oppIndex6Transform, oppIndex7Transform, oppIndex8Transform, oppIndex9Transform,
+						playerIndex1Transform, playerIndex2Transform, playerIndex3Transform, playerIndex4Transform, playerIndex5Transform, playerIndex6Transform, playerIndex7Transform, playerIndex8Transform, playerIndex9Transform,
+						playerSafe1IndexTransform, playerSafe2IndexTransform, playerSafe3IndexTransform, playerSafe4IndexTransform,
+						ballLandingTransform, playerBallLandingTransform, preciseBallLandingTransform, strokeChooseTransform, strokeChooseTransformAI, ceilingHitTransform, targetObjectTransform, dropShotTransform};
+		}
+
+		public virtual void hideGuides()
+		{
+				foreach (Transform guide in courtGuides()) {
+						if (guide != null && guide.renderer != null)
+								guide.renderer.enabled = false;
+				}
+		}
+
+		public virtual void showGuides()
+		{
+				foreach (Transform guide in courtGuides()) {
+						if (guide != null && guide.renderer != null)
+								guide.renderer.enabled = true;
+				}
+		}
+
 }

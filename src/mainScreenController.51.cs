@@ -30,7 +30,12 @@ public partial class mainScreenController : MonoBehaviour
 		isInstructions2 = false;
 		if (tournamentIndex == 101 || tournamentIndex == 102 || tournamentIndex == 103)
 			if (!replayingMatch)
+			{
 				tournamentIndex = 0;
+				loadGame();
+				if (playerRanking == 0)
+					playerRanking = 1000;
+			}
 		pauseSelected = false;
 		exitSelected = false;
 		announced = false;
@@ -437,4 +442,17 @@ public partial class mainScreenController : MonoBehaviour
 		StartCoroutine(transitionManagerHandoff());
 		yield return null;
 	}
+
+	// the venue's background sound (the clip of ambienceAudioSource), for matches only
+	public virtual void playAmbienceAudio()
+	{
+		ambienceAudioSource.audio.loop = true;
+		ambienceAudioSource.audio.Play();
+	}
+
+	public virtual void stopAmbienceAudio()
+	{
+		ambienceAudioSource.audio.Stop();
+	}
+
 }

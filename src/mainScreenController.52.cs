@@ -485,12 +485,159 @@ public partial class mainScreenController : MonoBehaviour
 			serveAI();
 	}
 	
+	// the AI strikes its tossed ball: serve() runs from Update once AIserved is set
 	public void serveAI()
 	{
+		if ((playerPositionsIndex == 2 || playerPositionsIndex == 3) && tossed && serveMode && !pointOn)
+		{
+			if (serveIndex == 2)
+				AIpower = 2;
+			else
+				AIpower = 3 + (aiPowerSkill + 1) / 2;
+			getAIaccuracy();
+			// the toss passing through the AI's own hit zone arms no stroke
+			aiHitAllowed = false;
+			AIserved = true;
+			aiBallHitPosition = tennisBall1Transform.position;
+			getBallLandingPlayer = true;
+			ballLandingPlayerCount = 0;
+		}
 	}
 	
+	// player serves from the deuce position
 	public IEnumerator intializePlayerServeDuece()
 	{
-		yield return null;
+		topspinOverride = false;
+		resettingCamera = true;
+		renderLineEnabled = false;
+		StartCoroutine(hideLine());
+		stopRunning = false;
+		ace = false;
+		smashIt = false;
+		playerRacquet.renderer.enabled = true;
+		aiRacquet.renderer.enabled = true;
+		needAutoTap = false;
+		sendToMidCourt = false;
+		StartCoroutine(stopPowerMeter());
+		faceOpponent = false;
+		assistedRun = false;
+		aiReacting = false;
+		aiGetintoNet = true;
+		foostepsAudioAI.audio.Stop();
+		foostepsAudio.audio.Stop();
+		fadeApplauseEnabled = false;
+		aiIdleAnimation = false;
+		numHits = 0;
+		aiDontReact = true;
+		playerDontReact = true;
+		playerLostPoint = false;
+		playerIdleAnimation = false;
+		playerOverhead = false;
+		destroyBallTimer = 0;
+		startDestroyBallTimer = false;
+		forceDestroyBall = false;
+		serveCalledOut = false;
+		serveIn = false;
+		needServeCall = true;
+		playerLostPoint = false;
+		doubleCheckedStroke = false;
+		doubleCheckedStrokeAI = false;
+		aiDidntReach = false;
+		aiMovementOverride = false;
+		aiStretched = false;
+		playerDidntReach = false;
+		playerMovementOverride = false;
+		playerStretched = false;
+		aiHaveStrategy = false;
+		is2Fingers = false;
+		isSlice = false;
+		isLob = false;
+		isDropshot = false;
+		isSliceAI = false;
+		isTopspinAI = false;
+		isLobAI = false;
+		isDropshotAI = false;
+		playerPositionsIndex = 0;
+		windingUp = false;
+		netCord = false;
+		netHit = false;
+		served = false;
+		animationTarget.CrossFade("serveIdle", 0.2f, PlayMode.StopAll);
+
+		// the receiving AI takes a random spot around its baseline, on its deuce side
+		if (Random.value < 0.25f)
+			simpleAItransform.position = new Vector3(34 + Random.value * 4, 0.1f, 9 + Random.value * 3);
+		else if (Random.value < 0.5f)
+			simpleAItransform.position = new Vector3(34 - Random.value * 4, 0.1f, 9 + Random.value * 3);
+		else if (Random.value < 0.75f)
+			simpleAItransform.position = new Vector3(34 + Random.value * 4, 0.1f, 9 - Random.value * 3);
+		else
+			simpleAItransform.position = new Vector3(34 - Random.value * 4, 0.1f, 9 - Random.value * 3);
+
+		playerCharacterTransform.position = new Vector3(-34.6f, 0.1f, playerDeucePositionZ.z);
+		tapPlaneTransform.position = new Vector3(-34.6f, 0.5f, playerDeucePositionZ.z);
+		serveMode = true;
+
+		Vector3 playerAngles = playerCharacterTransform.localEulerAngles;
+		playerAngles.y = 90;
+		playerCharacterTransform.localEulerAngles = playerAngles;
+
+		Vector3 aiAngles = simpleAItransform.localEulerAngles;
+		aiAngles.y = 270;
+		simpleAItransform.localEulerAngles = aiAngles;
+
+		tossed = false;
+		aiReturning = true;
+		ballBounced = false;
+		playerBallBounced = false;
+		aiBallBounced = false;
+		playerRacquetTransform.localPosition = new Vector3(0.282f, -0.286f, 0.141f);
+		playerRacquetTransform.localEulerAngles = new Vector3(2.72f, 169.7f, 99.5f);
+		aiRacquetTransform.localPosition = new Vector3(0.194f, -0.191f, 0.07f);
+		aiDistanceFromBall = 1000;
+		playerDistanceFromBall = 1000;
+		aiMovementIndex = 0;
+		aiIdleAfterStroke();
+		if (aiRacquetPrepped)
+			animationTargetAI.Stop();
+		aiRacquetPrepped = false;
+		aiWalk.layer = 0;
+		aiStrutWalk.layer = 0;
+		animationTargetAI.CrossFade("runPrep", 0.7f, PlayMode.StopSameLayer);
+		countQueues++;
+		aiRunPrep.speed = 0.885f;
+		resetAIstrokes();
+		resetPlayerStrokes();
+		aiStrokeComplete = false;
+		playerStrokeComplete = false;
+		playerBallLandingTransform.position = playerCharacterTransform.position + new Vector3(0, 0.5f, 0);
+		playerCoarseMoveTarget = playerBallLandingTransform.position;
+		ballLandingTransform.position = simpleAItransform.position + new Vector3(0, 0.5f, 0);
+		aiCoarseMoveTarget = ballLandingTransform.position;
+		displayScore();
+		matchLaunch = false;
+		isLet = false;
+		hitNetWinner = false;
+
+		if (controlsIndex == 0)
+		{
+			flatShotButton.SetActiveRecursively(true);
+			preventDpad = false;
+			dPadDirVector = Vector2.zero;
+		}
+		if (controlsIndex == 1 || controlsIndex == 2)
+		{
+			moveRightButtonHiRes.SetActiveRecursively(true);
+			moveLeftButtonHiRes.SetActiveRecursively(true);
+		}
+
+		if (isTestAIvsAI)
+		{
+			yield return new WaitForSeconds(1.5f);
+			StartCoroutine(autoServe());
+		}
+
+		if (!changingSides)
+			hideAd();
 	}
 }

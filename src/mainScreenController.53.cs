@@ -56,8 +56,8 @@ public partial class mainScreenController : MonoBehaviour
             shotIn = Mathf.Abs(bouncePoint.x) <= 33.7f && Mathf.Abs(bouncePoint.z) <= 11.2f;
         } else {
             int serveSide = serveIndex == 1 ? playerPositionsIndexLast : playerPositionsIndex;
-            if (serveSide == 0 || serveSide == 2) shotIn = bouncePoint.x >= 0 && bouncePoint.x <= 18.1f && bouncePoint.z >= 0 && bouncePoint.z <= 11.2f;
-            else shotIn = bouncePoint.x >= 0 && bouncePoint.x <= 18.1f && bouncePoint.z <= 0 && bouncePoint.z >= -11.2f;
+            if (serveSide == 0 || serveSide == 2) shotIn = bouncePoint.x >= 0 && bouncePoint.x <= 18.6f && bouncePoint.z >= 0 && bouncePoint.z <= 11.2f;
+            else shotIn = bouncePoint.x >= 0 && bouncePoint.x <= 18.6f && bouncePoint.z <= 0 && bouncePoint.z >= -11.2f;
         }
 
         Vector3 ballPosition = challengeBall.transform.position;
@@ -268,8 +268,48 @@ public IEnumerator closeChallengePart2()
         yield return null;
     }
 
-    public IEnumerator getInitialBallPosition()
+    // Clears the recorded swipe samples; the values analyzeSwipe drew from them (swipeAngleDelta, swipeYaverage)
+    // stay for the stroke that is being hit.
+    public IEnumerator eraseSwipes()
     {
+        for (int i = 0; i < swipeArraySize; i++) {
+            swipeData[i] = Vector2.zero;
+        }
+        swipeDataCounter = 0;
+        lastSwipeIndex = 0;
         yield return null;
     }
+
+    // The ring challengeData holds the last samples of the flight before the bounce: the lowest one is the
+    // bounce, and the sample after it in the ring is the oldest, where the replay starts.
+    public IEnumerator getInitialBallPosition()
+    {
+        lowestBallIndex = 0;
+        for (int i = 1; i < challengeArraySize; i++) {
+            if (challengeData[i].y < challengeData[lowestBallIndex].y) lowestBallIndex = i;
+        }
+        challengeBallInitalPosIndex = lowestBallIndex + 1;
+        if (challengeBallInitalPosIndex >= challengeArraySize) challengeBallInitalPosIndex = 0;
+        yield return null;
+    }
+
+    // The match camera of the preferences: cameraAngleIndex 0 "Above" (high behind the player),
+    // 1 "Court" (low, near court level). LateUpdate then follows the player at mainCameraOffset.x.
+    public virtual void setCameraAngle()
+    {
+        if (cameraAngleIndex == 0)
+        {
+            mainCameraOffset = new Vector3(-18, 14, 0);
+            mainCameraTransform.localEulerAngles = new Vector3(22, 90, 0);
+            mainCameraAccess.fieldOfView = 45;
+        }
+        else
+        {
+            mainCameraOffset = new Vector3(-13, 5, 0);
+            mainCameraTransform.localEulerAngles = new Vector3(10, 90, 0);
+            mainCameraAccess.fieldOfView = 55;
+        }
+        mainCameraTransform.position = new Vector3(-37 + mainCameraOffset.x, mainCameraOffset.y, mainCameraOffset.z);
+    }
+
 }

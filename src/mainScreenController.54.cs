@@ -296,4 +296,10 @@ public partial class mainScreenController : MonoBehaviour {
 		playerMovementOverride = false;
 		yield return null;
 	}
+
+	// After a stroke the movement clip of the current playerMovementIndex is started again (runPrep when standing),
+	// under the follow-through on layer 1; standing back from the net (x <= -12) there also ends the racquet prep.
+	public virtual void playerIdleAfterStroke() {
+		newMovementIndex = true;
+	}
 }

@@ -360,4 +360,9 @@ public partial class mainScreenController : UnityEngine.MonoBehaviour {
             }
         }
     }
+
+    // The AI twin of playerIdleAfterStroke: its movement clip for aiMovementIndex starts again under the follow-through.
+    public virtual void aiIdleAfterStroke() {
+        newAImovementIndex = true;
+    }
 }

@@ -84,7 +84,7 @@ public partial class mainScreenController : MonoBehaviour
 								ss.proShopButtonTranslated.transform.localScale = new Vector3(2.2f * ss.screenWidth / 1000, 2.2f * ss.screenWidth / 1000, 1);
 								ss.proShopButtonTranslated.transform.localPosition = new Vector3(0.08f * ss.screenWidth, -0.28f * ss.screenWidth, 5);
 							}
-							ss.proShopButtonLanguage();
+							ss.proShopButtonLanguages();
 						}
 					}
 				}

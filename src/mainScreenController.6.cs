@@ -951,4 +951,25 @@ public partial class mainScreenController : MonoBehaviour
 	{
 		isPlayerTurn = true;
 	}
+
+	// The back key (Escape) reads as held on every frame: one goBack for each press.
+	public virtual void goBackOnce()
+	{
+		if (!goBackOnceSelected)
+		{
+			goBackOnceSelected = true;
+			goBack();
+			StartCoroutine(releaseGoBackOnce());
+		}
+	}
+
+	public virtual IEnumerator releaseGoBackOnce()
+	{
+		while (Input.GetKey(KeyCode.Escape))
+		{
+			yield return null;
+		}
+		goBackOnceSelected = false;
+	}
+
 }

@@ -592,14 +592,294 @@ public partial class mainScreenController : MonoBehaviour
 	#endregion
 	public virtual void intializePlayerServe2Training()
 	{
+		optionsSpriteHiRes.SetActiveRecursively(true);
+		trainingSuccess = false;
+		trainingOn = false;
+		pointEnded = false;
+		aiHaveStrategy = false;
+		simpleAItransform.position = new Vector3(34, -200, 8.6f);
+		AIcolliderTransform.position = new Vector3(34, -200, 8.6f);
+		aiMovementIndex = 0;
+		aiIdleAfterStroke();
+		if (aiRacquetPrepped)
+			animationTargetAI.Stop();
+		aiRacquetPrepped = false;
+		resetAIstrokes();
+		aiStrokeComplete = false;
+		clearText();
+		// ten serves, from the deuce court first: the first targets are in the deuce box
+		numServes = 10;
+		numTargets = 0;
+		currentTarget = 1;
+		serveTarget1.SetActiveRecursively(true);
+		serveTarget2.SetActiveRecursively(false);
+		serveTarget3.SetActiveRecursively(false);
+		serveTarget4.SetActiveRecursively(false);
+		serveTarget5.SetActiveRecursively(false);
+		serveTarget6.SetActiveRecursively(false);
+		speedTimerEnabled = false;
+		countdownToStart = false;
+		if (languageIndex == 0)
+		{
+			messageToUser2.guiText.pixelOffset = new Vector2(-15 / resolutionFactorWidth, 145 / resolutionFactorHeight);
+			messageToUser2.guiText.text = ("Hit 6 targets with 10 serves.").ToString();
+		}
+		else if (languageIndex == 1)
+		{
+			messageToUser2.guiText.pixelOffset = new Vector2(87 / resolutionFactorWidth, -148 / resolutionFactorHeight);
+			messageToUser2.guiText.text = ("").ToString();
+			serveTrainingText = (GameObject)Instantiate(Resources.Load("serveTraining2TextJapanese"), new Vector3(GUIcamera.transform.localPosition.x - screenAspectFactor * 0.11f * screenWidth, GUIcamera.transform.localPosition.y + 0.94f * screenWidth, 10), Quaternion.Euler(0, 0, 0));
+			serveTrainingText.transform.localScale = new Vector3(0.45f * screenWidth / 1000, 0.45f * screenWidth / 1000, 1);
+		}
+		else if (languageIndex == 2)
+		{
+			messageToUser2.guiText.pixelOffset = new Vector2(87 / resolutionFactorWidth, -148 / resolutionFactorHeight);
+			messageToUser2.guiText.text = ("").ToString();
+			serveTrainingText = (GameObject)Instantiate(Resources.Load("serveTraining2TextKorean"), new Vector3(GUIcamera.transform.localPosition.x - screenAspectFactor * 0.11f * screenWidth, GUIcamera.transform.localPosition.y + 0.94f * screenWidth, 10), Quaternion.Euler(0, 0, 0));
+			serveTrainingText.transform.localScale = new Vector3(0.5f * screenWidth / 1000, 0.5f * screenWidth / 1000, 1);
+		}
+		else if (languageIndex == 3)
+		{
+			messageToUser2.guiText.lineSpacing = 0.5f;
+			messageToUser2.guiText.pixelOffset = new Vector2(-15 / resolutionFactorWidth, 152 / resolutionFactorHeight);
+			messageToUser2.guiText.text = ("Touchez 6 cibles \navec 10 services.").ToString();
+		}
+		else if (languageIndex == 4)
+		{
+			messageToUser2.guiText.pixelOffset = new Vector2(87 / resolutionFactorWidth, -148 / resolutionFactorHeight);
+			messageToUser2.guiText.text = ("").ToString();
+			serveTrainingText = (GameObject)Instantiate(Resources.Load("serveTraining2TextChinese"), new Vector3(GUIcamera.transform.localPosition.x - screenAspectFactor * 0.11f * screenWidth, GUIcamera.transform.localPosition.y + 0.925f * screenWidth, 10), Quaternion.Euler(0, 0, 0));
+			serveTrainingText.transform.localScale = new Vector3(0.6f * screenWidth / 1000, 0.6f * screenWidth / 1000, 1);
+		}
+		else if (languageIndex == 5)
+		{
+			messageToUser2.guiText.lineSpacing = 0.5f;
+			messageToUser2.guiText.pixelOffset = new Vector2(-15 / resolutionFactorWidth, 152 / resolutionFactorHeight);
+			messageToUser2.guiText.text = ("Acierta 6 objetivos \ncon 10 saques.").ToString();
+		}
+		else if (languageIndex == 6)
+		{
+			messageToUser2.guiText.lineSpacing = 0.5f;
+			messageToUser2.guiText.pixelOffset = new Vector2(-15 / resolutionFactorWidth, 148 / resolutionFactorHeight);
+			messageToUser2.guiText.text = ("Triff 6 Zielpunkte \nmit 10 Aufschlagen.").ToString();
+		}
+		messageToUser.guiText.pixelOffset = new Vector2(0 / resolutionFactorWidth, -145 / resolutionFactorHeight);
+		messageToUser.guiText.text = (6 - numTargets) + " targets / " + numServes + " serves";
+		playerServe2TrainingDuece();
+		isServe2Training = true;
+		isServeTraining = false;
+		trainingOn = true;
+		gameOver = false;
 	}
 	public virtual void playerServe2TrainingDuece()
 	{
+		topspinOverride = false;
+		renderLineEnabled = false;
+		StartCoroutine(hideLine());
+		stopRunning = false;
+		ace = false;
+		smashIt = false;
+		needAutoTap = false;
+		sendToMidCourt = false;
+		StartCoroutine(stopPowerMeter());
+		faceOpponent = false;
+		assistedRun = false;
+		foostepsAudio.audio.Stop();
+		playerLostPoint = false;
+		playerOverhead = false;
+		destroyBallTimer = 0;
+		startDestroyBallTimer = false;
+		forceDestroyBall = false;
+		serveCalledOut = false;
+		serveIn = false;
+		needServeCall = false;
+		serveTrainingBounced = false;
+		targetTriggerred = false;
+		doubleCheckedStroke = false;
+		playerDidntReach = false;
+		playerMovementOverride = false;
+		playerStretched = false;
+		is2Fingers = false;
+		isSlice = false;
+		isLob = false;
+		isDropshot = false;
+		playerPositionsIndex = 0;
+		windingUp = false;
+		netCord = false;
+		netHit = false;
+		served = false;
+		animationTarget.CrossFade("serveIdle", 0.2f, PlayMode.StopAll);
+		playerCharacterTransform.position = new Vector3(-34.6f, 0.1f, playerDeucePositionZ.z);
+		tapPlaneTransform.position = new Vector3(-34.6f, 0.5f, playerDeucePositionZ.z);
+		serveMode = true;
+		Vector3 playerAngles = playerCharacterTransform.localEulerAngles;
+		playerAngles.y = 90;
+		playerCharacterTransform.localEulerAngles = playerAngles;
+		tossed = false;
+		ballBounced = false;
+		playerBallBounced = false;
+		aiBallBounced = false;
+		playerRacquetTransform.localPosition = new Vector3(0.282f, -0.286f, 0.141f);
+		playerRacquetTransform.localEulerAngles = new Vector3(2.72f, 169.7f, 99.5f);
+		playerDistanceFromBall = 1000;
+		playerMovementIndex = 0;
+		resetPlayerStrokes();
+		playerStrokeComplete = false;
+		playerBallLandingTransform.position = playerCharacterTransform.position + new Vector3(0, 0.5f, 0);
+		playerCoarseMoveTarget = playerBallLandingTransform.position;
+		courtTapLocation = playerCharacterTransform.position;
+		if (controlsIndex == 0)
+		{
+			flatShotButton.SetActiveRecursively(true);
+			preventDpad = false;
+			dPadDirVector = Vector2.zero;
+		}
+		if (controlsIndex == 1 || controlsIndex == 2)
+		{
+			moveRightButtonHiRes.SetActiveRecursively(true);
+			moveLeftButtonHiRes.SetActiveRecursively(true);
+		}
 	}
 	public virtual void playerServe2TrainingAd()
 	{
+		topspinOverride = false;
+		renderLineEnabled = false;
+		StartCoroutine(hideLine());
+		stopRunning = false;
+		ace = false;
+		smashIt = false;
+		needAutoTap = false;
+		sendToMidCourt = false;
+		StartCoroutine(stopPowerMeter());
+		faceOpponent = false;
+		assistedRun = false;
+		foostepsAudio.audio.Stop();
+		playerLostPoint = false;
+		playerOverhead = false;
+		destroyBallTimer = 0;
+		startDestroyBallTimer = false;
+		forceDestroyBall = false;
+		serveCalledOut = false;
+		serveIn = false;
+		needServeCall = false;
+		serveTrainingBounced = false;
+		targetTriggerred = false;
+		doubleCheckedStroke = false;
+		playerDidntReach = false;
+		playerMovementOverride = false;
+		playerStretched = false;
+		is2Fingers = false;
+		isSlice = false;
+		isLob = false;
+		isDropshot = false;
+		playerPositionsIndex = 1;
+		windingUp = false;
+		netCord = false;
+		netHit = false;
+		served = false;
+		animationTarget.CrossFade("serveIdle", 0.2f, PlayMode.StopAll);
+		playerCharacterTransform.position = new Vector3(-34.6f, 0.1f, playerAdPositionZ.z);
+		tapPlaneTransform.position = new Vector3(-34.6f, 0.5f, playerAdPositionZ.z);
+		serveMode = true;
+		Vector3 playerAngles = playerCharacterTransform.localEulerAngles;
+		playerAngles.y = 90;
+		playerCharacterTransform.localEulerAngles = playerAngles;
+		tossed = false;
+		ballBounced = false;
+		playerBallBounced = false;
+		aiBallBounced = false;
+		playerRacquetTransform.localPosition = new Vector3(0.282f, -0.286f, 0.141f);
+		playerRacquetTransform.localEulerAngles = new Vector3(2.72f, 169.7f, 99.5f);
+		playerDistanceFromBall = 1000;
+		playerMovementIndex = 0;
+		resetPlayerStrokes();
+		playerStrokeComplete = false;
+		playerBallLandingTransform.position = playerCharacterTransform.position + new Vector3(0, 0.5f, 0);
+		playerCoarseMoveTarget = playerBallLandingTransform.position;
+		courtTapLocation = playerCharacterTransform.position;
+		if (controlsIndex == 0)
+		{
+			flatShotButton.SetActiveRecursively(true);
+			preventDpad = false;
+			dPadDirVector = Vector2.zero;
+		}
+		if (controlsIndex == 1 || controlsIndex == 2)
+		{
+			moveRightButtonHiRes.SetActiveRecursively(true);
+			moveLeftButtonHiRes.SetActiveRecursively(true);
+		}
 	}
 	public virtual void serve2TrainingFailure()
 	{
+		gameOver = true;
+		clearText();
+		serveTarget1.SetActiveRecursively(false);
+		serveTarget2.SetActiveRecursively(false);
+		serveTarget3.SetActiveRecursively(false);
+		serveTarget4.SetActiveRecursively(false);
+		serveTarget5.SetActiveRecursively(false);
+		serveTarget6.SetActiveRecursively(false);
+		Destroy(tapTheCourtText);
+		Destroy(levelUpText);
+		Destroy(trainingTipText);
+		Destroy(trainingTipTextB);
+		Destroy(swipeAtPinsText);
+		Destroy(curvedSwipeText);
+		Destroy(serveTrainingText);
+		Destroy(keepBallInText);
+		if (languageIndex == 0)
+		{
+			tryAgainSprite = (GameObject)Instantiate(Resources.Load("tryAgainSprite"), new Vector3(0, 150, 70), Quaternion.Euler(0, 0, 0));
+			tryAgainSprite.transform.localScale = new Vector3(1.1f * screenWidth / 1000, 1.1f * screenWidth / 1000, 1);
+			tryAgainSprite.transform.localPosition = new Vector3(screenAspectFactor * 0.001f * screenWidth, GUIcamera.transform.localPosition.y + 0.35f * screenWidth, 5);
+		}
+		else if (languageIndex == 1)
+		{
+			messageToUser.guiText.pixelOffset = new Vector2(0 / resolutionFactorWidth, 100 / resolutionFactorHeight);
+			messageToUser.guiText.text = ("").ToString();
+			tryAgainSprite = (GameObject)Instantiate(Resources.Load("tryAgainSpriteJapanese"), new Vector3(0, 150, 70), Quaternion.Euler(0, 0, 0));
+			tryAgainSprite.transform.localScale = new Vector3(1.1f * screenWidth / 1000, 1.1f * screenWidth / 1000, 1);
+			tryAgainSprite.transform.localPosition = new Vector3(screenAspectFactor * 0.001f * screenWidth, GUIcamera.transform.localPosition.y + 0.35f * screenWidth, 5);
+		}
+		else if (languageIndex == 2)
+		{
+			messageToUser.guiText.pixelOffset = new Vector2(0 / resolutionFactorWidth, 100 / resolutionFactorHeight);
+			messageToUser.guiText.text = ("").ToString();
+			tryAgainSprite = (GameObject)Instantiate(Resources.Load("tryAgainSpriteKorean"), new Vector3(0, 150, 70), Quaternion.Euler(0, 0, 0));
+			tryAgainSprite.transform.localScale = new Vector3(1.1f * screenWidth / 1000, 1.1f * screenWidth / 1000, 1);
+			tryAgainSprite.transform.localPosition = new Vector3(screenAspectFactor * 0.001f * screenWidth, GUIcamera.transform.localPosition.y + 0.35f * screenWidth, 5);
+		}
+		else if (languageIndex == 3)
+		{
+			tryAgainSprite = (GameObject)Instantiate(Resources.Load("tryAgainSpriteFrench"), new Vector3(0, 150, 70), Quaternion.Euler(0, 0, 0));
+			tryAgainSprite.transform.localScale = new Vector3(1.1f * screenWidth / 1000, 1.1f * screenWidth / 1000, 1);
+			tryAgainSprite.transform.localPosition = new Vector3(screenAspectFactor * 0.001f * screenWidth, GUIcamera.transform.localPosition.y + 0.35f * screenWidth, 5);
+		}
+		else if (languageIndex == 4)
+		{
+			messageToUser.guiText.pixelOffset = new Vector2(0 / resolutionFactorWidth, 100 / resolutionFactorHeight);
+			messageToUser.guiText.text = ("").ToString();
+			tryAgainSprite = (GameObject)Instantiate(Resources.Load("tryAgainSpriteChinese"), new Vector3(0, 150, 70), Quaternion.Euler(0, 0, 0));
+			tryAgainSprite.transform.localScale = new Vector3(1.1f * screenWidth / 1000, 1.1f * screenWidth / 1000, 1);
+			tryAgainSprite.transform.localPosition = new Vector3(screenAspectFactor * 0.001f * screenWidth, GUIcamera.transform.localPosition.y + 0.35f * screenWidth, 5);
+		}
+		else if (languageIndex == 5)
+		{
+			tryAgainSprite = (GameObject)Instantiate(Resources.Load("tryAgainSpriteSpanish"), new Vector3(0, 150, 70), Quaternion.Euler(0, 0, 0));
+			tryAgainSprite.transform.localScale = new Vector3(1.1f * screenWidth / 1000, 1.1f * screenWidth / 1000, 1);
+			tryAgainSprite.transform.localPosition = new Vector3(screenAspectFactor * 0.001f * screenWidth, GUIcamera.transform.localPosition.y + 0.35f * screenWidth, 5);
+		}
+		else if (languageIndex == 6)
+		{
+			tryAgainSprite = (GameObject)Instantiate(Resources.Load("tryAgainSpriteGerman"), new Vector3(0, 150, 70), Quaternion.Euler(0, 0, 0));
+			tryAgainSprite.transform.localScale = new Vector3(1.1f * screenWidth / 1000, 1.1f * screenWidth / 1000, 1);
+			tryAgainSprite.transform.localPosition = new Vector3(screenAspectFactor * 0.001f * screenWidth, GUIcamera.transform.localPosition.y + 0.35f * screenWidth, 5);
+		}
+		speedTimerEnabled = false;
+		trainingOn = false;
+		trainingNoButtonHiRes.SetActiveRecursively(true);
+		trainingYesButtonHiRes.SetActiveRecursively(true);
+		optionsSpriteHiRes.SetActiveRecursively(false);
+		trainingFailedButtonLanguages();
 	}
 }

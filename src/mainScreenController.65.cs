@@ -171,4 +171,89 @@ public partial class mainScreenController : MonoBehaviour
 			public override bool MoveNext() => false;
 		}
 	}
+
+	// help page 1 (from the options screen, back from page 2, or before the first match when
+	// playingInstructions); waitASecState writes its texts and shows the next-page button.
+	public virtual IEnumerator loadHelpScreenResources()
+	{
+		hiResFontMaterial.color = new Color(1, 1, 1);
+		hiResFontMaterial2.color = new Color(0, 0.149f, 0.345f);
+		hiResFontMaterialJapan.color = new Color(1, 1, 1);
+		hiResFontMaterialJapan2.color = new Color(0, 0.149f, 0.345f);
+		hiResFontMaterialKorean.color = new Color(1, 1, 1);
+		hiResFontMaterialKorean2.color = new Color(0, 0.149f, 0.345f);
+		hiResFontMaterialChinese.color = new Color(1, 1, 1);
+		hiResFontMaterialChinese2.color = new Color(0, 0.149f, 0.345f);
+		clearText();
+		backgroundSprite = (GameObject)Instantiate(Resources.Load("blueGradientBackground"), new Vector3(screenAspectFactor * -1.1f * screenWidth, GUIcamera.transform.localPosition.y + 1.75f * screenWidth, 210), Quaternion.Euler(0, 0, 0));
+		backgroundSprite.transform.position = new Vector3(screenAspectFactor * -1.1f * screenWidth, GUIcamera.transform.localPosition.y + 1.75f * screenWidth, 210);
+		backgroundSprite.transform.localScale = new Vector3(133 * screenWidth / 1000, 90 * screenWidth / 1000, 1);
+		if (languageIndex == 0)
+		{
+			helpScreenText = (GameObject)Instantiate(Resources.Load("helpScreenText"), new Vector3(GUIcamera.transform.localPosition.x, GUIcamera.transform.localPosition.y + 0.9f * screenWidth, 10), Quaternion.Euler(0, 0, 0));
+			helpScreenText.transform.localScale = new Vector3(1.1f * screenWidth / 1000, 1.1f * screenWidth / 1000, 1);
+		}
+		else if (languageIndex == 1)
+		{
+			helpScreenText = (GameObject)Instantiate(Resources.Load("helpScreenTextJapanese"), new Vector3(GUIcamera.transform.localPosition.x, GUIcamera.transform.localPosition.y + 0.88f * screenWidth, 10), Quaternion.Euler(0, 0, 0));
+			helpScreenText.transform.localScale = new Vector3(0.8f * screenWidth / 1000, 0.8f * screenWidth / 1000, 1);
+		}
+		else if (languageIndex == 2)
+		{
+			helpScreenText = (GameObject)Instantiate(Resources.Load("helpScreenTextKorean"), new Vector3(GUIcamera.transform.localPosition.x, GUIcamera.transform.localPosition.y + 0.88f * screenWidth, 10), Quaternion.Euler(0, 0, 0));
+			helpScreenText.transform.localScale = new Vector3(0.8f * screenWidth / 1000, 0.8f * screenWidth / 1000, 1);
+		}
+		else if (languageIndex == 3)
+		{
+			helpScreenText = (GameObject)Instantiate(Resources.Load("helpScreenTextFrench"), new Vector3(GUIcamera.transform.localPosition.x, GUIcamera.transform.localPosition.y + 0.9f * screenWidth, 10), Quaternion.Euler(0, 0, 0));
+			helpScreenText.transform.localScale = new Vector3(1.1f * screenWidth / 1000, 1.1f * screenWidth / 1000, 1);
+		}
+		else if (languageIndex == 4)
+		{
+			helpScreenText = (GameObject)Instantiate(Resources.Load("helpScreenTextChinese"), new Vector3(GUIcamera.transform.localPosition.x, GUIcamera.transform.localPosition.y + 0.88f * screenWidth, 10), Quaternion.Euler(0, 0, 0));
+			helpScreenText.transform.localScale = new Vector3(0.8f * screenWidth / 1000, 0.8f * screenWidth / 1000, 1);
+		}
+		else if (languageIndex == 5)
+		{
+			helpScreenText = (GameObject)Instantiate(Resources.Load("helpScreenTextSpanish"), new Vector3(GUIcamera.transform.localPosition.x, GUIcamera.transform.localPosition.y + 0.9f * screenWidth, 10), Quaternion.Euler(0, 0, 0));
+			helpScreenText.transform.localScale = new Vector3(1.1f * screenWidth / 1000, 1.1f * screenWidth / 1000, 1);
+		}
+		else if (languageIndex == 6)
+		{
+			helpScreenText = (GameObject)Instantiate(Resources.Load("helpScreenTextGerman"), new Vector3(GUIcamera.transform.localPosition.x, GUIcamera.transform.localPosition.y + 0.9f * screenWidth, 10), Quaternion.Euler(0, 0, 0));
+			helpScreenText.transform.localScale = new Vector3(1.1f * screenWidth / 1000, 1.1f * screenWidth / 1000, 1);
+		}
+		if (!playingInstructions)
+			goBackSpriteHiRes.SetActiveRecursively(true);
+		StartCoroutine(waitASecState());
+		yield return null;
+	}
+
+	public virtual IEnumerator removeHelpScreenResources()
+	{
+		helpTextGui2.guiText.lineSpacing = 0.6f;
+		helpTextGui6.guiText.lineSpacing = 0.6f;
+		helpScreenSelected = false;
+		isHelpScreen = false;
+		clearText();
+		goBackSpriteHiRes.SetActiveRecursively(false);
+		helpScreen2ButtonHiRes.SetActiveRecursively(false);
+		playFromInstructionsHiRes.SetActiveRecursively(false);
+		Destroy(backgroundSprite);
+		Destroy(helpScreenText);
+		Destroy(fingerSwipe1);
+		Destroy(shotTimer);
+		Destroy(gamePlayText);
+		Destroy(gamePlayTextB);
+		Destroy(toServeText);
+		Destroy(toServeTextB);
+		Destroy(toServeTextC);
+		Destroy(toStrokeText);
+		Destroy(toStrokeTextB);
+		Destroy(toStrokeTextC);
+		Resources.UnloadUnusedAssets();
+		StartCoroutine(transitionManagerHandoff());
+		yield return null;
+	}
+
 }

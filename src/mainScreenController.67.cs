@@ -314,4 +314,27 @@ public partial class mainScreenController : MonoBehaviour {
 			}
 		}
 	}
+
+	// One GUIText line per entry of creditsArray, started below the credits box; Update scrolls the
+	// lines tagged creditsText up and destroys each at the top of the box. The next line follows
+	// when the last one has moved up a line's height.
+	public virtual IEnumerator rollCredits()
+	{
+		GameObject creditLine = null;
+		int i = 0;
+		for (i = 0; i < creditsArraySize; i++) {
+			if (!isCreditsScreen) break;
+			creditLine = new GameObject("creditsText");
+			creditLine.AddComponent(typeof(GUIText));
+			creditLine.tag = "creditsText";
+			creditLine.transform.position = new Vector3(0.5f, 0.5f, 0);
+			creditLine.guiText.font = messageToUser.guiText.font;
+			creditLine.guiText.pixelOffset = new Vector2(-130 / resolutionFactorWidth, -120 / resolutionFactorHeight);
+			creditLine.guiText.text = creditsArray[i];
+			while (isCreditsScreen && creditLine.guiText.pixelOffset.y < -100 / resolutionFactorHeight) {
+				yield return null;
+			}
+		}
+	}
+
 }

@@ -783,17 +783,50 @@ public partial class mainScreenController : MonoBehaviour
 	
 	public void allowHit()
 	{
+	// a stroke only when the player has swiped for it
+	if (isPlayerTurn == true && hasSwiped)
+	hitAllowed = true;
 	}
+	
+	// set when the ball touches a line trigger on its way down: that bounce is in
+	public bool ballOnLine;
 	
 	public void lineTriggered()
 	{
+		if (pointOn && !pointEnded && tennisBall1Active && !ballBounced)
+		ballOnLine = true;
 	}
 	
 	public void netClearance()
 	{
+		if (pointOn && !pointEnded && tennisBall1Active)
+		{
+			numHits++;
+			ballOnLine = false;
+			// record the flight from the net to the bounce for a line-call challenge
+			captureChallengeData = true;
+		}
 	}
 	
 	public void updateTarget()
 	{
+		if (targetIndex == 1)
+		activeTargetTransform = oppIndex1Transform;
+		if (targetIndex == 2)
+		activeTargetTransform = oppIndex2Transform;
+		if (targetIndex == 3)
+		activeTargetTransform = oppIndex3Transform;
+		if (targetIndex == 4)
+		activeTargetTransform = oppIndex4Transform;
+		if (targetIndex == 5)
+		activeTargetTransform = oppIndex5Transform;
+		if (targetIndex == 6)
+		activeTargetTransform = oppIndex6Transform;
+		if (targetIndex == 7)
+		activeTargetTransform = oppIndex7Transform;
+		if (targetIndex == 8)
+		activeTargetTransform = oppIndex8Transform;
+		if (targetIndex == 9)
+		activeTargetTransform = oppIndex9Transform;
 	}
 }

@@ -404,6 +404,129 @@ public partial class mainScreenController : MonoBehaviour {
 				crowdStadium =(GameObject)Instantiate(Resources.Load("crowdArena"), new Vector3(0, 0, 0), Quaternion.Euler( 0, 0, 0 ));
 	}
 	
-	public virtual void updatePlayer(){
+	// The training centre: the court's dressing plus what the chosen drill needs (ball machine, pins, targets).
+	public virtual void instanceTrainingCenter(){
+		parkCourt =(GameObject)Instantiate(Resources.Load("trainingCenterPrefab"), new Vector3(0, 0, 0), Quaternion.Euler( 0, 0, 0 ));
+		if(trainingIndex == 11 || trainingIndex == 12 || trainingIndex == 31 || trainingIndex == 32)
+			ballMachine =(GameObject)Instantiate(Resources.Load("ballMachinePrefab"), new Vector3(36, 0, 0), Quaternion.Euler( 0, 270, 0 ));
+		if(trainingIndex == 11 || trainingIndex == 12){
+			bowlingPin1 =(GameObject)Instantiate(Resources.Load("bowlingPinPrefab"), new Vector3(24, 0, 4.5f), Quaternion.Euler( 0, 0, 0 ));
+			bowlingPin2 =(GameObject)Instantiate(Resources.Load("bowlingPinPrefab"), new Vector3(26.5f, 0, 3), Quaternion.Euler( 0, 0, 0 ));
+			bowlingPin3 =(GameObject)Instantiate(Resources.Load("bowlingPinPrefab"), new Vector3(26.5f, 0, 6), Quaternion.Euler( 0, 0, 0 ));
+		}
+		if(trainingIndex == 12){
+			bowlingPin4 =(GameObject)Instantiate(Resources.Load("bowlingPinPrefab"), new Vector3(29, 0, 1.5f), Quaternion.Euler( 0, 0, 0 ));
+			bowlingPin5 =(GameObject)Instantiate(Resources.Load("bowlingPinPrefab"), new Vector3(29, 0, 4.5f), Quaternion.Euler( 0, 0, 0 ));
+			bowlingPin6 =(GameObject)Instantiate(Resources.Load("bowlingPinPrefab"), new Vector3(29, 0, 7.5f), Quaternion.Euler( 0, 0, 0 ));
+		}
+		// serve targets: 1-3 in the deuce box, 4-6 in the ad box
+		if(trainingIndex == 21 || trainingIndex == 22){
+			string servePrefab = "serveTargetPrefab";
+			if(trainingIndex == 22)
+				servePrefab = "serve2TargetPrefab";
+			serveTarget1 =(GameObject)Instantiate(Resources.Load(servePrefab), new Vector3(18, 0.1f, 2), Quaternion.Euler( 0, 0, 0 ));
+			serveTarget2 =(GameObject)Instantiate(Resources.Load(servePrefab), new Vector3(18, 0.1f, 9), Quaternion.Euler( 0, 0, 0 ));
+			serveTarget3 =(GameObject)Instantiate(Resources.Load(servePrefab), new Vector3(13, 0.1f, 5.5f), Quaternion.Euler( 0, 0, 0 ));
+			serveTarget4 =(GameObject)Instantiate(Resources.Load(servePrefab), new Vector3(18, 0.1f, -2), Quaternion.Euler( 0, 0, 0 ));
+			serveTarget5 =(GameObject)Instantiate(Resources.Load(servePrefab), new Vector3(18, 0.1f, -9), Quaternion.Euler( 0, 0, 0 ));
+			serveTarget6 =(GameObject)Instantiate(Resources.Load(servePrefab), new Vector3(13, 0.1f, -5.5f), Quaternion.Euler( 0, 0, 0 ));
+		}
+		// the topspin drills use the first two target slots, deep in the far court
+		if(trainingIndex == 31 || trainingIndex == 32){
+			string topspinPrefab = "topspinTargetPrefab";
+			if(trainingIndex == 32)
+				topspinPrefab = "topspin2TargetPrefab";
+			serveTarget1 =(GameObject)Instantiate(Resources.Load(topspinPrefab), new Vector3(28, 0.1f, 6), Quaternion.Euler( 0, 0, 0 ));
+			serveTarget2 =(GameObject)Instantiate(Resources.Load(topspinPrefab), new Vector3(28, 0.1f, -6), Quaternion.Euler( 0, 0, 0 ));
+		}
 	}
+	
+	public virtual void updatePlayer(){
+		// the AI's target on the player's half, chosen by playerIndex
+		if(playerIndex == 1) activeAItargetTransform = playerIndex1Transform;
+		if(playerIndex == 2) activeAItargetTransform = playerIndex2Transform;
+		if(playerIndex == 3) activeAItargetTransform = playerIndex3Transform;
+		if(playerIndex == 4) activeAItargetTransform = playerIndex4Transform;
+		if(playerIndex == 5) activeAItargetTransform = playerIndex5Transform;
+		if(playerIndex == 6) activeAItargetTransform = playerIndex6Transform;
+		if(playerIndex == 7) activeAItargetTransform = playerIndex7Transform;
+		if(playerIndex == 8) activeAItargetTransform = playerIndex8Transform;
+		if(playerIndex == 9) activeAItargetTransform = playerIndex9Transform;
+	}
+
+	// The sun over the court (match, training centre) and over the career home.
+	public virtual void setupLighting(){
+		directLight.SetActiveRecursively(true);
+		directLight.transform.localPosition = new Vector3(0, 40, 0);
+		directLight.transform.localEulerAngles = new Vector3(50, 330, 0);
+		directLight.light.intensity = 0.8f;
+		directLight.light.color = new Color(1, 0.973f, 0.655f);
+	}
+	
+	// The opponent: the same rig as the player, at the far baseline facing the net, in the
+	// colours of aiIndex, with racquet and bandana.
+	public virtual void instanceAImodel(){
+		simpleAI = (GameObject)Instantiate(Resources.Load("playerRiggedHiRes"), new Vector3(37,0,9), Quaternion.Euler( 0, 270, 0 ));
+		simpleAItransform = simpleAI.transform;
+		AIcolliderObject.transform.parent = simpleAItransform;
+		simpleAIhips = simpleAItransform.Find("hips").gameObject;
+		simpleAIhips.renderer.material.mainTexture = (Texture)Resources.Load("aiTexture" + aiIndex, typeof(Texture));
+		aiSpine1Transform = simpleAItransform.Find("hips/spine1");
+		aiRacquet = (GameObject)Instantiate(Resources.Load("tennis_racket_low_poly"), new Vector3(37,0,9), Quaternion.Euler( 0, 0, 0 ));
+		aiRacquetTransform = aiRacquet.transform;
+		aiRightWristTransform = simpleAItransform.Find("hips/spine1/spine2/rightShoulder/rightElbow/rightWrist");
+		aiRacquetTransform.parent = aiRightWristTransform;
+		aiLeftShoulderTransform = simpleAItransform.Find("hips/spine1/spine2/leftShoulder");
+		aiRightShoulderTransform = simpleAItransform.Find("hips/spine1/spine2/rightShoulder");
+		aiRacquetTransform.localPosition =  new Vector3(0.194f, -0.191f, 0.070f);
+		aiRacquetTransform.localEulerAngles = new Vector3(25, 171.4f, 86.44f);
+		hairBandanaAI = (GameObject)Instantiate(Resources.Load("HairBandana"), new Vector3(0,0,0), Quaternion.Euler( 0, 0, 0 ));
+		hairBandanaAI.transform.parent = simpleAItransform.Find("hips/spine1/spine2/neck");
+		hairBandanaAI.transform.localPosition = new Vector3(0,0.37f,-0.08f);
+		hairBandanaAI.transform.localEulerAngles = new Vector3(0,0,0);
+	}
+	
+	// The match venue of tournamentIndex: the court of its surface, a park (futures, instant beginner)
+	// or a stadium with its dressing, the net and the scoreboard. The dressing is what rotateModels
+	// turns at the changeovers.
+	public virtual void instanceVenue(){
+		string courtPrefab = "blueCourtPrefab";
+		if(tournamentIndex == 22)
+			courtPrefab = "clayCourtPrefab";
+		if(tournamentIndex == 23 || tournamentIndex == 103)
+			courtPrefab = "grassCourtPrefab";
+		blueTennisCourt =(GameObject)Instantiate(Resources.Load(courtPrefab), new Vector3(0, 0, 0), Quaternion.Euler( 0, 0, 0 ));
+		net =(GameObject)Instantiate(Resources.Load("netPrefab"), new Vector3(0, 0, 0), Quaternion.Euler( 0, 0, 0 ));
+		if(tournamentIndex == 1 || tournamentIndex == 2 || tournamentIndex == 101){
+			park =(GameObject)Instantiate(Resources.Load("parkPrefab"), new Vector3(0, 0, 0), Quaternion.Euler( 0, 0, 0 ));
+			chainLinks =(GameObject)Instantiate(Resources.Load("chainLinkFencePrefab"), new Vector3(0, 0, 0), Quaternion.Euler( 0, 0, 0 ));
+			parkFenceColliders =(GameObject)Instantiate(Resources.Load("parkFenceColliders"), new Vector3(0, 0, 0), Quaternion.Euler( 0, 0, 0 ));
+			grassTransform = park.transform.Find("grass");
+			grassTransform2 = park.transform.Find("grass2");
+			pathTransform = park.transform.Find("path");
+			benchTransform = park.transform.Find("bench");
+			bench1Transform = park.transform.Find("bench1");
+			bench2Transform = park.transform.Find("bench2");
+			primroseTransform = park.transform.Find("primrose");
+		} else{
+			string stadiumPrefab = "stadiumPrefab";
+			if(tournamentIndex == 21 || tournamentIndex == 24)
+				stadiumPrefab = "stadiumAussiePrefab";
+			if(tournamentIndex == 22 || tournamentIndex == 23 || tournamentIndex == 103)
+				stadiumPrefab = "arenaPrefab";
+			stadium =(GameObject)Instantiate(Resources.Load(stadiumPrefab), new Vector3(0, 0, 0), Quaternion.Euler( 0, 0, 0 ));
+			stadiumWallColliders =(GameObject)Instantiate(Resources.Load("stadiumWallColliders"), new Vector3(0, 0, 0), Quaternion.Euler( 0, 0, 0 ));
+			umpChairTransform = stadium.transform.Find("umpChair");
+			umpTransform = stadium.transform.Find("ump");
+			cameraManTransform = stadium.transform.Find("cameraMan");
+			ballBoyTransform = stadium.transform.Find("ballBoy");
+			linesManTransform = stadium.transform.Find("linesMan");
+			linesWomanTransform = stadium.transform.Find("linesWoman");
+			advertsTransform = stadium.transform.Find("adverts");
+			stadiumScoreboardTransform = stadium.transform.Find("stadiumScoreboard");
+		}
+		scoreboardGUI =(GameObject)Instantiate(Resources.Load("scoreboardGUI"), new Vector3(GUIcamera.transform.localPosition.x + screenAspectFactor * -1.3f * screenWidth, GUIcamera.transform.localPosition.y + 0.86f * screenWidth, 10), Quaternion.Euler( 0, 0, 0 ));
+		scoreboardGUI.transform.localScale = new Vector3(screenWidth/1000, screenWidth/1000, 1);
+	}
+
 }

@@ -3315,4 +3315,55 @@ public virtual void playerHitFollowThrough(){
 			}
 		}
 	}
+
+/// <summary>
+/// Puts the player's stroke states back to rest for a new point: the prep and stretch clips (left at speed 0 or
+/// -1 and on layer 1) go to layer 0, normal speed and time 0, and the stroke and follow-through indices to 0.
+/// </summary>
+public virtual void resetPlayerStrokes(){
+		playerForehand.layer = 0;
+		playerForehand.speed = 1;
+		playerForehand.time = 0;
+		playerForehandFull.layer = 0;
+		playerForehandFull.speed = 1;
+		playerForehandFull.time = 0;
+		playerForehandSlice.layer = 0;
+		playerForehandSlice.speed = 1;
+		playerForehandSlice.time = 0;
+		playerForehandFullSlice.layer = 0;
+		playerForehandFullSlice.speed = 1;
+		playerForehandFullSlice.time = 0;
+		playerForehandVolleyFull.layer = 0;
+		playerForehandVolleyFull.speed = 1;
+		playerForehandVolleyFull.time = 0;
+		playerBackhand.layer = 0;
+		playerBackhand.speed = 1;
+		playerBackhand.time = 0;
+		playerBackhandFull.layer = 0;
+		playerBackhandFull.speed = 1;
+		playerBackhandFull.time = 0;
+		playerBackhandSlice.layer = 0;
+		playerBackhandSlice.speed = 1;
+		playerBackhandSlice.time = 0;
+		playerBackhandFullSlice.layer = 0;
+		playerBackhandFullSlice.speed = 1;
+		playerBackhandFullSlice.time = 0;
+		playerBackhandVolleyFull.layer = 0;
+		playerBackhandVolleyFull.speed = 1;
+		playerBackhandVolleyFull.time = 0;
+		playerStretchRight.layer = 0;
+		playerStretchRight.speed = 1;
+		playerStretchRight.time = 0;
+		playerStretchLeft.layer = 0;
+		playerStretchLeft.speed = 1;
+		playerStretchLeft.time = 0;
+		playerJumpOverhead.layer = 0;
+		playerJumpOverhead.speed = 1;
+		playerJumpOverhead.time = 0;
+		playerOverheadBlend.layer = 0;
+		playerOverheadBlend.speed = 1;
+		playerOverheadBlend.time = 0;
+		playerStrokeIndex = 0;
+		playerFollowThroughIndex = 0;
+	}
 }

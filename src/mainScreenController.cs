@@ -148,6 +148,7 @@ public partial class mainScreenController : MonoBehaviour {
 	
 	public int transitionIndex;
 	public bool goBackSelected;
+	public bool goBackOnceSelected;
 	
 	public GameObject debugOnScreen;
 	public GameObject debugOnScreen2;
