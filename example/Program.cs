@@ -16,9 +16,7 @@ public static class Host
 	{
 		Engine.Reset();
 		shownButtons = "";
-#if MAIN_SCENE
 		Engine.Scenes["MainScene"] = MainScene.Build;
-#endif
 		Engine.Prefabs["crossCourtLogoLaunch"] = () => Art(new GameObject("crossCourtLogoLaunch") { tag = "launchLogo" });
 		GameObject camera = new GameObject("Main Camera") { tag = "MainCamera" };
 		Camera mainCamera = camera.AddComponent<Camera>();

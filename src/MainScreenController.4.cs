@@ -309,6 +309,7 @@ StartCoroutine(setupPoint());
 }
 else{
 if(aiScore > 0) aiScore --; playerScore ++;
+resetPoint = true;
 }
 }
 }

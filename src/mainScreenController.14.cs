@@ -164,7 +164,7 @@ this.aiIndex = this.finalSlot2AI;
 }
 public virtual void compete()
 {
-if (!this.loadTournamentRequested && !this.careerSelected)
+if (!this.loadTournamentRequested)
 {
 this.transitionIndex = 1000;
 this.loadTournamentRequested = true;

@@ -3,19 +3,32 @@ using System.Collections;
 
 public partial class mainScreenController : MonoBehaviour {
 
-    // the Pro Shop button, shown on the intro (1026), instant play (1028), the pause menu (1029) and the career home (1030)
+    // the Pro Shop button: from the intro (1026), instant play (1028), the pause menu (1029, through goBack) or the career home (1030)
     public virtual void proShop() {
-        if (!proShopSelected && !instantPlaySelected && !careerSelected && !optionsScreenSelected && !languageSelectSelected) {
-            proShopSelected = true;
+        if (!proShopSelected) {
             if (pauseSelected) {
+                proShopSelected = true;
                 StartCoroutine(unpauseGame());
                 goBack();
-                return;
+            } else if (isIntro) {
+                if (!instantPlaySelected && !careerSelected && !optionsScreenSelected && !languageSelectSelected) {
+                    transitionIndex = 1026;
+                    proShopSelected = true;
+                    StartCoroutine(transitionManager());
+                }
+            } else if (isCareer) {
+                if (!careerSelected) {
+                    transitionIndex = 1030;
+                    proShopSelected = true;
+                    StartCoroutine(transitionManager());
+                }
+            } else if (isInstantPlay) {
+                if (!instantBeginnerSelected && !instantIntermediateSelected && !instantAdvancedSelected) {
+                    transitionIndex = 1028;
+                    proShopSelected = true;
+                    StartCoroutine(transitionManager());
+                }
             }
-            if (isIntro) transitionIndex = 1026;
-            else if (isCareer) transitionIndex = 1030;
-            else if (isInstantPlay) transitionIndex = 1028;
-            StartCoroutine(transitionManager());
         }
     }
 

@@ -175,9 +175,9 @@ namespace UnityEngine
 			File.WriteAllLines(Path, lines);
 		}
 
-		public static int GetInt(string key)
+		public static int GetInt(string key, int defaultValue)
 		{
-			return ints.TryGetValue(key, out int value) ? value : 0;
+			return ints.TryGetValue(key, out int value) ? value : defaultValue;
 		}
 	}
 
@@ -260,6 +260,7 @@ namespace UnityEngine
 				prefab = new GameObject(path) { isPlaceholder = true };
 				prefab.AddComponent(typeof(Renderer));
 				prefab.AddComponent(typeof(Animation));
+				prefab.AddComponent(typeof(ParticleEmitter));
 				Scene.assetMode = false;
 			}
 			return prefab;

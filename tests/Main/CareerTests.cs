@@ -125,8 +125,9 @@ public class CareerTests : Play
 		Assert.Equal("Next Tournament:\n    Canada Challenger", main.textBoxText.guiText.text);
 		Host.Run("press trainingButtonHiRes");
 		Host.Run("wait 1");
-		Assert.NotNull(main.speedSkillSprite2);
-		Assert.Null(main.powerSkillSprite1);
+		// Speed skill 2 shows two level badges; the other skills, at 0, none.
+		Assert.Equal(2, Engine.Objects().Count(o => o.name.StartsWith("skillLevelSprite")));
+		Assert.StartsWith("skillLevelSprite", main.speedSkillSprite2.name);
 	}
 
 	[Fact]

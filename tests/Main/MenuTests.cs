@@ -100,11 +100,11 @@ public class MenuTests : Play
 		Assert.True(Shown("resetYesButtonHiRes") && Shown("resetNoButtonHiRes") && !Shown("creditsButtonHiRes"));
 		Press("resetNoButtonHiRes", 2);
 		Assert.True(!main.resettingGame && Shown("creditsButtonHiRes") && !Shown("resetYesButtonHiRes"));
-		Assert.Equal(500, PlayerPrefs.GetInt("playerRanking"));
+		Assert.Equal(500, PlayerPrefs.GetInt("playerRanking", 0));
 		Press("resetGameButtonHiRes", 1);
 		Press("resetYesButtonHiRes", 4);
-		Assert.Equal(1000, PlayerPrefs.GetInt("playerRanking"));
-		Assert.Equal(2, PlayerPrefs.GetInt("trainingCredits"));
+		Assert.Equal(1000, PlayerPrefs.GetInt("playerRanking", 0));
+		Assert.Equal(2, PlayerPrefs.GetInt("trainingCredits", 0));
 		Assert.True(main.isIntro && !main.isOptionsScreen && Shown("rallyButtonHiRes"));
 	}
 

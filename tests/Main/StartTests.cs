@@ -17,7 +17,7 @@ public class StartTests : Play
 		GameObject rally = GameObject.Find("rallyButtonHiRes");
 		Assert.True(rally);
 		Assert.False(GameObject.Find("englishButton"));
-		Assert.Equal(1, PlayerPrefs.GetInt("languageSelected"));
+		Assert.Equal(1, PlayerPrefs.GetInt("languageSelected", 0));
 
 		Host.Start();
 		Host.Run("wait 5");
