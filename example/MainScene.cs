@@ -110,6 +110,7 @@ public static class MainScene
 		foreach (KeyValuePair<string, string> button in Buttons)
 			Bind(main, made[button.Key], button.Value);
 		Court(main, controllerObject);
+		Targets(main);
 		Prefabs();
 		main.playerDeucePositionZ = new Vector3(0, 0, -3);
 		main.playerAdPositionZ = new Vector3(0, 0, 3);
@@ -141,7 +142,7 @@ public static class MainScene
 	{
 		main.courtCol = Box("courtCol", new Vector3(0, -0.5f, 0), new Vector3(120, 1, 80), false, CourtLayer).GetComponent<Collider>();
 		Script<courtBounce>(main.courtCol.gameObject, controller, true);
-		Box("net", new Vector3(0, 1.225f, 0), new Vector3(0.3f, 2.45f, 26), false, NetLayer);
+		Box("net", new Vector3(0, 1.225f, 0), new Vector3(1, 2.45f, 26), true, NetLayer);
 		Script<netClearance>(Box("netClearance", new Vector3(0, 21.2f, 0), new Vector3(1, 37.5f, 40), true, 0), controller, false);
 		foreach (float x in new[] { -33.55f, 33.55f })
 			Script<lineTriggered>(Box("baseline", new Vector3(x, 0.05f, 0), new Vector3(0.3f, 0.1f, 22.4f), true, 0), controller, false);
@@ -154,9 +155,25 @@ public static class MainScene
 			Script<chainLinkFenceBounce>(Box("fence", new Vector3(wall.x, 5, wall.y), new Vector3(wall.z, 10, wall.w), false, 0), controller, true);
 		for (int side = 1; side <= 2; side++)
 			Script<courtIndexTrigger>(Box("courtIndex" + side, new Vector3(side == 1 ? -17 : 17, 0.3f, 0), new Vector3(33.4f, 0.6f, 22.4f), true, 0), controller, false).myCourtIndex = side;
-		GameObject aiZone = Box("AIcolliderObject", main.simpleAI.transform.position + new Vector3(-2, 2, 0), new Vector3(3, 4, 5), true, 0);
+		GameObject aiZone = Box("AIcolliderObject", main.simpleAI.transform.position + new Vector3(-2, 4, 0), new Vector3(3, 8, 5), true, 0);
 		aiZone.transform.parent = main.simpleAI.transform;
 		Script<AItriggerHitAllowed>(aiZone, controller, false);
+	}
+
+	// The targets that the strategies aim at: a deep and a short row of three on each half, and
+	// the player's four safe spots.
+	static void Targets(mainScreenController main)
+	{
+		float[] rows = { 28, 28, 28, 14, 14, 14 };
+		float[] sides = { -7, 0, 7, -7, 0, 7 };
+		for (int i = 0; i < 6; i++)
+			made["playerIndex" + (i + 1) + "Transform"].transform.position = new Vector3(-rows[i], 0.5f, sides[i]);
+		float[] opponent = { 14, 6, 28, 0, 14, -6, 28, 7, 14, 0, 28, -7 };
+		for (int i = 0; i < 6; i++)
+			made["oppIndex" + (i + 1) + "Transform"].transform.position = new Vector3(opponent[2 * i], 0.5f, opponent[2 * i + 1]);
+		float[] safe = { -26, -4, -26, 4, -12, -4, -12, 4 };
+		for (int i = 0; i < 4; i++)
+			made["playerSafe" + (i + 1) + "IndexTransform"].transform.position = new Vector3(safe[2 * i], 0.5f, safe[2 * i + 1]);
 	}
 
 	// The prefabs that carry a script rather than art.

@@ -774,7 +774,7 @@ public partial class mainScreenController:MonoBehaviour {
     }
     
     public virtual void  announceScore (){
-        // the umpire calls the score, the server's score first
+        // the umpire calls the score before a first serve, the server's score first
         string call = "";
         int serverScore = playerTennisScore;
         int receiverScore = aiTennisScore;
@@ -793,7 +793,7 @@ public partial class mainScreenController:MonoBehaviour {
         }else{
             call = serverScore+"-"+receiverScore;
         }
-        if (call!=""){
+        if (call!="" && serveIndex==1){
             audioSource1.audio.pitch = 1;
             audioSource1.audio.volume = 0.7f;
             audioSource1.audio.PlayOneShot((AudioClip)Resources.Load(call+"Call"));

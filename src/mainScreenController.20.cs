@@ -716,7 +716,6 @@ public partial class mainScreenController : MonoBehaviour{
 		countdown = 100;
 		countdownToStart = false;
 		currentTarget = 0;
-		targetTriggerred = false;
 		// No launcher exists for speed training: the text and the countdown are set up here.
 		racquetPrepped = false;
 		playerStrokeComplete = true;
@@ -782,15 +781,15 @@ public partial class mainScreenController : MonoBehaviour{
 		Destroy(speedTarget7);
 		Destroy(speedTarget8);
 		Destroy(speedTarget9);
-		speedTarget1 = (GameObject)Instantiate(Resources.Load("speedTargetPrefab"), new Vector3(-31, 0.05f, -8), Quaternion.Euler(0, 0, 0));
-		speedTarget2 = (GameObject)Instantiate(Resources.Load("speedTargetPrefab"), new Vector3(-31, 0.05f, 0), Quaternion.Euler(0, 0, 0));
-		speedTarget3 = (GameObject)Instantiate(Resources.Load("speedTargetPrefab"), new Vector3(-31, 0.05f, 8), Quaternion.Euler(0, 0, 0));
-		speedTarget4 = (GameObject)Instantiate(Resources.Load("speedTargetPrefab"), new Vector3(-23, 0.05f, -8), Quaternion.Euler(0, 0, 0));
-		speedTarget5 = (GameObject)Instantiate(Resources.Load("speedTargetPrefab"), new Vector3(-23, 0.05f, 0), Quaternion.Euler(0, 0, 0));
-		speedTarget6 = (GameObject)Instantiate(Resources.Load("speedTargetPrefab"), new Vector3(-23, 0.05f, 8), Quaternion.Euler(0, 0, 0));
-		speedTarget7 = (GameObject)Instantiate(Resources.Load("speedTargetPrefab"), new Vector3(-15, 0.05f, -8), Quaternion.Euler(0, 0, 0));
-		speedTarget8 = (GameObject)Instantiate(Resources.Load("speedTargetPrefab"), new Vector3(-15, 0.05f, 0), Quaternion.Euler(0, 0, 0));
-		speedTarget9 = (GameObject)Instantiate(Resources.Load("speedTargetPrefab"), new Vector3(-15, 0.05f, 8), Quaternion.Euler(0, 0, 0));
+		speedTarget1 = (GameObject)Instantiate(Resources.Load("speedTargetPrefab"), new Vector3(-30, 0.05f, -6), Quaternion.Euler(0, 0, 0));
+		speedTarget2 = (GameObject)Instantiate(Resources.Load("speedTargetPrefab"), new Vector3(-30, 0.05f, 0), Quaternion.Euler(0, 0, 0));
+		speedTarget3 = (GameObject)Instantiate(Resources.Load("speedTargetPrefab"), new Vector3(-30, 0.05f, 6), Quaternion.Euler(0, 0, 0));
+		speedTarget4 = (GameObject)Instantiate(Resources.Load("speedTargetPrefab"), new Vector3(-24, 0.05f, -6), Quaternion.Euler(0, 0, 0));
+		speedTarget5 = (GameObject)Instantiate(Resources.Load("speedTargetPrefab"), new Vector3(-24, 0.05f, 0), Quaternion.Euler(0, 0, 0));
+		speedTarget6 = (GameObject)Instantiate(Resources.Load("speedTargetPrefab"), new Vector3(-24, 0.05f, 6), Quaternion.Euler(0, 0, 0));
+		speedTarget7 = (GameObject)Instantiate(Resources.Load("speedTargetPrefab"), new Vector3(-18, 0.05f, -6), Quaternion.Euler(0, 0, 0));
+		speedTarget8 = (GameObject)Instantiate(Resources.Load("speedTargetPrefab"), new Vector3(-18, 0.05f, 0), Quaternion.Euler(0, 0, 0));
+		speedTarget9 = (GameObject)Instantiate(Resources.Load("speedTargetPrefab"), new Vector3(-18, 0.05f, 6), Quaternion.Euler(0, 0, 0));
 		speedTarget2.SetActiveRecursively(false);
 		speedTarget3.SetActiveRecursively(false);
 		speedTarget4.SetActiveRecursively(false);
@@ -801,16 +800,14 @@ public partial class mainScreenController : MonoBehaviour{
 		speedTarget9.SetActiveRecursively(false);
 		currentTarget = 1;
 		lastTarget = 1;
-		targetTriggerred = false;
 		messageToUser3.guiText.pixelOffset = new Vector2(0 / resolutionFactorWidth, -145 / resolutionFactorHeight);
 		messageToUser3.guiText.text = (8 + " targets remain.").ToString();
 		yield return null;
 	}
 	public virtual IEnumerator switchSpeedTarget()
 	{
-		if (!targetTriggerred && trainingOn)
+		if (trainingOn && !gameOver)
 		{
-			targetTriggerred = true;
 			numTargets++;
 			speedTarget1.SetActiveRecursively(false);
 			speedTarget2.SetActiveRecursively(false);
@@ -849,8 +846,6 @@ public partial class mainScreenController : MonoBehaviour{
 					messageToUser3.guiText.text = (8 - numTargets) + " targets remain.";
 				else
 					messageToUser3.guiText.text = (8 - numTargets) + " target remains.";
-				yield return new WaitForSeconds(0.25f);
-				targetTriggerred = false;
 			}
 			else
 			{

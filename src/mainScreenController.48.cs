@@ -431,8 +431,8 @@ public partial class mainScreenController : UnityEngine.MonoBehaviour
 					StartCoroutine_Auto(ballTrailDisabled());
 				}
 				tennisBall1.rigidbody.AddForce(powerX, liftY, aimZ);
-				audio.pitch = 0.5f + (powerX / 1300);
-				audio.volume = (powerX) / 600;
+				audio.pitch = 0.5f + (Mathf.Abs(powerX) / 1300);
+				audio.volume = Mathf.Abs(powerX) / 600;
 				audio.PlayOneShot((AudioClip)Resources.Load("topspinHit"));
 				pointOn = true;
 				pointEnded = false;
