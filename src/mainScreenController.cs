@@ -356,7 +356,7 @@ public GameObject aiRacquet;
 	public bool challengeOver;
 	public bool exittingChallenge;
 	
-	private int playerChallenges;
+	private int playerChallenges = 3;
 	
 	public bool challengingPlayerShot;
 	
