@@ -112,6 +112,8 @@ public static class MainScene
 		Court(main, controllerObject);
 		Targets(main);
 		Prefabs();
+		// The serve runs on past 6.9 s of its clip before Update ends the serve phase.
+		Engine.ClipLengths["playerRigged@serve"] = 7.5f;
 		main.playerDeucePositionZ = new Vector3(0, 0, -3);
 		main.playerAdPositionZ = new Vector3(0, 0, 3);
 	}

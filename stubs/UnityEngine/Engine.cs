@@ -16,6 +16,8 @@ namespace UnityEngine
 		public static TextWriter Output = Console.Out;
 		public static readonly Dictionary<string, Action> Scenes = new Dictionary<string, Action>();
 		public static readonly Dictionary<string, Func<GameObject>> Prefabs = new Dictionary<string, Func<GameObject>>();
+		// How long a placeholder clip of that name plays, where the scripts rely on it.
+		public static readonly Dictionary<string, float> ClipLengths = new Dictionary<string, float>();
 		public const float FrameTime = 1f / 60f;
 
 		public static void Print(string line)

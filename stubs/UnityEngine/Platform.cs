@@ -229,6 +229,8 @@ namespace UnityEngine
 			{
 				asset = type == typeof(GameObject) ? Build(path) : (Object)Activator.CreateInstance(type);
 				asset.name = path;
+				if (asset is AnimationClip clip && Engine.ClipLengths.TryGetValue(path, out float length))
+					clip.length = length;
 				loaded[key] = asset;
 			}
 			return asset;
