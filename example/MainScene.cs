@@ -181,12 +181,15 @@ public static class MainScene
 	// The prefabs that carry a script rather than art.
 	static void Prefabs()
 	{
-		Engine.Prefabs["playerCollider"] = () => HitZone("playerCollider");
-		Engine.Prefabs["trainingCollider"] = () => HitZone("trainingCollider");
+		Engine.Prefabs["playerCollider"] = () => HitZone("playerCollider", new Vector3(3, 8.2f, 5));
+		// The speed drills carry a small one from target to target.
+		Engine.Prefabs["trainingCollider"] = () => HitZone("trainingCollider", Vector3.one);
 		Engine.Prefabs["bowlingPinPrefab"] = () =>
 		{
 			GameObject pin = Host.Art(new GameObject("bowlingPinPrefab"));
-			pin.AddComponent<BoxCollider>().center = new Vector3(0, 0.6f, 0);
+			BoxCollider box = pin.AddComponent<BoxCollider>();
+			box.center = new Vector3(0, 0.5f, 0);
+			box.size = new Vector3(0.5f, 1, 0.5f);
 			pin.AddComponent<Rigidbody>();
 			pin.AddComponent<AudioSource>();
 			pin.AddComponent<bowlingPinBounce>();
@@ -200,11 +203,11 @@ public static class MainScene
 		Target<topspin2TargetTrigger>("topspin2TargetPrefab", new Vector3(0, 1, 0), new Vector3(3, 2, 3), false);
 	}
 
-	static GameObject HitZone(string name)
+	static GameObject HitZone(string name, Vector3 size)
 	{
 		GameObject zone = new GameObject(name);
 		BoxCollider box = zone.AddComponent<BoxCollider>();
-		box.size = new Vector3(3, 8.2f, 5);
+		box.size = size;
 		box.isTrigger = true;
 		zone.AddComponent<Rigidbody>().isKinematic = true;
 		zone.AddComponent<triggerHitAllowed>();

@@ -1084,7 +1084,7 @@ int intrandm2 = 0;
 float floatrandm1 = 54.0f;
 		if(!gameOver)
 			{  
-				intrandm2 =  Random.Range(-30,30);
+				intrandm2 =  Random.Range(-20,20);
 				aiBallHitPosition = ballMachine.transform.position;
 				getBallLandingPlayer = true;
 				getBallLanding = true;
