@@ -70,11 +70,6 @@ namespace UnityEngine
 		public Color backgroundColor;
 		Matrix4x4? customProjection;
 
-		public static Camera main
-		{
-			get { return Scene.Live().Find(o => o.tag == "MainCamera" && o.activeInHierarchy && o.camera != null)?.camera; }
-		}
-
 		float aspect
 		{
 			get { return (float)Screen.width / Screen.height; }
@@ -130,7 +125,6 @@ namespace UnityEngine
 		public bool mute;
 		public bool loop;
 		public float time;
-		public bool isPlaying;
 
 		void Heard(AudioClip sound)
 		{
@@ -140,13 +134,11 @@ namespace UnityEngine
 
 		public void Play()
 		{
-			isPlaying = true;
 			Heard(clip);
 		}
 
 		public void Stop()
 		{
-			isPlaying = false;
 			time = 0;
 		}
 
@@ -182,7 +174,6 @@ namespace UnityEngine
 		public AnimationClip clip;
 		public float speed = 1;
 		public float time;
-		public float weight;
 		public int layer;
 		public bool enabled;
 		public WrapMode wrapMode;
@@ -229,17 +220,6 @@ namespace UnityEngine
 			get { return states.TryGetValue(name, out AnimationState state) ? state : null; }
 		}
 
-		public bool isPlaying
-		{
-			get
-			{
-				foreach (AnimationState state in states.Values)
-					if (state.enabled)
-						return true;
-				return false;
-			}
-		}
-
 		public void AddClip(AnimationClip clip, string newName)
 		{
 			states[newName] = new AnimationState { name = newName, clip = clip };
@@ -276,7 +256,6 @@ namespace UnityEngine
 			if (!played.enabled)
 				played.time = 0;
 			played.enabled = true;
-			played.weight = 1;
 			return true;
 		}
 
@@ -401,11 +380,6 @@ namespace UnityEngine
 
 		public void SetWidth(float start, float end)
 		{
-		}
-
-		public void SetVertexCount(int count)
-		{
-			Array.Resize(ref positions, count);
 		}
 
 		public void SetPosition(int index, Vector3 position)

@@ -204,13 +204,6 @@ namespace UnityEngine
 			return coroutine;
 		}
 
-		internal static void StopCoroutines(MonoBehaviour owner)
-		{
-			foreach (Coroutine coroutine in coroutines)
-				if (coroutine.owner == (object)owner)
-					coroutine.done = true;
-		}
-
 		// As the engine does, a script's exception is logged and ends only that call or coroutine.
 		static void Report(Exception e)
 		{
@@ -273,7 +266,7 @@ namespace UnityEngine
 
 		internal static void CancelInvoke(MonoBehaviour owner, string method)
 		{
-			invocations.RemoveAll(i => i.owner == (object)owner && (method == null || i.method == method));
+			invocations.RemoveAll(i => i.owner == (object)owner && i.method == method);
 		}
 
 		static void RunInvocations()

@@ -57,11 +57,8 @@ namespace UnityEngine
 
 		public static Object Instantiate(Object original)
 		{
-			if (original is Component component)
-				return ((GameObject)Instantiate(component.gameObject)).GetComponent(component.GetType());
-			if (original is GameObject gameObject)
-				return Scene.Clone(gameObject, gameObject.transform.localPosition, gameObject.transform.localRotation);
-			return (Object)original.MemberwiseClone();
+			Transform at = ((GameObject)original).transform;
+			return Scene.Clone((GameObject)original, at.localPosition, at.localRotation);
 		}
 
 		public static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
@@ -269,11 +266,6 @@ namespace UnityEngine
 			return Scene.StartCoroutine(this, routine);
 		}
 
-		public void StopAllCoroutines()
-		{
-			Scene.StopCoroutines(this);
-		}
-
 		public void Invoke(string methodName, float time)
 		{
 			Scene.Invoke(this, methodName, time, -1);
@@ -282,11 +274,6 @@ namespace UnityEngine
 		public void InvokeRepeating(string methodName, float time, float repeatRate)
 		{
 			Scene.Invoke(this, methodName, time, repeatRate);
-		}
-
-		public void CancelInvoke()
-		{
-			Scene.CancelInvoke(this, null);
 		}
 
 		public void CancelInvoke(string methodName)
@@ -356,11 +343,6 @@ namespace UnityEngine
 			get { return parentTransform == null ? this : parentTransform.root; }
 		}
 
-		public int childCount
-		{
-			get { return children.Count; }
-		}
-
 		public Matrix4x4 localToWorldMatrix
 		{
 			get
@@ -410,16 +392,6 @@ namespace UnityEngine
 			set { rotation = Quaternion.LookRotation(value); }
 		}
 
-		public Vector3 right
-		{
-			get { return rotation * Vector3.right; }
-		}
-
-		public Vector3 up
-		{
-			get { return rotation * Vector3.up; }
-		}
-
 		public void Rotate(Vector3 eulerAngles, Space relativeTo)
 		{
 			Quaternion turn = Quaternion.Euler(eulerAngles);
@@ -432,11 +404,6 @@ namespace UnityEngine
 		public void Rotate(Vector3 eulerAngles)
 		{
 			Rotate(eulerAngles, Space.Self);
-		}
-
-		public void Rotate(float x, float y, float z)
-		{
-			Rotate(new Vector3(x, y, z), Space.Self);
 		}
 
 		public void Translate(Vector3 translation)

@@ -15,14 +15,6 @@ namespace UnityEngine
 		}
 	}
 
-	public enum ForceMode
-	{
-		Force,
-		Impulse,
-		VelocityChange,
-		Acceleration
-	}
-
 	public class Rigidbody : Component
 	{
 		public Vector3 velocity;

@@ -16,6 +16,8 @@ public class StartTests : Play
 		Host.Run("wait 3");
 		GameObject rally = GameObject.Find("rallyButtonHiRes");
 		Assert.True(rally);
+		Assert.True(rally.transform.Find("rallyEnglish").gameObject.active);
+		Assert.False(rally.transform.Find("rallyJapanese").gameObject.active);
 		Assert.False(GameObject.Find("englishButton"));
 		Assert.Equal(1, PlayerPrefs.GetInt("languageSelected", 0));
 
