@@ -205,7 +205,7 @@ public static class MainScene
 
 	static GameObject HitZone(string name, Vector3 size)
 	{
-		GameObject zone = new GameObject(name);
+		GameObject zone = new GameObject(name) { layer = PlayerLayer };
 		BoxCollider box = zone.AddComponent<BoxCollider>();
 		box.size = size;
 		box.isTrigger = true;
