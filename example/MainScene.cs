@@ -195,6 +195,16 @@ public static class MainScene
 			pin.AddComponent<bowlingPinBounce>();
 			return pin;
 		};
+		Engine.Prefabs["racquetThrow2"] = () =>
+		{
+			GameObject racquet = Host.Art(new GameObject("racquetThrow2"));
+			racquet.AddComponent<BoxCollider>();
+			racquet.AddComponent<Rigidbody>();
+			racquet.AddComponent<AudioSource>();
+			racquet.AddComponent<racquetBounce>();
+			racquet.AddComponent<destroyRacquetThrown>();
+			return racquet;
+		};
 		Target<speedTargetTrigger>("speedTargetPrefab", new Vector3(0, 2.5f, 0), new Vector3(3, 5, 3), true);
 		Target<speed2TargetTrigger>("speed2TargetPrefab", new Vector3(0, 2.5f, 0), new Vector3(3, 5, 3), true);
 		Target<serveTargetTrigger>("serveTargetPrefab", new Vector3(0, 1, 0), new Vector3(3.5f, 2, 3.5f), false);

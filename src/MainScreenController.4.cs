@@ -155,9 +155,9 @@ tennisBall1.rigidbody.velocity = new Vector3(0,0,0);
 }
 }
 if(captureChallengeData && tennisBall1Active && levelLaunched){
+if(challengeDataCounter >= challengeArraySize)challengeDataCounter = 0;
 challengeData[challengeDataCounter] = tennisBall1Transform.position;
 challengeDataCounter = challengeDataCounter + 1;
-if(challengeDataCounter >= challengeArraySize)challengeDataCounter = 0;
 }
 if(captureAfterBounceData && levelLaunched && tennisBall1Active){
 if(challengeDataCounter < challengeArraySize){

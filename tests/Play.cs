@@ -15,6 +15,7 @@ public abstract class Play : IDisposable
 	{
 		Environment.SetEnvironmentVariable("PLAYER_PREFS", Path.Combine(Path.GetTempPath(), "tests-" + Guid.NewGuid() + ".prefs"));
 		Engine.Reset();
+		UnityEngine.Random.Source = new System.Random(1);
 		Engine.Output = output;
 	}
 

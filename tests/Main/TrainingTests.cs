@@ -114,6 +114,19 @@ public class TrainingTests : Play
 				BallThrough(Field("serveTarget" + game.currentTarget));
 				Run("wait 5");
 			}
+			else if (skill == "accuracy")
+			{
+				// the opponent's ball is met on its line and swung at (the run target, taken from the ball's
+				// flight a frame after the stroke, is left at the net when the stand-in's physics skips that frame)
+				for (int frame = 0; frame < 300 && !(game.isPlayerTurn && game.tennisBall1Active && game.tennisBall1Transform.position.x < -8); frame++)
+					Engine.Frame();
+				Vector3 ball = game.tennisBall1Transform.position, flight = game.tennisBall1.rigidbody.velocity;
+				game.tapPlaneTransform.position = new Vector3(-28.5f, 0.5f, ball.z + flight.z * (-30 - ball.x) / flight.x);
+				game.playerCharacterTransform.position = game.tapPlaneTransform.position - new Vector3(1.5f, 0.4f, 0);
+				Run("swipe 480 150 480 450");
+				for (int frame = 0; frame < 120 && game.isPlayerTurn; frame++)
+					Engine.Frame();
+			}
 			else
 			{
 				// topspin swings at the machine's balls until one is struck, which reaches the target shown
@@ -153,11 +166,11 @@ public class TrainingTests : Play
 		Assert.Equal(2, Count("Select a skill then tap 'Train' below."));
 	}
 
-	// The accuracy drills' hits come from a rally with the opponent.
+	// The accuracy drills' hits come from a rally with the opponent, counted by the game to the level-up.
 	[Theory]
 	[InlineData(1, 41, "Keep the ball in play for 15 hits.")]
 	[InlineData(2, 42, "Keep the ball in play for 21 hits.")]
-	public void TheAccuracyDrillsStartFromTrainNow(int level, int trainingIndex, string task)
+	public void TheAccuracyDrillsRunFromTrainNowToTheirLevelUp(int level, int trainingIndex, string task)
 	{
 		TrainingPage(1, level == 2 ? "playerAccuracySkill" : null);
 		Run("press accuracyTrainingHiRes", "press trainButtonHiRes", "wait 9");
@@ -165,6 +178,10 @@ public class TrainingTests : Play
 		Assert.Equal(level, PlayerPrefs.GetInt("accuracyTrainingPaidFor", 0));
 		Assert.Equal(1, Count(task));
 		Assert.Equal(1, Count("GO!"));
+		Drill("accuracy");
+		Run("wait 5");
+		Assert.Equal(1, Count("Level Up!"));
+		Assert.Equal(level, PlayerPrefs.GetInt("playerAccuracySkill", 0));
 	}
 
 	[Fact]
