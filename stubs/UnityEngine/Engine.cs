@@ -36,11 +36,6 @@ namespace UnityEngine
 			PlayerPrefs.Load();
 		}
 
-		public static void LoadScene(string name)
-		{
-			Scene.LoadLevel(name);
-		}
-
 		// One frame of game time: fixed steps and physics, Start and Update, coroutines and
 		// invokes, LateUpdate, then the destroys and level loads that wait for the frame's end.
 		public static void Frame()

@@ -176,6 +176,7 @@ namespace UnityEngine
 	public static class Physics
 	{
 		public static Vector3 gravity = new Vector3(0, -9.81f, 0);
+		const float ContactMargin = 0.05f;
 
 		static List<Collider> Colliders()
 		{
@@ -228,7 +229,10 @@ namespace UnityEngine
 					bool inside = other.Overlaps(o.transform.position, radius, out Vector3 push);
 					if (!inside)
 					{
-						body.touching.Remove(other);
+						// A body that rests on a collider stays in touch with it: only leaving by
+						// more than a hair ends the contact.
+						if (!other.Overlaps(o.transform.position, radius + ContactMargin, out push))
+							body.touching.Remove(other);
 						continue;
 					}
 					if (!other.isTrigger && !body.isKinematic && own != null && !own.isTrigger)
