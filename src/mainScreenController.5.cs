@@ -451,6 +451,12 @@ public partial class mainScreenController : MonoBehaviour
 				instantIntermediateButtonHiRes.SetActiveRecursively(true);
 				instantAdvancedButtonHiRes.SetActiveRecursively(true);
 				goBackSpriteHiRes.SetActiveRecursively(true);
+				if (!isFullGame) {
+						if (languageIndex == 0)
+								proShopButton.SetActiveRecursively(true);
+						else
+								proShopButtonTranslated.SetActiveRecursively(true);
+				}
 				yield return null;
 		}
 
@@ -463,6 +469,8 @@ public partial class mainScreenController : MonoBehaviour
 				instantIntermediateButtonHiRes.SetActiveRecursively(false);
 				instantAdvancedButtonHiRes.SetActiveRecursively(false);
 				goBackSpriteHiRes.SetActiveRecursively(false);
+				proShopButton.SetActiveRecursively(false);
+				proShopButtonTranslated.SetActiveRecursively(false);
 				UnityEngine.Object.Destroy(backgroundSprite);
 				UnityEngine.Object.Destroy(instantPlayText);
 				UnityEngine.Object.Destroy(beginnerBox);
