@@ -137,7 +137,7 @@ public class ChallengeTests : Play
 	}
 
 	[Fact]
-	public void TheUnpaidStoreRefusesBuyAndRestoreAndThePauseMenuLeadsToTheShopToo()
+	public void TheUnpaidStoreRefusesBuyAndRestoreAndTheLevelScreenAndPauseMenuLeadToTheShopToo()
 	{
 		Begin();
 		Host.Run("press proShopButton");
@@ -152,6 +152,13 @@ public class ChallengeTests : Play
 		Host.Run("wait 2");
 		Assert.True(main.isIntro);
 		Assert.False(GameObject.Find("careerButtonHiRes"));
+		Host.Run("press rallyButtonHiRes");
+		Host.Run("wait 2");
+		Host.Run("press proShopButton");
+		Host.Run("wait 2");
+		Assert.True(GameObject.Find("buyNowButton"));
+		Host.Run("press goBackSpriteHiRes");
+		Host.Run("wait 2");
 
 		Match();
 		Host.Run("press optionsSpriteHiRes");
