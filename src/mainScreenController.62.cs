@@ -671,143 +671,15 @@ public partial class mainScreenController : MonoBehaviour
 		trainingOn = true;
 		gameOver = false;
 	}
+	// the serve positions are the same at both levels
 	public virtual void playerServe2TrainingDuece()
 	{
-		topspinOverride = false;
-		renderLineEnabled = false;
-		StartCoroutine(hideLine());
-		stopRunning = false;
-		ace = false;
-		smashIt = false;
-		needAutoTap = false;
-		sendToMidCourt = false;
-		StartCoroutine(stopPowerMeter());
-		faceOpponent = false;
-		assistedRun = false;
-		foostepsAudio.audio.Stop();
-		playerLostPoint = false;
-		playerOverhead = false;
-		destroyBallTimer = 0;
-		startDestroyBallTimer = false;
-		forceDestroyBall = false;
-		serveCalledOut = false;
-		serveIn = false;
-		needServeCall = false;
-		serveTrainingBounced = false;
-		targetTriggerred = false;
-		doubleCheckedStroke = false;
-		playerDidntReach = false;
-		playerMovementOverride = false;
-		playerStretched = false;
-		is2Fingers = false;
-		isSlice = false;
-		isLob = false;
-		isDropshot = false;
-		playerPositionsIndex = 0;
-		windingUp = false;
-		netCord = false;
-		netHit = false;
-		served = false;
-		animationTarget.CrossFade("serveIdle", 0.2f, PlayMode.StopAll);
-		playerCharacterTransform.position = new Vector3(-34.6f, 0.1f, playerDeucePositionZ.z);
-		tapPlaneTransform.position = new Vector3(-34.6f, 0.5f, playerDeucePositionZ.z);
-		serveMode = true;
-		Vector3 playerAngles = playerCharacterTransform.localEulerAngles;
-		playerAngles.y = 90;
-		playerCharacterTransform.localEulerAngles = playerAngles;
-		tossed = false;
-		ballBounced = false;
-		playerBallBounced = false;
-		aiBallBounced = false;
-		playerRacquetTransform.localPosition = new Vector3(0.282f, -0.286f, 0.141f);
-		playerRacquetTransform.localEulerAngles = new Vector3(2.72f, 169.7f, 99.5f);
-		playerDistanceFromBall = 1000;
-		playerMovementIndex = 0;
-		resetPlayerStrokes();
-		playerStrokeComplete = false;
-		playerBallLandingTransform.position = playerCharacterTransform.position + new Vector3(0, 0.5f, 0);
-		playerCoarseMoveTarget = playerBallLandingTransform.position;
-		courtTapLocation = playerCharacterTransform.position;
-		if (controlsIndex == 0)
-		{
-			flatShotButton.SetActiveRecursively(true);
-			preventDpad = false;
-			dPadDirVector = Vector2.zero;
-		}
-		if (controlsIndex == 1 || controlsIndex == 2)
-		{
-			moveRightButtonHiRes.SetActiveRecursively(true);
-			moveLeftButtonHiRes.SetActiveRecursively(true);
-		}
+		playerServeTrainingDuece();
 	}
+	// the serve positions are the same at both levels
 	public virtual void playerServe2TrainingAd()
 	{
-		topspinOverride = false;
-		renderLineEnabled = false;
-		StartCoroutine(hideLine());
-		stopRunning = false;
-		ace = false;
-		smashIt = false;
-		needAutoTap = false;
-		sendToMidCourt = false;
-		StartCoroutine(stopPowerMeter());
-		faceOpponent = false;
-		assistedRun = false;
-		foostepsAudio.audio.Stop();
-		playerLostPoint = false;
-		playerOverhead = false;
-		destroyBallTimer = 0;
-		startDestroyBallTimer = false;
-		forceDestroyBall = false;
-		serveCalledOut = false;
-		serveIn = false;
-		needServeCall = false;
-		serveTrainingBounced = false;
-		targetTriggerred = false;
-		doubleCheckedStroke = false;
-		playerDidntReach = false;
-		playerMovementOverride = false;
-		playerStretched = false;
-		is2Fingers = false;
-		isSlice = false;
-		isLob = false;
-		isDropshot = false;
-		playerPositionsIndex = 1;
-		windingUp = false;
-		netCord = false;
-		netHit = false;
-		served = false;
-		animationTarget.CrossFade("serveIdle", 0.2f, PlayMode.StopAll);
-		playerCharacterTransform.position = new Vector3(-34.6f, 0.1f, playerAdPositionZ.z);
-		tapPlaneTransform.position = new Vector3(-34.6f, 0.5f, playerAdPositionZ.z);
-		serveMode = true;
-		Vector3 playerAngles = playerCharacterTransform.localEulerAngles;
-		playerAngles.y = 90;
-		playerCharacterTransform.localEulerAngles = playerAngles;
-		tossed = false;
-		ballBounced = false;
-		playerBallBounced = false;
-		aiBallBounced = false;
-		playerRacquetTransform.localPosition = new Vector3(0.282f, -0.286f, 0.141f);
-		playerRacquetTransform.localEulerAngles = new Vector3(2.72f, 169.7f, 99.5f);
-		playerDistanceFromBall = 1000;
-		playerMovementIndex = 0;
-		resetPlayerStrokes();
-		playerStrokeComplete = false;
-		playerBallLandingTransform.position = playerCharacterTransform.position + new Vector3(0, 0.5f, 0);
-		playerCoarseMoveTarget = playerBallLandingTransform.position;
-		courtTapLocation = playerCharacterTransform.position;
-		if (controlsIndex == 0)
-		{
-			flatShotButton.SetActiveRecursively(true);
-			preventDpad = false;
-			dPadDirVector = Vector2.zero;
-		}
-		if (controlsIndex == 1 || controlsIndex == 2)
-		{
-			moveRightButtonHiRes.SetActiveRecursively(true);
-			moveLeftButtonHiRes.SetActiveRecursively(true);
-		}
+		playerServeTrainingAd();
 	}
 	public virtual void serve2TrainingFailure()
 	{
