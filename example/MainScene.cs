@@ -145,7 +145,11 @@ public static class MainScene
 		main.courtCol = Box("courtCol", new Vector3(0, -0.5f, 0), new Vector3(120, 1, 80), false, CourtLayer).GetComponent<Collider>();
 		Script<courtBounce>(main.courtCol.gameObject, controller, true);
 		Box("net", new Vector3(0, 1.225f, 0), new Vector3(1, 2.45f, 26), true, NetLayer);
-		Script<netClearance>(Box("netClearance", new Vector3(0, 21.2f, 0), new Vector3(1, 37.5f, 40), true, 0), controller, false);
+		Script<netClearance>(Box("netClearance", new Vector3(0, 21.2f, 0), new Vector3(1, 37.5f, 40), true, NetLayer), controller, false);
+		// A thrown racquet comes down on the support, just above the court, while it is switched on.
+		GameObject support = Box("courtSupportCollider", new Vector3(0, -4.9f, 0), new Vector3(120, 10, 80), false, 0);
+		support.tag = "courtSupportCol";
+		support.active = false;
 		foreach (float x in new[] { -33.55f, 33.55f })
 			Script<lineTriggered>(Box("baseline", new Vector3(x, 0.05f, 0), new Vector3(0.3f, 0.1f, 22.4f), true, 0), controller, false);
 		foreach (float x in new[] { -18.45f, 18.45f })

@@ -99,10 +99,10 @@ namespace UnityEngine
 				}
 				far = Mathf.Min(far, t2);
 			}
-			if (near > far || far < 0)
+			// as in the engine, a ray that starts inside a collider does not see it
+			if (near > far || near < 0)
 				return false;
-			float t = Mathf.Max(near, 0);
-			Vector3 localPoint = origin + direction * t + LocalCenter;
+			Vector3 localPoint = origin + direction * near + LocalCenter;
 			Vector3 point = transform.localToWorldMatrix.MultiplyPoint3x4(localPoint);
 			float distance = Vector3.Distance(ray.origin, point);
 			if (distance > maxDistance)

@@ -157,6 +157,27 @@ public class MatchTests : Play
 		Assert.Contains("Player1 wins match 5 - 3", output.ToString());
 	}
 
+	// The ball that clears the net ends the AI's serve, so the AI runs to the return and plays it.
+	[Fact]
+	public void TheAIRunsToTheReturnOfItsServeAndPlaysIt()
+	{
+		Begin();
+		main.playerScore = 3;
+		PointTo(true);
+		Assert.False(main.isPlayerServe);
+		for (int i = 0; i < 600 && !(main.pointOn && main.isPlayerTurn); i++)
+			Engine.Frame();
+		Host.Run("wait 0.4");
+		Host.Run("swipe 480 100 480 400");
+		for (int i = 0; i < 120 && main.isPlayerTurn; i++)
+			Engine.Frame();
+		Vector3 from = main.simpleAItransform.position;
+		for (int i = 0; i < 180 && !main.isPlayerTurn; i++)
+			Engine.Frame();
+		Assert.True(main.pointOn && main.isPlayerTurn);
+		Assert.NotEqual(from, main.simpleAItransform.position);
+	}
+
 	[Fact]
 	public void AStrokeFollowsTheSwipeAndAShortSwipeMakesNone()
 	{
