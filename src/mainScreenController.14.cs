@@ -296,14 +296,4 @@ this.isTraining = false;
 this.saveGame();
 yield return this.StartCoroutine(this.loadTestRallyResources());
 }
-public virtual void backToTournament()
-{
-if (!this.exitSelected)
-{
-this.exitSelected = true;
-this.transitionIndex = 1006;
-this.StartCoroutine(this.unpauseGame());
-this.StartCoroutine(this.transitionManager());
-}
-}
 }

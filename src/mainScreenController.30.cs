@@ -816,13 +816,6 @@ public partial class mainScreenController: MonoBehaviour
 		}
 		
 		saveGame();
-		
-		// the opponent of a match under way keeps the skills it began with
-		if (levelLaunched && !didShowDifficultyAlert)
-		{
-			didShowDifficultyAlert = true;
-			EtceteraAndroid.showAlert("Difficulty", "The new difficulty applies from the next match.", "OK");
-		}
 	}
 	
 	// Match camera: 0 "Above", 1 "Court"; in a match the camera moves at once.

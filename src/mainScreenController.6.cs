@@ -952,10 +952,11 @@ public partial class mainScreenController : MonoBehaviour
 		isPlayerTurn = true;
 	}
 
-	// The back key (Escape) reads as held on every frame: one goBack for each press.
+	// The back key (Escape) reads as held on every frame: one goBack for each press. The language
+	// screen (9999 on a first start, 10001 from the intro) has no way back: a flag is its way out.
 	public virtual void goBackOnce()
 	{
-		if (!goBackOnceSelected)
+		if (!goBackOnceSelected && transitionIndex != 9999 && transitionIndex != 10001)
 		{
 			goBackOnceSelected = true;
 			goBack();
