@@ -215,7 +215,7 @@ playerCharacterTransform.localEulerAngles = new Vector3(playerCharacterTransform
 if(tennisBall1Active || resettingCamera || trainingIndex == 1 || trainingIndex == 2 || trainingIndex == 11 || trainingIndex == 12 || trainingIndex == 21 || trainingIndex == 22 || trainingIndex == 31 || trainingIndex == 32 || trainingIndex == 41 || trainingIndex == 42 ) {
 if(!challengeRequestInvoked && !coolCameraAngle && !isTestHits && levelLaunched && !pauseSelected && !cameraTargetSkid){ 
 targetX = ((((playerCharacterTransform.position.x + mainCameraOffset.x) - mainCameraTransform.position.x) * 1) + mainCameraTransform.position.x);
-targetZ = (playerCharacterTransform.position.z - mainCameraTransform.position.z) * 0.9f;
+targetZ = ((playerCharacterTransform.position.z - mainCameraTransform.position.z) * 0.9f) + mainCameraTransform.position.z;
 if(!gamePaused){
 if(trainingIndex != 1 && trainingIndex != 2){
 if(!(playerCharacterTransform.position.x >= -33)){

@@ -74,6 +74,7 @@ public class MatchTests : Play
 		Host.Run("swipe 480 100 480 400");
 		Host.Run("wait 2.7");
 		Assert.True(main.pointOn && main.serveIn);
+		Assert.Equal(main.playerCharacterTransform.position.z, main.mainCameraTransform.position.z, 0.1f);
 		Assert.Contains("Sound: topspinHit", output.ToString());
 		NextServe();
 		Assert.Contains(Points(), new[] { "15\n0", "0\n15" });
