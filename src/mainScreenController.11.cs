@@ -2411,7 +2411,7 @@ public partial class mainScreenController : UnityEngine.MonoBehaviour
 		// While a challenge request is pending, the score-call banner is deactivated along with
 		// its children after it has been created and scaled. Match-point and end-of-match banners
 		// are left visible.
-		if(challengeRequestInvoked)
+		if(challengeRequestInvoked && slogansDisplay!=null)
 			slogansDisplay.SetActiveRecursively(false);
 
 		// The spoken score is used only for the tournamentIndex values listed here. It also needs

@@ -94,6 +94,22 @@ public class ChallengeTests : Play
 		Assert.Contains("[debugOnScreen] Player has 3 challenges remaining.", output.ToString());
 	}
 
+	// Overturning the call that gave the AI the match brings its match point back.
+	[Fact]
+	public void AnOverturnedMatchBallGivesTheAIsMatchPointBack()
+	{
+		Begin("playerChallenges=3");
+		Match();
+		main.aiGameScore = main.aiGameScoreLast = 3;
+		main.playerGameScore = main.playerGameScoreLast = 2;
+		main.aiScore = main.aiScoreLast = 3;
+		main.playerScore = main.playerScoreLast = 1;
+		AiShotPastThePlayer(-34.0f, true);
+		Assert.Contains("[debugOnScreen] Player wins challenge.", Challenge());
+		Assert.Equal("30\n40", Score());
+		Assert.DoesNotContain("Exception", output.ToString());
+	}
+
 	[Fact]
 	public void AGoodCallStandsAndCostsAChallenge()
 	{
