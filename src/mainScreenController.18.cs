@@ -180,6 +180,7 @@ public partial class mainScreenController : MonoBehaviour
 	
 	public IEnumerator applause () 
 	{
+		int applauseRound = tournamentRound;
 		if (tournamentIndex == 1 || tournamentIndex == 2 || tournamentIndex == 101)	
 		{
 			if (((numHits < 7) || matchLaunch) && gameOver == false && hitNetWinner == false)
@@ -219,7 +220,7 @@ public partial class mainScreenController : MonoBehaviour
 			else if (numHits < 15 && gameOver == false)
 			{
 				yield return new WaitForSeconds (0.3f + Random.value * 0.7f);
-				if (tournamentRound == 3)
+				if (applauseRound == 3)
 				{
 					claps4 ();
 				}
@@ -231,7 +232,7 @@ public partial class mainScreenController : MonoBehaviour
 			else
 			{
 				yield return new WaitForSeconds (0.3f + Random.value * 0.7f);
-				if (tournamentRound == 3)
+				if (applauseRound == 3)
 				{
 				claps5();
 				}
@@ -254,7 +255,7 @@ public partial class mainScreenController : MonoBehaviour
 			else if (numHits < 15 && hitNetWinner == false && gameOver == false)
 			{
 				yield return new WaitForSeconds (0.2f + Random.value * 0.7f);
-				if (tournamentRound == 3)
+				if (applauseRound == 3)
 				{
 					stadiumClaps2();
 					stadiumClaps4();
@@ -267,7 +268,7 @@ public partial class mainScreenController : MonoBehaviour
 			else
 			{
 				yield return new WaitForSeconds (0.2f + Random.value * 0.7f);
-				if (tournamentRound == 3)
+				if (applauseRound == 3)
 				{
 					stadiumClaps5();
 				}
@@ -303,7 +304,7 @@ public partial class mainScreenController : MonoBehaviour
 			else
 			{
 				yield return new WaitForSeconds (0.1f + Random.value * 0.3f);
-				if (tournamentRound == 3)
+				if (applauseRound == 3)
 				{
 					if(Random.value < 0.5f) {proClaps4 ();proClaps1();}
 					else {proClaps5();proClaps6();}
