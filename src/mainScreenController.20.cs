@@ -330,6 +330,7 @@ public partial class mainScreenController : MonoBehaviour{
 			}
 			else
 			{
+				Destroy(useTopspinText);
 				if(languageIndex == 0)
 				{
 					messageToUser3.guiText.pixelOffset = new Vector2(0 / resolutionFactorWidth, -145 / resolutionFactorHeight);
