@@ -37,6 +37,8 @@ public partial class mainScreenController : MonoBehaviour{
 	//Just some stuff to smooth things
 	public Vector3 ballHitPosition = Vector3.zero;
 	private Vector3 velocity = Vector3.zero;
+	private Vector3 button2Velocity;
+	private Vector3 button3Velocity;
 
 	//Animation Speeds
 	public float playerRunAnimateSpeed = 1;

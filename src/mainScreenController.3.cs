@@ -902,7 +902,7 @@ if (isTournament && rotateTrophy) {
 				if (tennisBall1.rigidbody.velocity.y < 0) {
 					tennisBall1.rigidbody.velocity = new Vector3(0.0f, 0.0f, 0.0f);
 					tennisBall1.rigidbody.isKinematic = true;
-					animationTarget.CrossFade("serveIdle", 0.1f);
+					animationTargetAI.CrossFade("serveIdle", 0.1f);
 					tossed = false;
 				}
 			}
@@ -917,7 +917,7 @@ if (isTournament && rotateTrophy) {
 					if (tennisBall1.rigidbody.velocity.y < 0) {
 						tennisBall1.rigidbody.velocity = new Vector3(0.0f, 0.0f, 0.0f);
 						tennisBall1.rigidbody.isKinematic = true;
-						animationTarget.CrossFade("serveIdle", 0.1f);
+						animationTargetAI.CrossFade("serveIdle", 0.1f);
 						tossed = false;
 					}
 				}
@@ -1630,11 +1630,11 @@ if (isTournament && rotateTrophy) {
 				button1Distance = Vector3.Distance(button1TargetPosition, button1.transform.localPosition);
 			}
 			if (button2Distance > screenWidth * 0.01f && button1Distance < screenWidth * 0.65f) {
-				button2.transform.localPosition = Vector3.SmoothDamp(button2.transform.localPosition, button2TargetPosition, ref velocity, smoothTime);
+				button2.transform.localPosition = Vector3.SmoothDamp(button2.transform.localPosition, button2TargetPosition, ref button2Velocity, smoothTime);
 				button2Distance = Vector3.Distance(button2TargetPosition, button2.transform.localPosition);
 			}
 			if (fullGameUnlocked && button3Distance > screenWidth * 0.01f && button2Distance < screenWidth * 0.65f) {
-				button3.transform.localPosition = Vector3.SmoothDamp(button3.transform.localPosition, button3TargetPosition, ref velocity, smoothTime);
+				button3.transform.localPosition = Vector3.SmoothDamp(button3.transform.localPosition, button3TargetPosition, ref button3Velocity, smoothTime);
 				button3Distance = Vector3.Distance(button3TargetPosition, button3.transform.localPosition);
 			}
 		} 
