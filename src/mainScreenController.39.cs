@@ -146,7 +146,7 @@ public partial class mainScreenController : MonoBehaviour {
 						assistedRun = true;
 						stopRunning = true;
 					}
-					if(Mathf.Abs(ballMarkerPosition.z-playerCharacterTransform.position.x)<assistedRunThresh) {
+					if(Mathf.Abs(ballMarkerPosition.z-playerCharacterTransform.position.z)<assistedRunThresh) {
 						assistedRun = true;
 						stopRunning = true;
 					}
