@@ -433,8 +433,10 @@ public partial class mainScreenController : MonoBehaviour
 					animationTargetAI.CrossFade("serve", 0.1f, PlayMode.StopSameLayer);
 					countQueues++;
 					if (playerMovementIndex != 1)
+					{
 						animationTarget.CrossFade("runPrep", 0.2f, PlayMode.StopAll);
-					countQueues++;
+						countQueues++;
+					}
 					aiServe.speed = 2;
 					tennisBall1.rigidbody.isKinematic = false;
 					tennisBall1.rigidbody.AddForce(0, 75, 0);
@@ -449,8 +451,10 @@ public partial class mainScreenController : MonoBehaviour
 					animationTargetAI.CrossFade("serve", 0.1f, PlayMode.StopSameLayer);
 					countQueues++;
 					if (playerMovementIndex != 1)
+					{
 						animationTarget.CrossFade("runPrep", 0.2f, PlayMode.StopAll);
-					countQueues++;
+						countQueues++;
+					}
 					aiServe.speed = 2;
 					tennisBall1.rigidbody.isKinematic = false;
 					tennisBall1.rigidbody.AddForce(0, 75, 0);
