@@ -224,7 +224,7 @@ public IEnumerator closeChallengePart2()
         swipeYcumulative = 0;
         swipeYaverage = 0;
 
-        if (!(swipeData[1].y < 0)) {
+        if (!(swipeData[i].y < 0)) {
             maxSwipeAngle = Vector2.Angle(new Vector2(1, 0), swipeData[i]);
             minSwipeAngle = Vector2.Angle(new Vector2(1, 0), swipeData[i]);
         } else {
