@@ -322,7 +322,7 @@ public partial class mainScreenController : MonoBehaviour
 								{
 									if (ss.playerGameScore < ss.aiGameScore)
 									{
-										if (RuntimeServices.EqualityOperator(ss.aiIndex == 0, 0))
+										if (ss.aiIndex != 1000)
 										{
 											ss.textBoxText2.guiText.text = ("Currently " + ss.aiName + " leads " + ss.aiGameScore + " - " + ss.playerGameScore).ToString();
 										}
