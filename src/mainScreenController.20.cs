@@ -331,6 +331,7 @@ public partial class mainScreenController : MonoBehaviour{
 			else
 			{
 				Destroy(useTopspinText);
+				targetTriggerred = true;
 				if(languageIndex == 0)
 				{
 					messageToUser3.guiText.pixelOffset = new Vector2(0 / resolutionFactorWidth, -145 / resolutionFactorHeight);

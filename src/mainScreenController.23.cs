@@ -118,6 +118,7 @@ public partial class mainScreenController : MonoBehaviour
             else
             {
                 UnityEngine.Object.Destroy(useTopspinText);
+                targetTriggerred = true;
                 if (languageIndex == 0)
                 {
                     messageToUser3.guiText.pixelOffset = new Vector2(0 / resolutionFactorWidth, -145 / resolutionFactorHeight);

@@ -469,6 +469,7 @@ public partial class mainScreenController : MonoBehaviour
 							}
 							return true;
 						}
+						controller.targetTriggerred = true;
 						if (controller.languageIndex == 0)
 						{
 							controller.messageToUser3.guiText.pixelOffset = new Vector2(0f / controller.resolutionFactorWidth, -145f / controller.resolutionFactorHeight);
