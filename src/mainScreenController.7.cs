@@ -22,6 +22,7 @@ public partial class mainScreenController : MonoBehaviour
 			hitTopspin = true;
 			hitSlice = false;
 			isTopspinAI = true;
+			isSliceAI = false;
 		}
 		else if(randomFloat < (isSlicer+isTopspinner+isFlatHitter))
 		{
@@ -29,6 +30,7 @@ public partial class mainScreenController : MonoBehaviour
 			hitTopspin = false;
 			hitSlice = true;
 			isSliceAI = true;
+			isTopspinAI = false;
 		}
 		
 		//AggressiveRating
@@ -82,6 +84,7 @@ public partial class mainScreenController : MonoBehaviour
 				hitTopspin = false;
 				hitSlice = true;
 				isSliceAI = true;
+				isTopspinAI = false;
 				AIstrategy = 6;
 			}
 			else if (randomFloat < (spinRisk+flatRisk+serveVolleyRisk+chipChargeRisk+dropShotRisk))
