@@ -331,7 +331,7 @@ public partial class mainScreenController : MonoBehaviour
 							self.assistedRun = true;
 							self.stopRunning = true;
 						}
-						if (!(Mathf.Abs(self.ballMarkerPosition.z - self.playerCharacterTransform.position.x) >= self.assistedRunThresh))
+						if (!(Mathf.Abs(self.ballMarkerPosition.z - self.playerCharacterTransform.position.z) >= self.assistedRunThresh))
 						{
 							self.assistedRun = true;
 							self.stopRunning = true;
