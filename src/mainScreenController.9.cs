@@ -1331,8 +1331,6 @@ public virtual void playerHitFollowThrough(){
 							// and the high case in the else. A ball at height 4 or above still
 							// gets the high variant, matching the other levels.
 							if(tennisBall1Transform.position.y < 4){
-								if(animationTarget.IsPlaying("forehandVolleyFull") == false) animationTarget.CrossFade("forehandVolleyFull", 0.1f);
-								playerForehandVolleyFull.time = 0.51f;
 								playerForehand.speed = 4;
 								playerFollowThroughIndex = 0;
 							}else{
@@ -2032,7 +2030,7 @@ public virtual void playerHitFollowThrough(){
 								animationTarget.CrossFade("backhandHigh", 0.1f);
 								playerFollowThroughIndex = 2;
 							}else{
-								playerBackhand.speed = 5.5f;
+								playerBackhand.speed = 5.2f;
 								playerFollowThroughIndex = 0;
 							}
 						}
