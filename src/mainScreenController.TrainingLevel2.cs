@@ -111,7 +111,7 @@ public partial class mainScreenController : MonoBehaviour
                     messageToUser3.guiText.text = (4 - numTargets) + " target remains.";
                 audio.pitch = 1;
                 audio.volume = 0.5f;
-                audio.PlayOneShot((AudioClip)(AudioClip)Resources.Load("success_playful_01"));
+                audio.PlayOneShot((AudioClip)Resources.Load("success_playful_01"));
                 if (numTargets >= 4)
                     StartCoroutine(topspin2TrainingSuccess());
             }
@@ -208,7 +208,7 @@ public partial class mainScreenController : MonoBehaviour
         saveGame();
         audio.pitch = 1.1f;
         audio.volume = 0.9f;
-        audio.PlayOneShot((AudioClip)(AudioClip)Resources.Load("success_playful_22"));
+        audio.PlayOneShot((AudioClip)Resources.Load("success_playful_22"));
         UnityEngine.Object.Destroy(tapTheCourtText);
         UnityEngine.Object.Destroy(levelUpText);
         UnityEngine.Object.Destroy(trainingTipText);
@@ -285,7 +285,7 @@ public partial class mainScreenController : MonoBehaviour
         yield return new WaitForSeconds(1);
         audio.pitch = 1.1f;
         audio.volume = 0.4f;
-        audio.PlayOneShot((AudioClip)(AudioClip)Resources.Load("yeah"));
+        audio.PlayOneShot((AudioClip)Resources.Load("yeah"));
         yield return new WaitForSeconds(2);
         trainingNoFunction();
     }
@@ -475,7 +475,7 @@ public partial class mainScreenController : MonoBehaviour
             aiFollowThroughIndex = 1;
             audio.pitch = 1;
             audio.volume = 0.5f;
-            audio.PlayOneShot((AudioClip)(AudioClip)Resources.Load("topspinHit"));
+            audio.PlayOneShot((AudioClip)Resources.Load("topspinHit"));
             clocksSinceHit = 0;
             gravityStartClockCount = (int) gravityStartClockCountFloat;
             gravityStopClockCount = gravityStartClockCount + 24;
