@@ -309,7 +309,6 @@ public partial class mainScreenController : MonoBehaviour
 							
 							else if (playerGameScore < aiGameScore)
 							{
-								if (aiIndex != 1000) 
 								textBoxText2.guiText.text = ("Currently " + aiName + " leads " + aiGameScore + " - " + playerGameScore);		
 							}
 							else if (playerGameScore == aiGameScore)

@@ -322,10 +322,7 @@ public partial class mainScreenController : MonoBehaviour
 								{
 									if (ss.playerGameScore < ss.aiGameScore)
 									{
-										if (ss.aiIndex != 1000)
-										{
-											ss.textBoxText2.guiText.text = ("Currently " + ss.aiName + " leads " + ss.aiGameScore + " - " + ss.playerGameScore).ToString();
-										}
+										ss.textBoxText2.guiText.text = ("Currently " + ss.aiName + " leads " + ss.aiGameScore + " - " + ss.playerGameScore).ToString();
 									}
 									else
 									{
