@@ -416,6 +416,7 @@ public partial class mainScreenController : MonoBehaviour
 		Destroy(curvedSwipeText);
 		Destroy(serveTrainingText);
 		Destroy(keepBallInText);
+		Destroy(useTopspinText);
 		courtSupportCollider.SetActiveRecursively(false);
 		wallSupportCollider.SetActiveRecursively(false);
 		playerShadowTransform = null;

@@ -223,6 +223,7 @@ public partial class mainScreenController : MonoBehaviour{
 		Destroy(curvedSwipeText);
 		Destroy(serveTrainingText);
 		Destroy(keepBallInText);
+		Destroy(useTopspinText);
 
 		if(languageIndex == 0)
 		{
@@ -435,6 +436,7 @@ public partial class mainScreenController : MonoBehaviour{
 		Destroy(curvedSwipeText);
 		Destroy(serveTrainingText);
 		Destroy(keepBallInText);
+		Destroy(useTopspinText);
 
 
 		clearText();

@@ -18,6 +18,7 @@ public partial class mainScreenController : MonoBehaviour
         UnityEngine.Object.Destroy(curvedSwipeText);
         UnityEngine.Object.Destroy(serveTrainingText);
         UnityEngine.Object.Destroy(keepBallInText);
+        UnityEngine.Object.Destroy(useTopspinText);
         if (languageIndex == 0)
         {
             tryAgainSprite = (GameObject) UnityEngine.Object.Instantiate(Resources.Load("tryAgainSprite"), new Vector3(0, 150, 70), Quaternion.Euler(0, 0, 0));
@@ -217,6 +218,7 @@ public partial class mainScreenController : MonoBehaviour
         UnityEngine.Object.Destroy(curvedSwipeText);
         UnityEngine.Object.Destroy(serveTrainingText);
         UnityEngine.Object.Destroy(keepBallInText);
+        UnityEngine.Object.Destroy(useTopspinText);
         clearText();
         if (languageIndex == 0)
         {

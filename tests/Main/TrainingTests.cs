@@ -199,6 +199,28 @@ public class TrainingTests : Play
 		Assert.Equal(0, PlayerPrefs.GetInt("playerSpeedSkill", 0));
 	}
 
+	// In Japanese the topspin hint is a sprite: a target reached without topspin shows one, a second
+	// such hit replaces it, and the drill's end, by time or by leaving it, takes it away.
+	[Theory]
+	[InlineData(31, "wait 40")]
+	[InlineData(32, "wait 40")]
+	[InlineData(31, "press optionsSpriteHiRes;wait 1;press exitButtonHiRes;wait 5")]
+	public void TheTopspinHintGoesWhenTheDrillEnds(int trainingIndex, string end)
+	{
+		PlayerPrefs.SetInt("languageIndex", 1);
+		TrainingPage(1, trainingIndex == 32 ? "playerSpinSkill" : null);
+		Run("press topspinTrainingHiRes", "press trainButtonHiRes", "wait 10", "swipe 480 150 480 450");
+		Assert.Equal(trainingIndex, game.trainingIndex);
+		BallThrough(Field("serveTarget1"));
+		GameObject first = Field("useTopspinText");
+		Run("wait 0.5", "swipe 480 150 480 450");
+		BallThrough(Field("serveTarget1"));
+		Assert.False(first);
+		Assert.True(Field("useTopspinText"));
+		Run(end.Split(';'));
+		Assert.False(Field("useTopspinText"));
+	}
+
 	// A drill already paid for at this level is repeated for nothing; one not paid for needs a credit.
 	[Theory]
 	[InlineData("speedTrainingPaidFor", true)]
