@@ -294,17 +294,13 @@ public partial class mainScreenController : MonoBehaviour {
 				
 				//position bounce marker relative to what side of the net the ball is on
 				if (needServeCall == false) {
-					if (bounceMarkerPositionX > -33.2f) bounceMarkerPositionX = -33.2f;
-					else if (bounceMarkerPositionX < -60) bounceMarkerPositionX = -33.2f;
+					if (bounceMarkerPositionX <= -33.2f && bounceMarkerPositionX >= -60) bounceMarkerPositionX = -33.2f;
 					
-					if (bounceMarkerPositionZ > -11.2f) bounceMarkerPositionZ = -11.2f;
-					else if (bounceMarkerPositionZ < -11.7f) bounceMarkerPositionZ = -11.2f;
+					if (bounceMarkerPositionZ <= -11.2f && bounceMarkerPositionZ >= -11.7f) bounceMarkerPositionZ = -11.2f;
 								
-					if (bounceMarkerPositionZ < 11.2f) bounceMarkerPositionZ = 11.2f;
-					else if (bounceMarkerPositionZ > 11.7f) bounceMarkerPositionZ = 11.2f;
+					if (bounceMarkerPositionZ >= 11.2f && bounceMarkerPositionZ <= 11.7f) bounceMarkerPositionZ = 11.2f;
 				} else {
-					if (bounceMarkerPositionX > -18.2f) bounceMarkerPositionX = -18.2f;
-					else if (bounceMarkerPositionX < -60) bounceMarkerPositionX = -18.2f;
+					if (bounceMarkerPositionX <= -18.2f && bounceMarkerPositionX >= -60) bounceMarkerPositionX = -18.2f;
 				}
 								
 				ballMarkerPosition = new Vector3(bounceMarkerPositionX, 0.01f, bounceMarkerPositionZ);
